@@ -1,0 +1,11 @@
+using Xamarin.Forms;
+
+namespace pridetro
+{
+    /// <summary>
+    /// Common base type of the yes/no questionnaire fields. It adds nothing to ContentView.
+    /// </summary>
+    public class BaseCustomField : ContentView
+    {
+    }
+}

@@ -1,0 +1,61 @@
+using Acr.UserDialogs;
+using System;
+using System.Threading.Tasks;
+using Xamarin.Forms;
+
+namespace pridetro
+{
+    public abstract class BaseUpdateContentPage : BaseContentPage
+    {
+        /// <summary>
+        /// Created on the main thread after construction, so it can be null until that queued
+        /// action runs.
+        /// </summary>
+        protected TapGestureRecognizer updateTapGesture;
+
+        protected abstract Task Refresh();
+
+        protected abstract void OnDiffInfoUpdate();
+
+        public BaseUpdateContentPage()
+        {
+            Device.BeginInvokeOnMainThread(() =>
+            {
+
+                updateTapGesture = new TapGestureRecognizer();
+                // Shows a progress dialog, waits 100 ms so it can render, then runs the page's
+                // refresh.
+                updateTapGesture.Tapped += async (sender, e) =>
+                {
+                    var progressDialog = DependencyService.Get<IProgressDialog>(DependencyFetchTarget.GlobalInstance);
+
+                    progressDialog.Init(Constants.updating);                    
+
+                    progressDialog.Show();
+                    
+
+                    await Task.Delay(100);
+                    await Refresh();
+                    progressDialog.Hide();
+                };
+            });
+        }
+
+        /// <summary>
+        /// Routes every DiffUpdationStatus message from CrewScanController to the page's
+        /// OnDiffInfoUpdate.
+        /// </summary>
+        protected void SubscribeForDiffInfo(object pageInstanceTosubscribe)
+        {
+            MessagingCenter.Subscribe<CrewScanController>(pageInstanceTosubscribe, Constants.DiffUpdationStatus, (sender) =>
+            {                
+                OnDiffInfoUpdate();
+            });
+        }
+
+        protected void UnSubscribeForDiffInfo(object pageInstanceTosubscribe)
+        {
+            MessagingCenter.Unsubscribe<CrewScanController>(pageInstanceTosubscribe, Constants.DiffUpdationStatus);
+        }
+    }
+}

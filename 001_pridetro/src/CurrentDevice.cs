@@ -1,0 +1,11 @@
+namespace pridetro
+{
+    public enum CurrentDevice
+    {
+        iPad,
+        iPhone,
+        AndroidTablet,
+        AndroidPhone,
+        Unrecognized
+    }
+}

@@ -1,0 +1,13 @@
+using Xamarin.Forms;
+
+namespace pridetro
+{
+    /// <summary>
+    /// Adds nothing to ListView and behaves exactly as the base class.
+    /// </summary>
+    public class CustomListView : ListView
+    {
+        public CustomListView() : base()
+        { }
+    }
+}

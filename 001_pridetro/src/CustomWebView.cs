@@ -1,0 +1,23 @@
+using Xamarin.Essentials;
+using Xamarin.Forms;
+using Xamarin.Forms.PlatformConfiguration;
+using Xamarin.Forms.PlatformConfiguration.AndroidSpecific;
+
+namespace pridetro
+{
+    /// <summary>
+    /// Adds nothing to WebView and behaves exactly as the base class.
+    /// </summary>
+    public class CustomWebView : WebView
+    {
+
+        #region Constructors
+        
+        public CustomWebView() : base()
+        {
+        }
+
+		#endregion
+
+	}
+}

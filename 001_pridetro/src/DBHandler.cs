@@ -1,0 +1,110 @@
+using System;
+using System.Collections.Generic;
+using SQLite;
+using Xamarin.Forms;
+using Xamarin.Forms.PlatformConfiguration;
+using pridetro.Interfaces.KIOSK;
+using pridetro.Models;
+using pridetro.Models.Kiosk;
+using static pridetro.Models.ZoneDetails;
+using static pridetro.Models.CustomField;
+using static pridetro.Models.ChannelDetails;
+using static pridetro.Models.TradeDetails;
+namespace pridetro {
+    public sealed class DBHandler {
+        private static object syncRoot = new Object();
+        private static volatile DBHandler instance;
+        SQLiteAsyncConnection _dataBase;
+
+        private DBHandler() {
+        }
+
+        /// <summary>
+        /// Opens the connection lazily on first call and creates the schema; callers after
+        /// ClearDatabase get a fresh connection.
+        /// </summary>
+        public SQLiteAsyncConnection GetDataBase() {
+            if (_dataBase == null) {
+                String databaseFilePath = DependencyService.Get<IDatabaseHelper>().createDirectory();
+                _dataBase = new SQLiteAsyncConnection(databaseFilePath.ToString(), true);
+                // CreateDatabaseSchema is async void and not awaited, so this returns before the
+                // tables exist.
+                CreateDatabaseSchema();
+            }
+            return _dataBase;
+        }
+
+        /// <summary>
+        /// Double-checked locking; the volatile field keeps the second null check from seeing a
+        /// partly built instance.
+        /// </summary>
+        public static DBHandler Instance {
+            get {
+                if (instance == null) {
+                    lock (syncRoot) {
+                        if (instance == null) {
+                            instance = new DBHandler();
+                        }
+                    }
+                }
+
+                return instance;
+            }
+        }
+
+        /// <summary>
+        /// async void: callers cannot await the close, and _dataBase is cleared only after
+        /// CloseAsync finishes.
+        /// </summary>
+        public async void ClearDatabase() {
+            if (_dataBase != null) {
+                await _dataBase.CloseAsync();
+                _dataBase = null;
+            }
+        }
+
+        /// <summary>
+        /// CreateTableAsync adds a missing table or missing columns, so running this against an
+        /// existing file keeps its data.
+        /// </summary>
+        async void CreateDatabaseSchema() {
+            await this._dataBase.CreateTableAsync<Worker>();
+            await this._dataBase.CreateTableAsync<TagContract>();
+            await this._dataBase.CreateTableAsync<UserDetails>();
+            await this._dataBase.CreateTableAsync<CompanyDetails>();
+            await this._dataBase.CreateTableAsync<DeviceDetails>();
+            await this._dataBase.CreateTableAsync<AttendanceDetails>();
+            await this._dataBase.CreateTableAsync<TradeDetailObject>();
+            await this._dataBase.CreateTableAsync<JobSiteObject>();
+            await this._dataBase.CreateTableAsync<ZoneDetailObject>();
+            await this._dataBase.CreateTableAsync<CustomFieldObject>();
+            await this._dataBase.CreateTableAsync<TenantDetails>();
+            await this._dataBase.CreateTableAsync<ChannelDetailObject>();
+            await this._dataBase.CreateTableAsync<ChannelTagMapping>();
+            await this._dataBase.CreateTableAsync<TagChannel>();
+            await this._dataBase.CreateTableAsync<ScanCameraOption>();
+            await this._dataBase.CreateTableAsync<KIOSKSettings>();
+            await this._dataBase.CreateTableAsync<SaveAttendance>();
+            await this._dataBase.CreateTableAsync<KioskWhitelistData>();
+            await this._dataBase.CreateTableAsync<KioskHeartBeatData>();
+            await this._dataBase.CreateTableAsync<KioskMasterWorkerData>();
+            await this._dataBase.CreateTableAsync<KioskMasterChannelData>();
+            await this._dataBase.CreateTableAsync<KioskMasterZoneData>();
+            await this._dataBase.CreateTableAsync<KioskWorkerTagData>();
+            await this._dataBase.CreateTableAsync<KioskWorkerZoneData>();
+            await this._dataBase.CreateTableAsync<KisokTagSubmitOfflineData>();
+        }
+
+        public void InsertAllWithChildren(System.Collections.IEnumerable elements, bool recursive = false) {
+        }
+
+        public void UpdateWithChildren(object element, bool recursive = false) {
+        }
+
+        public void UpdateAllWithChildren(System.Collections.IEnumerable elements, bool recursive = false) {
+        }
+
+        public void DeleteList(System.Collections.IEnumerable listToDelete) {
+        }
+    }
+}

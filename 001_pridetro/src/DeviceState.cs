@@ -1,0 +1,46 @@
+using System;
+using System.Collections.Generic;
+using System.Threading.Tasks;
+using Xamarin.Forms;
+
+namespace pridetro
+{
+    public class DeviceState : FetchAPIState
+    {
+        
+        public DeviceState(APITracker apiTracker)
+        {
+            this.ApiTracker = apiTracker;
+            this.FetchingAPIMessage = UIConstants.fetchingDevice;
+        }
+        public DeviceState(FetchAPIState state) : this(state.ApiTracker)
+        {
+        }
+
+        /// <summary>
+        /// When the device list is null, no state change is sent at all, so the sequence stalls
+        /// without a RefreshStatus message.
+        /// </summary>
+        public async override Task GetStateDetailsFromServer()
+        {
+            List<DeviceDetails> deviceDetailList =  await App.CrewScanManager.GetDeviceList();
+            if (deviceDetailList != null)
+            {
+                DependencyService.Get<IUserDefaults>().setDeviceListLastRefreshedTime(DateTime.Now);
+                setValidityOfState(deviceDetailList);
+            }
+        }
+
+        public override FetchAPIState GetNextState()   
+        {
+            return new TradeState(this);
+        }
+
+        //encapsulation
+        private async void setValidityOfState(List<DeviceDetails> deviceList)
+        {
+            bool result = deviceList != null ? true : false;
+            await ApiTracker.SetStateChangeEvent(this, result);
+        }
+    }
+}

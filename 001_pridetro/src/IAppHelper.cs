@@ -1,0 +1,7 @@
+namespace pridetro
+{
+    public interface IAppHelper
+    {
+        void AddStringToClipBoard(string value);
+    }
+}

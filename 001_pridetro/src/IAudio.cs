@@ -1,0 +1,9 @@
+namespace pridetro
+{
+    public interface IAudio
+    {
+        void init();
+        void PlayAudioFile();
+        void dispose();
+    }
+}

@@ -1,0 +1,9 @@
+namespace pridetro
+{
+    public interface IDatabaseHelper
+    {
+        string DatabasePath { get; }
+        void DeleteDatabaseFile();
+        string createDirectory();
+    }
+}

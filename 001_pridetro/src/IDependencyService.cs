@@ -1,0 +1,7 @@
+namespace pridetro
+{
+    public interface IDependencyService
+    {
+        T Get<T>() where T : class;
+    }
+}

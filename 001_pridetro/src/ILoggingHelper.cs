@@ -1,0 +1,8 @@
+namespace pridetro
+{
+    public interface ILoggingHelper
+    {
+        void WriteMessageToLogFile(string message);
+        void MailLogFiles();
+    }
+}

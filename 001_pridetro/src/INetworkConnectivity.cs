@@ -1,0 +1,7 @@
+namespace pridetro
+{
+    public interface INetworkConnectivity
+    {
+        bool isNetworkConnected();
+    }
+}

@@ -1,0 +1,7 @@
+namespace pridetro
+{
+    public interface IVersionHandler
+    {
+        string GetBuildNumber();
+    }
+}

@@ -1,0 +1,10 @@
+using Xamarin.Forms;
+
+namespace pridetro
+{
+    public class ImageCircle : Image
+    {
+        public ImageCircle() : base()
+        {}
+    }
+}

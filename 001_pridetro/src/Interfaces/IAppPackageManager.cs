@@ -1,0 +1,8 @@
+namespace pridetro.Interfaces
+{
+    public interface IAppPackageManager
+    {
+        void ClearAppUserData();
+        bool GetAllowClearUserData();
+    }
+}

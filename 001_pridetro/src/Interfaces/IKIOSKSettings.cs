@@ -1,0 +1,12 @@
+using System;
+using System.Threading.Tasks;
+using pridetro.Models;
+
+namespace pridetro.Interfaces
+{
+    public interface IKIOSKSettings
+    {
+        Task<KIOSKSettings> GetKIOSKSettingsFromXML();
+        Task<String> SetKIOSKSettingsFromXML(KIOSKSettings settings);
+    }
+}

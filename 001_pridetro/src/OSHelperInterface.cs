@@ -1,0 +1,8 @@
+namespace pridetro
+{
+    public interface OSHelperInterface
+    {
+        int getAPIVersion();
+        string GetDeviceDetails();
+    }
+}

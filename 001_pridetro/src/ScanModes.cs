@@ -1,0 +1,10 @@
+namespace pridetro
+{
+    public enum ScanModes
+    {
+        QRSCAN,
+        RFID,
+        BLUETOOTH,
+        MANUAL
+    }
+}

@@ -1,0 +1,10 @@
+namespace pridetro
+{
+    public enum TagStatus
+    {
+        Default,
+        Allowed,
+        Denied,
+        NotAssociated
+    }
+}

@@ -1,0 +1,8 @@
+namespace pridetro
+{
+    public enum WorkerType
+    {
+        WORKER,
+        ASSET
+    }
+}

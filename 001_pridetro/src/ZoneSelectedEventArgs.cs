@@ -1,0 +1,13 @@
+using System.Collections.Generic;
+using static pridetro.Models.ZoneAccess;
+
+namespace pridetro
+{
+    /// <summary>
+    /// Carries the full list of zone access entries chosen for a worker.
+    /// </summary>
+    public class ZoneSelectedEventArgs
+    {
+        public List<ZoneAccess> zoneAccessDetails;
+    }
+}

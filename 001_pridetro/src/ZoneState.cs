@@ -1,0 +1,45 @@
+using System;
+using System.Collections.Generic;
+using System.Threading.Tasks;
+using pridetro.Models.ZoneDetails;
+
+namespace pridetro
+{
+    public class ZoneState : FetchAPIState
+    {
+        public ZoneState(APITracker apiTracker)
+        {
+            this.ApiTracker = apiTracker;
+            this.FetchingAPIMessage = UIConstants.fetchingZone;
+        }
+        public ZoneState(FetchAPIState state) : this(state.ApiTracker)
+        {
+        }
+        /// <summary>
+        /// As with trades, an invalid or missing zone list sends no state change and leaves the
+        /// sequence stalled.
+        /// </summary>
+        public async override Task GetStateDetailsFromServer()
+        {
+            ZoneDetails tempModel = await App.CrewScanManager.GetZoneDetailAsync(DataManager.getDataManager().currentJobSiteDetail.code );
+            if (tempModel?.doesContainValidZoneList() == true)
+            {
+                setValidityOfState(tempModel.m.p);
+            }
+        }
+
+        public override FetchAPIState GetNextState()
+        {
+            return new CustomFieldState(this);
+        }
+
+        //encapsulation
+        private async void setValidityOfState(List<ZoneDetailObject> zoneDetailObject)
+        {
+            bool result = zoneDetailObject != null ? true : false;
+            await ApiTracker.SetStateChangeEvent(this, result);
+        }
+    }
+
+  
+}

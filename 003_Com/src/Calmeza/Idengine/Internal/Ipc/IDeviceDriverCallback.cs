@@ -1,0 +1,24 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Calmeza.Idengine.Internal.Ipc
+{
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.calmeza.idengine.internal.ipc']/interface[@name='IDeviceDriverCallback']"
+	[global::Android.Runtime.Register ("com/calmeza/idengine/internal/ipc/IDeviceDriverCallback", "", "Com.Calmeza.Idengine.Internal.Ipc.IDeviceDriverCallbackInvoker")]
+	public interface IDeviceDriverCallback : global::Android.OS.IInterface, IJavaObject, IDisposable, IJavaPeerable
+	{
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.calmeza.idengine.internal.ipc']/interface[@name='IDeviceDriverCallback']/method[@name='onDeviceAvailable' and count(parameter)=2 and parameter[1][@type='com.calmeza.idengine.internal.ipc.ObjectHolder'] and parameter[2][@type='boolean']]"
+		[Register ("onDeviceAvailable", "(Lcom/calmeza/idengine/internal/ipc/ObjectHolder;Z)V", "GetOnDeviceAvailable_Lcom_calmeza_idengine_internal_ipc_ObjectHolder_ZHandler:Com.Calmeza.Idengine.Internal.Ipc.IDeviceDriverCallbackInvoker, pridetro.Droid.Services")]
+		void OnDeviceAvailable (global::Com.Calmeza.Idengine.Internal.Ipc.ObjectHolder p0, bool p1);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.calmeza.idengine.internal.ipc']/interface[@name='IDeviceDriverCallback']/method[@name='onDeviceResponse' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='android.content.Intent']]"
+		[Register ("onDeviceResponse", "(JLandroid/content/Intent;)V", "GetOnDeviceResponse_JLandroid_content_Intent_Handler:Com.Calmeza.Idengine.Internal.Ipc.IDeviceDriverCallbackInvoker, pridetro.Droid.Services")]
+		void OnDeviceResponse (long p0, global::Android.Content.Intent p1);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.calmeza.idengine.internal.ipc']/interface[@name='IDeviceDriverCallback']/method[@name='onSettingsChanged' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='com.calmeza.idengine.internal.ipc.ObjectHolder']]"
+		[Register ("onSettingsChanged", "(JLcom/calmeza/idengine/internal/ipc/ObjectHolder;)V", "GetOnSettingsChanged_JLcom_calmeza_idengine_internal_ipc_ObjectHolder_Handler:Com.Calmeza.Idengine.Internal.Ipc.IDeviceDriverCallbackInvoker, pridetro.Droid.Services")]
+		void OnSettingsChanged (long p0, global::Com.Calmeza.Idengine.Internal.Ipc.ObjectHolder p1);
+
+	}
+}
