@@ -515,7 +515,7 @@ namespace pridetro
 
                         viewModel.StopScanning();
                     }
-                    else if (selectedScanMode == ScanModes.QR)
+                    else if (selectedScanMode == ScanModes.QRSCAN)
                     {
                         if (Device.RuntimePlatform == "UWP" || Device.RuntimePlatform == "Android")
                         {

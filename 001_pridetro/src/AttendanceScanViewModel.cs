@@ -270,7 +270,7 @@ namespace pridetro
                             var isAllowedTag = allowedTags != null && allowedTags.Any(x => x.tagID.ToLower().Equals(scannedObj.TagID.ToLower()));
                             // Allowed means the tag appears in this channel's allowed list,
                             // compared case-insensitively; any worker tag not in it is restricted.
-                            scannedListInUI.Add(new ScanListItem(scannedObj, isAllowedTag ? TagTypes.AllowedTags : TagTypes.RestrictedTags, worker, channelSelected.IsBarrierChannel));
+                            scannedListInUI.Add(new ScanListItem(scannedObj, isAllowedTag ? TagTypes.AllowedTags : TagTypes.DeniedTags, worker, channelSelected.IsBarrierChannel));
 
                             if (isAllowedTag)
                             {

@@ -1,6 +1,5 @@
 using pridetro.DAO;
 using pridetro.Models;
-using pridetro.Services;
 using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

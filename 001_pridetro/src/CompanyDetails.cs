@@ -62,7 +62,7 @@ namespace pridetro
     /// Sets the CSV column headers and their order: id, name, code, description, then web_url.
     /// ATTRIBUTE_ID is left out of the export.
     /// </summary>
-    public sealed class CompanyMapping : CsvClassMap<CompanyDetails>
+    public sealed class CompanyMapping : ClassMap<CompanyDetails>
     {
         public CompanyMapping()
         {

@@ -3,22 +3,16 @@ using System.Threading.Tasks;
 using Xamarin.Forms;
 using System.Net.Http;
 using Newtonsoft.Json;
-using pridetro.Models.UserDetails;
 using pridetro.Models.BadgeHeader;
 using System.Collections.Generic;
-using pridetro.Models.VersionChecker;
 
 using pridetro.Models.BLE;
 
 using pridetro.Models.UserDetailsHeader;
 
 using pridetro.Models.WorkerHeader;
-using pridetro.Models.AttendanceResponseDAO;
 using System.Runtime.CompilerServices;
-using pridetro.Models.CompanyDetails;
 using pridetro.Models.CompanyHeader;
-using pridetro.Models.DeviceResponse;
-using pridetro.Models.ResourceJobsitesModel;
 
 namespace pridetro
 {

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using static pridetro.Models.CustomField;
+using pridetro.Models.CustomField;
 
 namespace pridetro
 {

@@ -8,7 +8,7 @@ namespace pridetro
     /// <summary>
     /// Adds nothing to WebView and behaves exactly as the base class.
     /// </summary>
-    public class CustomWebView : WebView
+    public class CustomWebView : Xamarin.Forms.WebView
     {
 
         #region Constructors

@@ -3,13 +3,12 @@ using System.Collections.Generic;
 using SQLite;
 using Xamarin.Forms;
 using Xamarin.Forms.PlatformConfiguration;
-using pridetro.Interfaces.KIOSK;
 using pridetro.Models;
 using pridetro.Models.Kiosk;
-using static pridetro.Models.ZoneDetails;
-using static pridetro.Models.CustomField;
-using static pridetro.Models.ChannelDetails;
-using static pridetro.Models.TradeDetails;
+using pridetro.Models.ZoneDetails;
+using pridetro.Models.CustomField;
+using pridetro.Models.ChannelDetails;
+using pridetro.Models.TradeDetails;
 namespace pridetro {
     public sealed class DBHandler {
         private static object syncRoot = new Object();

@@ -1,7 +1,4 @@
 using pridetro.Models.ChannelDetails;
-using pridetro.Models.CompanyDetails;
-using pridetro.Models.DeviceResponse;
-using pridetro.Models.JobsiteDetails;
 using pridetro.Models.ZoneDetails;
 using Xamarin.Forms;
 namespace pridetro

@@ -4,7 +4,6 @@ using Xamarin.Forms;
 using System.Net.NetworkInformation;
 using System.Collections.ObjectModel;
 using pridetro.Models;
-using pridetro.LocalCaching;
 using Xamarin.Essentials;
 
 namespace pridetro

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using pridetro.LocalCaching;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
@@ -39,6 +38,11 @@ namespace pridetro
                 Navigation.PopAsync();
             };
             getTagsLayout().IsVisible = true;
+        }
+
+        protected override Dictionary<string, string> getcustomFieldDict()
+        {
+            return customFieldsDictionary;
         }
 
         public async void onEnroll(System.Object sender,

@@ -5,7 +5,6 @@ using System.Collections.ObjectModel;
 using Xamarin.Forms;
 using System.Linq;
 
-using pridetro.Models.CompanyDetails;
 using pridetro.Models.TradeDetails;
 using pridetro.Models.ZoneDetails;
 

@@ -1,5 +1,4 @@
 using Xamarin.Forms;
-using pridetro.Models.CompanyDetails;
 using pridetro.Models.TradeDetails;
 using Newtonsoft.Json;
 

@@ -44,7 +44,7 @@ namespace pridetro
             var layout = horizontalLayout;
             // Row colour comes from the item, so highlighting a selection means changing the item,
             // not the cell.
-            layout.SetBinding(BackgroundColorProperty, "BackgroundColor");
+            layout.SetBinding(VisualElement.BackgroundColorProperty, "BackgroundColor");
             // On UWP a 1-unit grey BoxView is added under each row as a divider; other platforms
             // use the row alone.
             if (Device.RuntimePlatform == "UWP")

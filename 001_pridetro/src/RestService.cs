@@ -584,7 +584,7 @@ namespace pridetro
             // The header object and its JSON are built, but the request sends the job site and
             // dates in the query string only.
             AttendanceHeader api = new AttendanceHeader();
-            P p = new P();
+            Models.P p = new Models.P();
 
             try
             {
@@ -597,8 +597,8 @@ namespace pridetro
                     p.start_date = dates[0];
                     p.end_date = dates[1];
                     p.entity_id = DataManager.getDataManager().currentJobSiteDetail.code;
-                    M m = new M();
-                    List<P> list = new List<P> { p };
+                    Models.M m = new Models.M();
+                    List<Models.P> list = new List<Models.P> { p };
                     m.p = list;
                     m.v = 2;
                     api.m = m;
@@ -644,7 +644,7 @@ namespace pridetro
             List<AttendanceDetails> attendance = null;
 
             AttendanceHeader attendanceHeader = new AttendanceHeader();
-            P attendanceBody = new P();
+            Models.P attendanceBody = new Models.P();
 
             try
             {
@@ -657,8 +657,8 @@ namespace pridetro
                     attendanceBody.start_date = dates[0];
                     attendanceBody.end_date = dates[1];
                     attendanceBody.entity_id = DataManager.getDataManager().currentJobSiteDetail.code;
-                    M attendance_mod = new M();
-                    List<P> list = new List<P> { attendanceBody };
+                    Models.M attendance_mod = new Models.M();
+                    List<Models.P> list = new List<Models.P> { attendanceBody };
                     attendance_mod.p = list;
                     attendance_mod.v = 2;
                     attendanceHeader.m = attendance_mod;

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using pridetro.Models.BLE;
 using pridetro.DAO;
-using pridetro.Services;
 using static pridetro.ChannelListViewModel;
 using Xamarin.Essentials;
 using Newtonsoft.Json;

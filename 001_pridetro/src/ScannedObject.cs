@@ -1,5 +1,4 @@
 using System;
-using static Common.CommonMethods;
 
 namespace pridetro {
     /// <summary>

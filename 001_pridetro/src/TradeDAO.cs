@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using pridetro.Models.TradeDetails;
-using pridetro.Services.OfflineMode;
 using Xamarin.Forms;
 
 namespace pridetro

@@ -7,16 +7,13 @@ using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
-using CoreLog = pridetro.Logger.Log;
 using EssCon = Xamarin.Essentials.Connectivity;
 
 using Constants = pridetro.Constant.StringConstants;
 using UIConstants = pridetro.Constant.UIConstants;
 using ImageConstants = pridetro.Constant.ImageConstants;
 
-using pridetro.Controllers;
 using pridetro.DAO;
-using pridetro.Database;
 using pridetro.Models.TradeDetails;
 
 namespace pridetro

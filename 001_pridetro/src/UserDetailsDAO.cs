@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Threading.Tasks;
-using pridetro.Services.ExceptionHelper;
-using pridetro.Services.OfflineMode;
 using SQLite;
 using Xamarin.Forms;
 

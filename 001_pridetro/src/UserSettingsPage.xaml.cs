@@ -5,12 +5,8 @@ using System.Text.RegularExpressions;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
-using pridetro.Controllers;
 using pridetro.Constant;
-using pridetro.Renderers;
-using pridetro.Utils;
 
-using CoreLog = pridetro.Logger.Log;
 
 using Constants = pridetro.Constant.StringConstants;
 using UIConstants = pridetro.Constant.UIConstants;

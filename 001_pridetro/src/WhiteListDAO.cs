@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using pridetro.DAO;
-using pridetro.Services.OfflineMode;
 using Xamarin.Forms;
 namespace pridetro
 {

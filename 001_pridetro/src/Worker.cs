@@ -218,8 +218,8 @@ namespace pridetro
 
                         if (type == WorkerType.ASSET)
                         {
-                            w.validity_start = DateUtil.getFormattedDateTime(w.validity_start, Constants.DateAndTimeFormat);
-                            w.validity_end = DateUtil.getFormattedDateTime(w.validity_end, Constants.DateAndTimeFormat);
+                            w.validity_start = DateUtil.getFormattedDateTime(w.validity_start, Constants.DateAndTimeFormat, true);
+                            w.validity_end = DateUtil.getFormattedDateTime(w.validity_end, Constants.DateAndTimeFormat, true);
                         }
 
                         // zones_allowed is an object keyed by zone id, each value holding the
@@ -419,8 +419,8 @@ namespace pridetro
                         resourceObj.full_name = (resourceObj.title ?? string.Empty) + resourceObj.first_name + " " + resourceObj.middle_name + " " + (resourceObj.last_name ?? string.Empty);
                         if (resourceObj.type == 1)
                         {
-                            resourceObj.validity_start = DateUtil.getFormattedDateTime(resourceObj.validity_start, Constants.DateAndTimeFormat);
-                            resourceObj.validity_end = DateUtil.getFormattedDateTime(resourceObj.validity_end, Constants.DateAndTimeFormat);
+                            resourceObj.validity_start = DateUtil.getFormattedDateTime(resourceObj.validity_start, Constants.DateAndTimeFormat, true);
+                            resourceObj.validity_end = DateUtil.getFormattedDateTime(resourceObj.validity_end, Constants.DateAndTimeFormat, true);
                         }
                         if (_updateDeleteLists.listToUpdate?.First()?.resourceList is null)
                         {

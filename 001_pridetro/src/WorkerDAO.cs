@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using pridetro.Services.ExceptionHelper;
 using Xamarin.Forms;
 
 namespace pridetro

@@ -6,7 +6,7 @@ namespace pridetro
     /// Sets export column headers and their order; renaming a header changes the exported file's
     /// columns.
     /// </summary>
-    public sealed class WorkerMapping : CsvClassMap<Worker>
+    public sealed class WorkerMapping : ClassMap<Worker>
     {
         public WorkerMapping()
         {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using pridetro.Models.ZoneDetails;
-using pridetro.Services.OfflineMode;
 using Xamarin.Forms;
 
 namespace pridetro

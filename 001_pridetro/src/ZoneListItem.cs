@@ -1,5 +1,4 @@
 using System;
-using CrewScan.Utilities;
 namespace pridetro
 {
     /// <summary>

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using static pridetro.Models.ZoneAccess;
 
 namespace pridetro
 {

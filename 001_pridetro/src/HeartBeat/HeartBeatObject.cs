@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using Xamarin.Essentials;
 using Newtonsoft.Json;
-using pridetro.Helpers;
+using pridetro.Helper;
 using Xamarin.Forms;
 
 

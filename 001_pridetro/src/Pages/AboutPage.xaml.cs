@@ -1,5 +1,5 @@
 using System;
-using pridetro.Helpers;
+using pridetro.Helper;
 using Xamarin.Forms;
 using Xamarin.Essentials;
 

@@ -1,4 +1,3 @@
-using PrideTro.Services;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;
