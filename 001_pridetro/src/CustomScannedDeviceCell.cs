@@ -4,7 +4,7 @@ namespace pridetro
 {
     /// <summary>
     /// List cell for one scanned device: signal icon, interface icon, name and a delete button, all
-    /// bound to ScannedDeviceCellData properties through the cell's binding context.
+    /// bound to ScanListItem properties through the cell's binding context.
     /// </summary>
     public class CustomScannedDeviceCell : ViewCell
     {
@@ -51,8 +51,8 @@ namespace pridetro
                 Margin = Constants.SignalStrengthMargin
             };
 
-            InterfaceIndicator.SetBinding(Image.SourceProperty, (nameof(ScannedDeviceCellData.InterfaceIndicatorImg)));
-            SignalIndicator.SetBinding(Image.SourceProperty, (nameof(ScannedDeviceCellData.SignalIndicatorImg)));
+            InterfaceIndicator.SetBinding(Image.SourceProperty, (nameof(ScanListItem.InterfaceIndicatorImg)));
+            SignalIndicator.SetBinding(Image.SourceProperty, (nameof(ScanListItem.SignalIndicatorImg)));
 
             deleteButton.Clicked += (sender, e) =>
             {
@@ -62,8 +62,8 @@ namespace pridetro
             };
             // Text and colour both come from the bound item; the TextColor set in the initializer
             // shows only until TagColor is applied.
-            label.SetBinding(Label.TextProperty, (nameof(ScannedDeviceCellData.FullName)));
-            label.SetBinding(Label.TextColorProperty, nameof(ScannedDeviceCellData.TagColor));
+            label.SetBinding(Label.TextProperty, (nameof(ScanListItem.FullName)));
+            label.SetBinding(Label.TextColorProperty, nameof(ScanListItem.TagColor));
 
             // Child order fixes the on-screen order from left to right: signal, interface, name,
             // then the delete button pushed to the end.
