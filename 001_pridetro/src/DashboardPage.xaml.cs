@@ -44,7 +44,7 @@ namespace pridetro
 
             // Drops the network-error subscription when fetching is discontinued, so later network
             // errors no longer raise alerts on this page.
-            App.DisContinueFetchTask = App.DisContinueFetchTask + ((sender, e) =>
+            App.DisContinueFetchTask = App.DisContinueFetchTask + (EventHandler)((sender, e) =>
             {
                 MessagingCenter.Unsubscribe<RestService>(this, Constants.networkError);
             });
