@@ -1,0 +1,10 @@
+// Stands in for android.text.InputType flags.
+namespace Android.Text
+{
+	[System.Flags]
+	public enum InputTypes
+	{
+		ClassText = 1,
+		TextFlagNoSuggestions = 524288,
+	}
+}
