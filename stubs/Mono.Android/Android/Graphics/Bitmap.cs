@@ -21,8 +21,6 @@ namespace Android.Graphics
 
 		public int Height { get; }
 
-		public bool IsRecycled => pixels == null;
-
 		public static Bitmap CreateScaledBitmap(Bitmap src, int dstWidth, int dstHeight, bool filter)
 		{
 			if (dstWidth <= 0 || dstHeight <= 0)

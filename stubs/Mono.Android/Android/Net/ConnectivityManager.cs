@@ -45,6 +45,6 @@ namespace Android.Net
 
 		public virtual bool IsConnected => true;
 
-		public virtual string TypeName { get; }
+		internal string TypeName { get; }
 	}
 }

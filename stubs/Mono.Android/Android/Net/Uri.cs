@@ -8,8 +8,6 @@ namespace Android.Net
 	{
 		public abstract string Path { get; }
 
-		public abstract string Scheme { get; }
-
 		internal string LocalFile { get; set; }
 
 		public static Uri FromFile(Java.IO.File file)
@@ -35,15 +33,6 @@ namespace Android.Net
 			internal StringUri(string text)
 			{
 				this.text = text;
-			}
-
-			public override string Scheme
-			{
-				get
-				{
-					int colon = text.IndexOf(':');
-					return colon > 0 ? text.Substring(0, colon) : null;
-				}
 			}
 
 			public override string Path

@@ -112,7 +112,7 @@ namespace Android.Bluetooth.LE
 			ScanMode = scanMode;
 		}
 
-		public ScanMode ScanMode { get; }
+		internal ScanMode ScanMode { get; }
 
 		public sealed class Builder : Java.Lang.Object
 		{

@@ -80,6 +80,14 @@ namespace Xamarin.Forms.Platform.Android
 			text.Append(' ', depth * 2).Append(line).Append('\n');
 		}
 
+		/// <summary>
+		/// An unnumbered line among the numbered ones, indented as they are.
+		/// </summary>
+		void Note(int depth, string line)
+		{
+			Line(depth + 2, line);
+		}
+
 		void Item(int depth, ScreenItem item, string kind, string value)
 		{
 			item.Number = items.Count + 1;
@@ -127,7 +135,7 @@ namespace Xamarin.Forms.Platform.Android
 				foreach (var toolbar in page.ToolbarItems)
 					Item(0, new ScreenItem { Toolbar = toolbar, Text = toolbar.Text }, "toolbar", Quote(toolbar.Text) + (toolbar.IsEnabled ? "" : " [disabled]"));
 			if (front.IsBusy)
-				Line(0, "[busy]");
+				Note(0, "[busy]");
 			Walk(front, 0, null);
 		}
 
@@ -255,7 +263,7 @@ namespace Xamarin.Forms.Platform.Android
 				{
 					var group = templated.GetGroup(g);
 					string header = group.HeaderContent != null ? CellText(group.HeaderContent) : controller.GetDisplayTextFromGroup(group.BindingContext);
-					Line(depth + 2, "-- " + header + " --");
+					Note(depth + 1, "-- " + header + " --");
 					for (int r = 0; r < group.Count; r++)
 						if (shown++ < MaxListRows)
 							Row(list, group[r], depth + 1, g, r, list.SelectedItem != null && group[r].BindingContext == list.SelectedItem);
@@ -265,7 +273,7 @@ namespace Xamarin.Forms.Platform.Android
 					if (shown++ < MaxListRows)
 						Row(list, templated[r], depth + 1, -1, r, list.SelectedItem != null && templated[r].BindingContext == list.SelectedItem);
 			if (shown > MaxListRows)
-				Line(depth + 2, "... " + (shown - MaxListRows) + " more rows (pick " + item.Number + " ROW reaches them)");
+				Note(depth + 1, "... " + (shown - MaxListRows) + " more rows (pick " + item.Number + " ROW reaches them)");
 			if (controller.FooterElement != null)
 				Walk(controller.FooterElement, depth + 1, null);
 		}
@@ -281,7 +289,10 @@ namespace Xamarin.Forms.Platform.Android
 			string index = group >= 0 ? "[" + group + "." + row + "]" : "[" + row + "]";
 			Item(depth, item, "row" + index, Quote(item.Text) + (selected ? " [selected]" : "") + (cell.IsEnabled ? "" : " [disabled]"));
 			if (cell is ViewCell viewCell && viewCell.View != null)
+			{
+				HeadlessPlatform.Prepare(viewCell.View);
 				Interactive(viewCell.View, depth + 1, cell);
+			}
 		}
 
 		/// <summary>
@@ -289,13 +300,8 @@ namespace Xamarin.Forms.Platform.Android
 		/// </summary>
 		void Interactive(Element element, int depth, Cell cell)
 		{
-			if (element is VisualElement visual)
-			{
-				if (!visual.IsVisible)
-					return;
-				HeadlessPlatform.Watch(visual);
-				HeadlessPlatform.EnsureRenderer(visual);
-			}
+			if (element is VisualElement visual && !visual.IsVisible)
+				return;
 			if (element is Button || element is ImageButton || element is InputView || element is Switch || element is CheckBox
 				|| element is Picker || element is DatePicker || element is TimePicker || element is Slider || element is Stepper
 				|| element is ListView || HasTap(element))
