@@ -49,9 +49,7 @@ namespace Xamarin.Forms.Platform.Android
 			}
 			if (!AndroidDevice.WaitForIdle(SettleMillis, TimeoutMillis))
 				message = (message == null ? "" : message + "; ") + "the device did not settle";
-			string screen = HeadlessPlatform.RenderScreen();
-			// Toasts and passing events show on one screen only.
-			HeadlessPlatform.ClearPassing();
+			string screen = HeadlessPlatform.RenderScreenOnce();
 			return message == null ? screen : "! " + message + "\n" + screen;
 		}
 

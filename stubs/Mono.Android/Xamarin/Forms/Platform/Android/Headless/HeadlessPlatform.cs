@@ -22,6 +22,7 @@ namespace Xamarin.Forms.Platform.Android
 		static readonly ConditionalWeakTable<VisualElement, object> renderers = new ConditionalWeakTable<VisualElement, object>();
 		static readonly object NoRenderer = new object();
 		static readonly object subscriber = new object();
+		static readonly object gate = new object();
 		static List<Page> shown = new List<Page>();
 		static FormsApplicationActivity activity;
 		static Application application;
@@ -93,12 +94,6 @@ namespace Xamarin.Forms.Platform.Android
 		}
 
 		internal static string Toast => toast;
-
-		internal static void ClearPassing()
-		{
-			toast = null;
-			AndroidDevice.ClearNotices();
-		}
 
 		/// <summary>
 		/// Opens a dialog with the buttons; the task ends with the button chosen, or null when the
@@ -224,7 +219,7 @@ namespace Xamarin.Forms.Platform.Android
 		/// </summary>
 		internal static void Invalidate()
 		{
-			lock (dialogs)
+			lock (gate)
 			{
 				if (refreshPosted || global::Android.OS.Looper.MainLooper == null)
 					return;
@@ -247,7 +242,7 @@ namespace Xamarin.Forms.Platform.Android
 
 		static void Refresh()
 		{
-			lock (dialogs)
+			lock (gate)
 				refreshPosted = false;
 			if (refreshing)
 			{
@@ -284,6 +279,22 @@ namespace Xamarin.Forms.Platform.Android
 		{
 			AndroidDevice.Invoke(Refresh);
 			return screen;
+		}
+
+		/// <summary>
+		/// Renders the screen and lets the toast and passing events go, as they have been seen.
+		/// </summary>
+		internal static string RenderScreenOnce()
+		{
+			string shown = null;
+			AndroidDevice.Invoke(() =>
+			{
+				Refresh();
+				shown = screen;
+				toast = null;
+				AndroidDevice.ClearNotices();
+			});
+			return shown;
 		}
 
 		static List<Page> Chain()

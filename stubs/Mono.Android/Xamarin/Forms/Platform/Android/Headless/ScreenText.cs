@@ -224,12 +224,19 @@ namespace Xamarin.Forms.Platform.Android
 					Item(depth, item, "items", Count(collection.ItemsSource) + " items");
 					return;
 			}
+			var children = Children(element).ToList();
+			if (element is View && !(element is Layout) && !(element is BoxView) && children.Count == 0)
+			{
+				// A view the screen knows no better, such as a camera scanner view.
+				Item(depth, item, "view", element.GetType().Name + tap);
+				return;
+			}
 			if (tap.Length > 0)
 			{
 				Item(depth, item, "tap", null);
 				depth++;
 			}
-			foreach (var child in Children(element))
+			foreach (var child in children)
 				Walk(child, depth, cell);
 		}
 
