@@ -202,6 +202,8 @@ namespace Xamarin.Forms.Platform.Android
 				Close(dialogs[dialogs.Count - 1], null);
 				return true;
 			}
+			if (global::Android.App.ProgressDialog.BackPressed())
+				return true;
 			if (host != activity || application == null)
 				return false;
 			if (modals.Stack.Count > 0)
