@@ -210,7 +210,7 @@ namespace pridetro.Droid
                 // 25 is logged as battery and byte 24 as status.
                 scannedObject = new ScannedObject(Constants.HexPrefix + strData.Substring(EMBC_PREFIX.Length, 
                     Constants.TagFromAdvertisementDataLength),
-                    ScanModes.BLE_ISS, rssiValue, byData[25], byData[24], 0);
+                    ScanModes.BLUETOOTH, rssiValue, byData[25], byData[24], 0);
                 LoggingAndReporting.Instance.WriteMessageToLogFile("BLE Tag " + scannedObject);
                 LoggingAndReporting.Instance.WriteMessageToLogFile("BLE Battery " + byData[25].ToString());
                 LoggingAndReporting.Instance.WriteMessageToLogFile("BLE Status " + byData[24].ToString());
@@ -231,7 +231,7 @@ namespace pridetro.Droid
                     // Minor is read as hexadecimal text.
                     string minor = int.Parse(strData.Substring(indexOfIBeaconTag + EMBC_UUID.Length + Constants.IBeaconMajorOrMinorLength, Constants.IBeaconMajorOrMinorLength), System.Globalization.NumberStyles.HexNumber).ToString(Constants.IBeaconMinorFormat);
                     scannedObject = new ScannedObject(Constants.IBeaconPrefix + major + minor,
-                        ScanModes.BLE_ISS, rssiValue, 0, 0,0);
+                        ScanModes.BLUETOOTH, rssiValue, 0, 0,0);
                     UpdateScannedList(scannedObject);
                     DeviceDiscovered(this, new DeviceDiscoveredEventArgs { discoveredObject = scannedObject });
                 }catch(Exception) { }

@@ -5,6 +5,7 @@ using pridetro;
 using pridetro.Droid;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
+using WebView = Xamarin.Forms.WebView;
 
 [assembly: ExportRenderer(typeof(WebView), typeof(CustomWebViewRenderer))]
 namespace pridetro.Droid

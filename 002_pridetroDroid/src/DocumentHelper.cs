@@ -8,7 +8,6 @@ using Android.OS;
 using Android.Provider;
 using Android.Support.V4.Content;
 using Android.Widget;
-using pridetro.Droid.Services;
 using Java.IO;
 using Java.Net;
 using Console = System.Console;

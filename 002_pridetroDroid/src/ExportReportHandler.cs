@@ -9,7 +9,6 @@ using Android.Net;
 using Android.OS;
 using Android.Support.V4.Content;
 using pridetro.Models.CustomField;
-using pridetro.Models.Sites;
 using CsvHelper;
 using Java.Net;
 using Environment = System.Environment;
@@ -64,7 +63,7 @@ namespace pridetro.Droid
                 var csvWriter = new CsvWriter(sw);
                 var exportedData = dataList.AsEnumerable<object>();
 
-                if (modelType == ExportingDataModelType.worker)
+                if (modelType == ExportingDataModelType.WORKER)
                 {
                     List<CustomFieldObject> customFieldObj = await new CustomFieldDAO().getCustomFieldDetails();
 
@@ -159,7 +158,7 @@ namespace pridetro.Droid
 
                     }
                 }
-                else if (modelType == ExportingDataModelType.company)
+                else if (modelType == ExportingDataModelType.COMPANY)
                 {
                     // Company rows are written through CompanyMapping, so their columns come from
                     // that map and not from the worker titles.

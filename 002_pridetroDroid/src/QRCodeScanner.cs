@@ -21,7 +21,7 @@ namespace pridetro.Droid
         /// Static, so a new scan replaces the scanner that StopBarcodeScanning acts on.
         /// </summary>
         static BarcodeScanner barcodeScanner;
-        private static DeviceManager sDeviceManager;
+        private static Com.Calmeza.Idengine.Api.DeviceManager sDeviceManager;
 
         private object viewModel;
         private int scanTime = 15;
@@ -51,7 +51,7 @@ namespace pridetro.Droid
         public async Task<string> ScanWithEmpower(object viewModel, bool beepOnSuccessfailure)
         {
             this.viewModel = viewModel;
-            sDeviceManager = new DeviceManager(MainActivity.AndroidActivity);
+            sDeviceManager = new Com.Calmeza.Idengine.Api.DeviceManager(MainActivity.AndroidActivity);
 
             // Gives the device manager a moment before AvailableDevices is read.
             await Task.Delay(1000);
@@ -130,7 +130,7 @@ namespace pridetro.Droid
                 {
                     if (response is IBarcodeData responseBarcodeData && !string.IsNullOrEmpty(responseBarcodeData.Barcode))
                     {
-                        var scannedTag = new ScannedObject(responseBarcodeData.Barcode, ScanModes.TagID, 0, 0, 0, 0);
+                        var scannedTag = new ScannedObject(responseBarcodeData.Barcode, ScanModes.QRSCAN, 0, 0, 0, 0);
 
                         switch (viewModel)
                         {

@@ -11,7 +11,6 @@ using System;
 using Xamarin.Forms;
 using Xamarin.Essentials;
 using System.Collections.Generic;
-using ImageCircle.Forms.Plugin.Droid;
 using pridetro.Droid;
 using System.Linq;
 using PrivoTia;

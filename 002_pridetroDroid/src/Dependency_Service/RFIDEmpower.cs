@@ -9,6 +9,7 @@ using Java.Lang;
 using Xamarin.Forms;
 namespace pridetro.Droid.Dependency_Service
 {
+    using DeviceManager = Com.Calmeza.Idengine.Api.DeviceManager;
     /// <summary>
     /// Wraps the device manager for the built-in RFID and QR scanners; one reader and one target
     /// view model are held at a time.
@@ -36,7 +37,7 @@ namespace pridetro.Droid.Dependency_Service
             sDeviceManager = new DeviceManager(MainActivity.AndroidActivity);
             // Short pause after creating the manager before its device list is read.
             await Task.Delay(100);
-            if (sDeviceManager.AvailableDevices.Any(x => x.DeviceType.Contains(StringConstants.ScanMode.QRScanner.ToString())))
+            if (sDeviceManager.AvailableDevices.Any(x => x.DeviceType.Contains(StringConstants.ScanMode.Barcode.ToString())))
             {
                 isQRAvailable = true;
             }
@@ -49,7 +50,7 @@ namespace pridetro.Droid.Dependency_Service
             bool isRfidAvailable = false;
             sDeviceManager = new DeviceManager(MainActivity.AndroidActivity);
             await Task.Delay(100);
-            if (sDeviceManager.AvailableDevices.Any(x => x.DeviceType.Contains(StringConstants.ScanMode.RFIDScanner.ToString())))
+            if (sDeviceManager.AvailableDevices.Any(x => x.DeviceType.Contains(StringConstants.ScanMode.RFID.ToString())))
             {
                 isRfidAvailable = true;
             }
@@ -82,7 +83,7 @@ namespace pridetro.Droid.Dependency_Service
                     {
                         // Every device whose type matches opens a reader, and the field keeps only
                         // the last one opened.
-                        if (device.DeviceType.Contains(StringConstants.ScanMode.RFIDScanner.ToString()))
+                        if (device.DeviceType.Contains(StringConstants.ScanMode.RFID.ToString()))
                         {
                             rfidReader = sDeviceManager.OpenRfidReader(device);
                             // Throws on a non-numeric stored range, which ends the whole scan
