@@ -59,6 +59,7 @@ namespace AndroidDevice
 				Console.Error.WriteLine("cannot load the app " + app + ": " + e.Message);
 				return 1;
 			}
+			ScannerCamera.Connect();
 			Android.Runtime.AndroidDevice.Boot(assembly, options);
 			new DeviceConsole().Run(Console.In, Console.Out, !Console.IsInputRedirected);
 			return 0;

@@ -25,7 +25,8 @@ namespace Android.Runtime
 		public string DataDirectory { get; set; }
 
 		/// <summary>
-		/// By default the app assembly's name in lower case.
+		/// By default the package the app's AndroidManifest.xml (beside the app assembly) names, else
+		/// the app assembly's name in lower case.
 		/// </summary>
 		public string PackageName { get; set; }
 
@@ -116,6 +117,12 @@ namespace Android.Runtime
 		/// </summary>
 		internal static event Action StateChanged;
 
+		static string ManifestPackage()
+		{
+			string manifest = Path.Combine(AppDirectory, "AndroidManifest.xml");
+			return File.Exists(manifest) ? (string)System.Xml.Linq.XDocument.Load(manifest).Root.Attribute("package") : null;
+		}
+
 		public static void Boot(Assembly app, DeviceOptions options = null)
 		{
 			if (looper != null)
@@ -125,7 +132,7 @@ namespace Android.Runtime
 			AppDirectory = Path.GetDirectoryName(app.Location);
 			DataDirectory = Path.GetFullPath(options.DataDirectory ?? Environment.GetEnvironmentVariable(DataDirectoryVariable)
 				?? Path.Combine(Path.GetTempPath(), "android-device"));
-			PackageName = options.PackageName ?? app.GetName().Name.ToLowerInvariant();
+			PackageName = options.PackageName ?? ManifestPackage() ?? app.GetName().Name.ToLowerInvariant();
 			AppDataPath = Path.Combine(DataDirectory, "data", PackageName);
 			FilesPath = Path.Combine(AppDataPath, "files");
 			ExternalStoragePath = Path.Combine(DataDirectory, "storage", "emulated", "0");
