@@ -8,8 +8,7 @@ namespace pridetro.Droid
         /// CardView, RecyclerView, MediaRouter and others) and to the reader SDK's
         /// UgiSegmentedControl. This build has none of those libraries, so aapt generates no
         /// Styleable class: the fields are declared here as the generated designer declares them,
-        /// and keep the values the designer assigns.
-        /// No code of the app reads them.
+        /// and keep the values the designer assigns. No code of the app reads them.
         /// </summary>
         public partial class Styleable
         {
