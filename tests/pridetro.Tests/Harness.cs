@@ -1,3 +1,4 @@
+global using Xunit;
 using System.Diagnostics;
 using System.Net.Http;
 using System.Text;
@@ -43,9 +44,8 @@ sealed class Server : IDisposable
         process = Process.Start(info);
         string line = process.StandardOutput.ReadLine() ?? throw new InvalidOperationException(process.StandardError.ReadToEnd());
         Url = line.Split(' ')[1].TrimEnd('/');
-        process.OutputDataReceived += (s, e) => { };
-        process.BeginOutputReadLine();
-        process.BeginErrorReadLine();
+        Task.Run(() => process.StandardOutput.ReadToEnd());
+        Task.Run(() => process.StandardError.ReadToEnd());
     }
 
     public JObject State(string site) =>
@@ -127,5 +127,33 @@ sealed class Phone : IDisposable
         catch (Exception e) when (e is InvalidOperationException || e is IOException) { }
         process.Dispose();
         try { Directory.Delete(DataDirectory, true); } catch (IOException) { }
+    }
+}
+
+static class Flows
+{
+    /// <summary>From the login page of a fresh device: signs in, accepts the EULA if asked and picks the site.</summary>
+    public static string SignInToDashboard(this Phone phone, Server server, string user = "jdoe", string password = "pass123", int site = 0)
+    {
+        phone.UseServer(server);
+        phone.Do("type userNameText " + user);
+        phone.Do("type passwordText " + password);
+        string screen = phone.Do("tap SIGN IN");
+        if (screen.Contains("Eulapage"))
+        {
+            phone.Do("scroll eulaWebView");
+            phone.Do("tap Agree");
+        }
+        phone.WaitFor("Harbor Tower");
+        phone.Do("pick listView " + site);
+        return phone.WaitFor("Onsite Workers");
+    }
+
+    /// <summary>Counts the rows of a table in the app's SQLite database on the device.</summary>
+    public static int Rows(this Phone phone, string table)
+    {
+        string file = Directory.GetFiles(phone.DataDirectory, "PrideTro.db", SearchOption.AllDirectories).Single();
+        using var db = new SQLite.SQLiteConnection(file, SQLite.SQLiteOpenFlags.ReadOnly);
+        return db.ExecuteScalar<int>("select count(*) from " + table);
     }
 }
