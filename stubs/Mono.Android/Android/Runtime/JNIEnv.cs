@@ -205,7 +205,7 @@ namespace Android.Runtime
 		static IntPtr CallObject(IntPtr jobject, IntPtr jmethod)
 		{
 			Call(jobject, jmethod);
-			return JavaHeap.ReturnObject(JavaHeap.ReturnSignature(jmethod));
+			return JavaHeap.ReturnObject(jobject, JavaHeap.MethodName(jmethod), JavaHeap.ReturnSignature(jmethod));
 		}
 
 		public static void CallVoidMethod(IntPtr jobject, IntPtr jmethod) => Call(jobject, jmethod);
@@ -286,7 +286,7 @@ namespace Android.Runtime
 		public static IntPtr CallStaticObjectMethod(IntPtr jclass, IntPtr jmethod)
 		{
 			CallStatic(jclass, jmethod);
-			return JavaHeap.ReturnObject(JavaHeap.ReturnSignature(jmethod));
+			return JavaHeap.ReturnObject(IntPtr.Zero, JavaHeap.MethodName(jmethod), JavaHeap.ReturnSignature(jmethod));
 		}
 
 		public static IntPtr CallStaticObjectMethod(IntPtr jclass, IntPtr jmethod, JValue* parms) => CallStaticObjectMethod(jclass, jmethod);

@@ -3,7 +3,8 @@
 // field ids, objects by handle (the managed peer bound to each, or the Java string, array or
 // collection it holds) and the values of their fields. No Java code runs: a method call answers
 // what the device, with no reader attached, answers: Java's default for the return type (0,
-// false, null), and a new empty collection where a java.util collection is returned.
+// false, null), a new empty collection where a java.util collection is returned, and toString()
+// as java.lang.Object implements it.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -345,6 +346,11 @@ namespace Android.Runtime
 			return member.Name + "." + member.Signature;
 		}
 
+		internal static string MethodName(IntPtr methodId)
+		{
+			return MemberOf(methodId).Name;
+		}
+
 		internal static string ReturnSignature(IntPtr methodId)
 		{
 			return ReturnType(MemberOf(methodId).Signature);
@@ -361,11 +367,14 @@ namespace Android.Runtime
 		};
 
 		/// <summary>
-		/// What a Java method of the device answers for an object: a new empty collection where a
-		/// java.util collection is declared, else null.
+		/// What a Java method of the device answers for an object: toString() as java.lang.Object
+		/// answers it (class name, '@', identity hash), a new empty collection where a java.util
+		/// collection is declared, else null.
 		/// </summary>
-		internal static IntPtr ReturnObject(string returnType)
+		internal static IntPtr ReturnObject(IntPtr self, string name, string returnType)
 		{
+			if (name == "toString" && returnType == "Ljava/lang/String;" && Get(self) is JavaInstance instance)
+				return NewString(instance.Class.Name.Replace('/', '.') + "@" + System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(instance).ToString("x"));
 			if (Array.IndexOf(CollectionTypes, returnType) < 0)
 				return IntPtr.Zero;
 			string className = returnType.Substring(1, returnType.Length - 2);

@@ -50,9 +50,9 @@ namespace Java.Interop
 			return new JniObjectReference(handle, handle == IntPtr.Zero ? JniObjectReferenceType.Invalid : JniObjectReferenceType.Local);
 		}
 
-		static JniObjectReference Returned(string encodedMember)
+		static JniObjectReference Returned(IntPtr self, string encodedMember)
 		{
-			return Local(JavaHeap.ReturnObject(JavaHeap.ReturnType(encodedMember)));
+			return Local(JavaHeap.ReturnObject(self, encodedMember.Substring(0, encodedMember.IndexOf('.')), JavaHeap.ReturnType(encodedMember)));
 		}
 
 		JavaHeap.JavaClass PeerClass => JavaHeap.ClassOf(JniPeerType.PeerReference.Handle);
@@ -102,8 +102,7 @@ namespace Java.Interop
 
 			public JniObjectReference InvokeVirtualObjectMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
 			{
-				Self(self);
-				return Returned(encodedMember);
+				return Returned(Self(self), encodedMember);
 			}
 
 			public void InvokeAbstractVoidMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
@@ -113,8 +112,7 @@ namespace Java.Interop
 
 			public JniObjectReference InvokeAbstractObjectMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
 			{
-				Self(self);
-				return Returned(encodedMember);
+				return Returned(Self(self), encodedMember);
 			}
 		}
 
@@ -141,7 +139,7 @@ namespace Java.Interop
 			public JniObjectReference InvokeObjectMethod(string encodedMember, JniArgumentValue* parameters)
 			{
 				_ = members.PeerClass;
-				return Returned(encodedMember);
+				return Returned(IntPtr.Zero, encodedMember);
 			}
 		}
 
