@@ -6,7 +6,6 @@ using Android.Views;
 using Android.Widget;
 using Java.Interop;
 using Java.Lang;
-using Java.Nio;
 using Java.Util;
 using Object = Java.Lang.Object;
 using String = Java.Lang.String;

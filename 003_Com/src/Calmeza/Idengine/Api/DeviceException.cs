@@ -65,7 +65,7 @@ namespace Com.Calmeza.Idengine.Api{
 			const string __id = "(Lcom/calmeza/idengine/api/DeviceError;)V";
 
 			// Skips creation if a Java object is already attached.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (((global::Java.Lang.Throwable) this).Handle != IntPtr.Zero)
 				return;
 
 			var __p = stackalloc JniArgumentValue [1];
