@@ -48,8 +48,10 @@ namespace pridetro.Droid
             DependencyService.Register<IAppPackageManager, AppPackageManager>();
             DependencyService.Register<IBluetoothConnectivity, BluetoothBeaconManager>();
             DependencyService.Register<IProgressDialog, ProgressDialogHelper>();
-            // IQRCodeScanner (QRCodeScanner), IRFIDConnectivity (RfidScanManager) and IRFIDEmpower
-            // (RFIDEmpower) are registered here once the reader SDK bindings are part of the build.
+            DependencyService.Register<IQRCodeScanner, QRCodeScanner>();
+            DependencyService.Register<IRFIDEmpower, Dependency_Service.RFIDEmpower>();
+            // IRFIDConnectivity (RfidScanManager) is registered here once the 004 reader SDK
+            // binding is part of the build.
 
             LoadApplication(new App());
         }

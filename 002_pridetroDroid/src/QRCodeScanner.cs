@@ -4,7 +4,6 @@ using System.Threading.Tasks;
 using Android.App;
 using Com.Calmeza.Idengine.Api;
 using Com.Calmeza.Idengine.Barcode.Api;
-using pridetro.Droid.Services;
 using ZXing;
 using ZXing.Mobile;
 using Exception = System.Exception;
