@@ -141,6 +141,7 @@ namespace Android.Runtime
 			// The app's home and documents folder is its files folder, as on Android: Personal and
 			// MyDocuments are the files folder, LocalApplicationData files/.local/share.
 			Environment.SetEnvironmentVariable("HOME", FilesPath);
+			Environment.SetEnvironmentVariable(DataDirectoryVariable, DataDirectory);
 			Directory.CreateDirectory(Path.Combine(FilesPath, ".config"));
 			File.WriteAllText(Path.Combine(FilesPath, ".config", "user-dirs.dirs"), "XDG_DOCUMENTS_DIR=\"" + FilesPath + "\"\n");
 			Type launcher = options.LauncherActivity != null ? FindActivity(app, options.LauncherActivity) : FindLauncherActivity(app);
