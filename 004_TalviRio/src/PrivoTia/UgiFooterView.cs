@@ -11,7 +11,7 @@ namespace PrivoTia
     /// The Java name lets layouts inflate this view by that class name.
     /// </summary>
     [Android.Runtime.Register("com.dratanex.privotia.UgiFooterView")]
-    public class UgiFooterView : PrivoTia.TalviRio.UgiFooterView
+    public class UgiFooterView : global::TalviRio.VeldariaFooterView
     {
         /// <summary>
         /// These overrides only forward to the base class so they can be set from managed code.

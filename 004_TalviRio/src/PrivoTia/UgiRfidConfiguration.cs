@@ -137,7 +137,7 @@ namespace PrivoTia
         /// Read from the native side on every call, so it tracks the native enum rather than the
         /// count of InventoryTypes here.
         /// </summary>
-        public static int NumInventoryTypes { get { return TalviRio.UgiRfidConfiguration.NumInventoryTypes; } }
+        public static int NumInventoryTypes { get { return TalviRio.VeldariaRfidConfiguration.NumInventoryTypes; } }
 
         /// <summary>
         /// The native preset for the type is copied into a fresh managed object, so later edits do
@@ -145,12 +145,12 @@ namespace PrivoTia
         /// </summary>
         public static UgiRfidConfiguration ConfigWithInventoryType(InventoryTypes type)
         {
-            return FromInternal(TalviRio.UgiRfidConfiguration.ForInventoryType((int)type));
+            return FromInternal(TalviRio.VeldariaRfidConfiguration.ForInventoryType((int)type));
         }
 
         public static string GetNameForInventoryType(int inventoryType)
         {
-            return TalviRio.UgiRfidConfiguration.GetNameForInventoryType(inventoryType);
+            return TalviRio.VeldariaRfidConfiguration.GetNameForInventoryType(inventoryType);
         }
 
 
@@ -170,7 +170,7 @@ namespace PrivoTia
         {
             get
             {
-                return TalviRio.UgiRfidConfiguration.MinAllowablePowerLevel;
+                return TalviRio.VeldariaRfidConfiguration.MinAllowablePowerLevel;
             }
         }
 
@@ -178,7 +178,7 @@ namespace PrivoTia
         {
             get
             {
-                return TalviRio.UgiRfidConfiguration.MaxAllowablePowerLevel;
+                return TalviRio.VeldariaRfidConfiguration.MaxAllowablePowerLevel;
             }
         }
 
@@ -186,7 +186,7 @@ namespace PrivoTia
         {
             get
             {
-                return TalviRio.UgiRfidConfiguration.MinAllowableQValue;
+                return TalviRio.VeldariaRfidConfiguration.MinAllowableQValue;
             }
         }
 
@@ -194,7 +194,7 @@ namespace PrivoTia
         {
             get
             {
-                return TalviRio.UgiRfidConfiguration.MaxAllowableQValue;
+                return TalviRio.VeldariaRfidConfiguration.MaxAllowableQValue;
             }
         }
 
@@ -202,7 +202,7 @@ namespace PrivoTia
         {
             get
             {
-                return TalviRio.UgiRfidConfiguration.MaxAllowableRoundsWithNoFindsToToggleAB;
+                return TalviRio.VeldariaRfidConfiguration.MaxAllowableRoundsWithNoFindsToToggleAB;
             }
         }
 
@@ -210,7 +210,7 @@ namespace PrivoTia
         {
             get
             {
-                return TalviRio.UgiRfidConfiguration.MaxAllowableMemoryBankBytes;
+                return TalviRio.VeldariaRfidConfiguration.MaxAllowableMemoryBankBytes;
             }
         }
 
@@ -232,7 +232,7 @@ namespace PrivoTia
         /// Copies every field from the native object. A new property must be added here and in
         /// ToInternal, or it silently keeps its default.
         /// </summary>
-        internal static UgiRfidConfiguration FromInternal(TalviRio.UgiRfidConfiguration source)
+        internal static UgiRfidConfiguration FromInternal(TalviRio.VeldariaRfidConfiguration source)
         {
             var ret = new UgiRfidConfiguration();
 
@@ -295,9 +295,9 @@ namespace PrivoTia
         /// setting not mapped here keeps that preset's value, whatever type the managed object came
         /// from.
         /// </summary>
-        internal TalviRio.UgiRfidConfiguration ToInternal()
+        internal TalviRio.VeldariaRfidConfiguration ToInternal()
         {
-            var cp = TalviRio.UgiRfidConfiguration.ForInventoryType(TalviRio.UgiRfidConfiguration.InventoryTypes.LocateDistance);
+            var cp = TalviRio.VeldariaRfidConfiguration.ForInventoryType(TalviRio.VeldariaRfidConfiguration.InventoryTypes.LocateDistance);
             cp.Session = Session;
             cp.InitialQValue = InitialQValue;
             cp.InitialPowerLevel = InitialPowerLevel;
@@ -321,26 +321,26 @@ namespace PrivoTia
             cp.SelectMask = SelectMask;
             cp.SelectMaskBitLength = SelectMaskBitLength;
             cp.SelectOffset = SelectOffset;
-            cp.SelectBank = TalviRio.UgiRfidConfiguration.MemoryBank.FromInt((int)SelectBank);
+            cp.SelectBank = TalviRio.VeldariaRfidConfiguration.MemoryBank.FromInt((int)SelectBank);
             cp.SensitivityWrite = SensitivityWrite;
             cp.PowerLevelWrite = PowerLevelWrite;
             cp.SingleFindMode = SingleFindMode;
             cp.SingleFindContinueInventory = SingleFindContinueInventory;
-            cp.SingleFindRampPowerMode = TalviRio.UgiRfidConfiguration.SingleFindRampPowerModes.FromInt((int)SingleFindRampPowerMode);
+            cp.SingleFindRampPowerMode = TalviRio.VeldariaRfidConfiguration.SingleFindRampPowerModes.FromInt((int)SingleFindRampPowerMode);
             cp.Continual = Continual;
             cp.ReportRssi = ReportRssi;
             cp.DetailedPerReadData = DetailedPerReadData;
             cp.DetailedPerReadNumReads = DetailedPerReadNumReads;
-            cp.DetailedPerReadMemoryBank1 = TalviRio.UgiRfidConfiguration.MemoryBank.FromInt((int)DetailedPerReadMemoryBank1);
+            cp.DetailedPerReadMemoryBank1 = TalviRio.VeldariaRfidConfiguration.MemoryBank.FromInt((int)DetailedPerReadMemoryBank1);
             cp.DetailedPerReadWordOffset1 = DetailedPerReadWordOffset1;
-            cp.DetailedPerReadMemoryBank2 = TalviRio.UgiRfidConfiguration.MemoryBank.FromInt((int)DetailedPerReadMemoryBank2);
+            cp.DetailedPerReadMemoryBank2 = TalviRio.VeldariaRfidConfiguration.MemoryBank.FromInt((int)DetailedPerReadMemoryBank2);
             cp.DetailedPerReadWordOffset2 = DetailedPerReadWordOffset2;
             cp.ReportSubsequentFinds = ReportSubsequentFinds;
             cp.ForceTari25 = ForceTari25;
             cp.DelayAfterSelect = DelayAfterSelect;
             cp.HistoryIntervalMSec = HistoryIntervalMSec;
             cp.HistoryDepth = HistoryDepth;
-            cp.SoundType = TalviRio.UgiRfidConfiguration.SoundTypes.FromInt((int)SoundType);
+            cp.SoundType = TalviRio.VeldariaRfidConfiguration.SoundTypes.FromInt((int)SoundType);
             cp.Volume = Volume;
             cp.UseLocalSoundIfPossible = UseLocalSoundIfPossible;
             cp.Hf = Hf;

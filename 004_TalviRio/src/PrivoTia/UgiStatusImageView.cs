@@ -11,7 +11,7 @@ namespace PrivoTia
     /// Registered under this Java name so XML layouts can refer to it.
     /// </summary>
     [Android.Runtime.Register("com.dratanex.privotia.UgiStatusImageView")]
-    public class UgiStatusImageView : PrivoTia.TalviRio.UgiStatusImageView
+    public class UgiStatusImageView : global::TalviRio.UgiStatusImageView
     {
         public UgiStatusImageView(Context context, IAttributeSet attrs) : base(context, attrs)
         {

@@ -8,7 +8,7 @@ using Android.Graphics.Drawables;
 
 using Java.Lang;
 
-using UgiUiUtil;
+using static PrivoTia.UgiUiUtil;
 
 namespace PrivoTia
 {
@@ -17,7 +17,7 @@ namespace PrivoTia
     /// renaming the string breaks any layout that refers to it.
     /// </summary>
     [Register("com.dratanex.privotia.UgiTitleView")]
-    public class UgiTitleView : TalviRio.UgiTitleView
+    public class UgiTitleView : TalviRio.VeldariaTitleView
     {
         /// <summary>
         /// Holds the managed delegate so the getter hands back the same Action that was assigned,

@@ -11,7 +11,7 @@ namespace PrivoTia
     /// Lets callers pass plain managed objects between screens by boxing them in a Java object on
     /// the way out and unboxing them on the way back.
     /// </summary>
-    public class UgiUiActivity : TalviRio.UgiUiActivity
+    public class UgiUiActivity : TalviRio.VeldariaUiActivity
     {
         /// <summary>
         /// Carries any managed object across the Java boundary as a Java.Lang.Object; only this
@@ -27,14 +27,14 @@ namespace PrivoTia
             public object Obj { get; private set; }
         }
 
-        public override bool UgiShouldHandleRotation()
+        public override bool VeldariaShouldHandleRotation()
         {
-            return base.UgiShouldHandleRotation();
+            return base.VeldariaShouldHandleRotation();
         }
 
-        public override bool UgiAllowRotationOnTablet()
+        public override bool VeldariaAllowRotationOnTablet()
         {
-            return base.UgiAllowRotationOnTablet();
+            return base.VeldariaAllowRotationOnTablet();
         }
 
         public override bool DisplayDialogIfDisconnected
@@ -122,7 +122,7 @@ namespace PrivoTia
             base.StartActivityWithTransition(Java.Lang.Class.FromType(activityType));
         }
 
-        class StartActivityWithTransitionCompletionHelper : Object, TalviRio.UgiUiActivity.IStartActivityWithTransitionCompletion
+        class StartActivityWithTransitionCompletionHelper : Object, TalviRio.VeldariaUiActivity.IStartActivityWithTransitionCompletion
         {
             private readonly Action<object> completion;
 

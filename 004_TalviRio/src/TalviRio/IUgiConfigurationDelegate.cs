@@ -119,7 +119,7 @@ namespace TalviRio
         /// the signature would swap what each one triggers.
         /// </summary>
         [Register("promptForFirmwareUpdate", "(Lcom/dratanex/api/UgiFirmwareUpdateInfo;Ljava/lang/Runnable;Ljava/lang/Runnable;Ljava/lang/Runnable;)V", "GetPromptForFirmwareUpdate_Lcom_dratanex_api_UgiFirmwareUpdateInfo_Ljava_lang_Runnable_Ljava_lang_Runnable_Ljava_lang_Runnable_Handler:TalviRio.IUgiConfigurationDelegateInvoker, ZalbeBex")]
-        void PromptForFirmwareUpdate(UgiFirmwareUpdateInfo p0, IRunnable p1, IRunnable p2, IRunnable p3);
+        void PromptForFirmwareUpdate(VeldariaFirmwareUpdateInfo p0, IRunnable p1, IRunnable p2, IRunnable p3);
 
         [Register("showUserMessageBeforeFirstConnect", "(Ljava/lang/String;Ljava/lang/Runnable;)V", "GetShowUserMessageBeforeFirstConnect_Ljava_lang_String_Ljava_lang_Runnable_Handler:TalviRio.IUgiConfigurationDelegateInvoker, ZalbeBex")]
         void ShowUserMessageBeforeFirstConnect(string p0, IRunnable p1);
@@ -129,7 +129,7 @@ namespace TalviRio
         /// UgiConfigurationDelegate, bound here as UgiConfigurationDelegateWaitingCauses.
         /// </summary>
         [Register("startBackgroundAction", "(Lcom/dratanex/api/UgiConfigurationDelegate$WaitingCauses;)V", "GetStartBackgroundAction_Lcom_dratanex_api_UgiConfigurationDelegate_WaitingCauses_Handler:TalviRio.IUgiConfigurationDelegateInvoker, ZalbeBex")]
-        void StartBackgroundAction(UgiConfigurationDelegateWaitingCauses p0);
+        void StartBackgroundAction(VeldariaConfigurationDelegateWaitingCauses p0);
 
         /// <summary>
         /// The signature "(IIZ)V" fixes two ints and then a boolean.

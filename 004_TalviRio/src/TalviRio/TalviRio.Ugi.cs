@@ -335,7 +335,7 @@ namespace TalviRio
         {
             Ugi __this = global::Java.Lang.Object.GetObject<Ugi> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             IUgiInventoryDelegate p0 = global::Java.Lang.Object.GetObject<IUgiInventoryDelegate> (native_p0, JniHandleOwnership.DoNotTransfer);
-            UgiRfidConfiguration p1 = global::Java.Lang.Object.GetObject<UgiRfidConfiguration> (native_p1, JniHandleOwnership.DoNotTransfer);
+            VeldariaRfidConfiguration p1 = global::Java.Lang.Object.GetObject<VeldariaRfidConfiguration> (native_p1, JniHandleOwnership.DoNotTransfer);
             UgiInventory __ret = __this.StartInventory (p0, p1);
             // The managed result is handed to Java as a new local reference. The JVM frees that
             // reference once this native call returns.
@@ -344,7 +344,7 @@ namespace TalviRio
 #pragma warning restore 0169
 
         [global::Android.Runtime.Register ("startInventory", "(Lcom/dratanex/api/UgiInventoryDelegate;Lcom/dratanex/api/UgiRfidConfiguration;)Lcom/dratanex/api/UgiInventory;", "GetStartInventory_Lcom_dratanex_api_UgiInventoryDelegate_Lcom_dratanex_api_UgiRfidConfiguration_Handler")]
-        public virtual unsafe UgiInventory StartInventory (IUgiInventoryDelegate p0, UgiRfidConfiguration p1)
+        public virtual unsafe UgiInventory StartInventory (IUgiInventoryDelegate p0, VeldariaRfidConfiguration p1)
         {
             if (id_startInventory_Lcom_dratanex_api_UgiInventoryDelegate_Lcom_dratanex_api_UgiRfidConfiguration_ == IntPtr.Zero)
                 id_startInventory_Lcom_dratanex_api_UgiInventoryDelegate_Lcom_dratanex_api_UgiRfidConfiguration_ = JNIEnv.GetMethodID (class_ref, "startInventory", "(Lcom/dratanex/api/UgiInventoryDelegate;Lcom/dratanex/api/UgiRfidConfiguration;)Lcom/dratanex/api/UgiInventory;");
@@ -381,7 +381,7 @@ namespace TalviRio
         {
             Ugi __this = global::Java.Lang.Object.GetObject<Ugi> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             IUgiInventoryDelegate p0 = global::Java.Lang.Object.GetObject<IUgiInventoryDelegate> (native_p0, JniHandleOwnership.DoNotTransfer);
-            UgiRfidConfiguration p1 = global::Java.Lang.Object.GetObject<UgiRfidConfiguration> (native_p1, JniHandleOwnership.DoNotTransfer);
+            VeldariaRfidConfiguration p1 = global::Java.Lang.Object.GetObject<VeldariaRfidConfiguration> (native_p1, JniHandleOwnership.DoNotTransfer);
             UgiEpc p2 = global::Java.Lang.Object.GetObject<UgiEpc> (native_p2, JniHandleOwnership.DoNotTransfer);
             UgiInventory __ret = __this.StartInventory (p0, p1, p2);
             return JNIEnv.ToLocalJniHandle (__ret);

@@ -472,7 +472,7 @@ namespace TalviRio {
 				global::TalviRio.UgiRfidConfiguration.Builder __this = global::Java.Lang.Object.GetObject<TalviRio.UgiRfidConfiguration.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				// The argument handle, like the receiver, is only borrowed from the calling Java
 				// frame and must not be deleted here.
-				global::TalviRio.UgiRfidConfiguration.MemoryBank p0 = global::Java.Lang.Object.GetObject<global::TalviRio.UgiRfidConfiguration.MemoryBank> (native_p0, JniHandleOwnership.DoNotTransfer);
+				global::TalviRio.VeldariaRfidConfiguration.MemoryBank p0 = global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.MemoryBank> (native_p0, JniHandleOwnership.DoNotTransfer);
 				return JNIEnv.ToLocalJniHandle (__this.WithSelectBank (p0));
 			}
 #pragma warning restore 0169

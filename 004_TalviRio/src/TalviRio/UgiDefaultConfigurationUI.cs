@@ -1488,7 +1488,7 @@ namespace TalviRio
 		private static void n_PromptForFirmwareUpdate_Lcom_dratanex_api_UgiFirmwareUpdateInfo_Ljava_lang_Runnable_Ljava_lang_Runnable_Ljava_lang_Runnable_(IntPtr jnienv, IntPtr native__this, IntPtr native_info, IntPtr native_okOperation, IntPtr native_cancelOperation, IntPtr native_laterOperation)
 		{
 			UgiDefaultConfigurationUi self = GetObject<UgiDefaultConfigurationUi>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			UgiFirmwareUpdateInfo info = GetObject<UgiFirmwareUpdateInfo>(native_info, JniHandleOwnership.DoNotTransfer);
+			VeldariaFirmwareUpdateInfo info = GetObject<VeldariaFirmwareUpdateInfo>(native_info, JniHandleOwnership.DoNotTransfer);
 			Java.Lang.IRunnable okOperation = GetObject<Java.Lang.IRunnable>(native_okOperation, JniHandleOwnership.DoNotTransfer);
 			Java.Lang.IRunnable cancelOperation = GetObject<Java.Lang.IRunnable>(native_cancelOperation, JniHandleOwnership.DoNotTransfer);
 			Java.Lang.IRunnable laterOperation = GetObject<Java.Lang.IRunnable>(native_laterOperation, JniHandleOwnership.DoNotTransfer);
@@ -1496,7 +1496,7 @@ namespace TalviRio
 		}
 
 		[Register("promptForFirmwareUpdate", "(Lcom/dratanex/api/UgiFirmwareUpdateInfo;Ljava/lang/Runnable;Ljava/lang/Runnable;Ljava/lang/Runnable;)V", "GetPromptForFirmwareUpdate_Lcom_dratanex_api_UgiFirmwareUpdateInfo_Ljava_lang_Runnable_Ljava_lang_Runnable_Ljava_lang_Runnable_Handler")]
-		public virtual unsafe void PromptForFirmwareUpdate(UgiFirmwareUpdateInfo p0, Java.Lang.IRunnable p1, Java.Lang.IRunnable p2, Java.Lang.IRunnable p3)
+		public virtual unsafe void PromptForFirmwareUpdate(VeldariaFirmwareUpdateInfo p0, Java.Lang.IRunnable p1, Java.Lang.IRunnable p2, Java.Lang.IRunnable p3)
 		{
 			if (id_promptForFirmwareUpdate_Lcom_dratanex_api_UgiFirmwareUpdateInfo_Ljava_lang_Runnable_Ljava_lang_Runnable_Ljava_lang_Runnable_ == IntPtr.Zero)
 			{
@@ -1930,12 +1930,12 @@ namespace TalviRio
 		private static void n_StartBackgroundAction_Lcom_dratanex_api_UgiConfigurationDelegate_WaitingCauses_(IntPtr jnienv, IntPtr native__this, IntPtr native_possibleTroubleCauses)
 		{
 			UgiDefaultConfigurationUi self = GetObject<UgiDefaultConfigurationUi>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			UgiConfigurationDelegateWaitingCauses possibleTroubleCauses = GetObject<UgiConfigurationDelegateWaitingCauses>(native_possibleTroubleCauses, JniHandleOwnership.DoNotTransfer);
+			VeldariaConfigurationDelegateWaitingCauses possibleTroubleCauses = GetObject<VeldariaConfigurationDelegateWaitingCauses>(native_possibleTroubleCauses, JniHandleOwnership.DoNotTransfer);
 			self.StartBackgroundAction(possibleTroubleCauses);
 		}
 
 		[Register("startBackgroundAction", "(Lcom/dratanex/api/UgiConfigurationDelegate$WaitingCauses;)V", "GetStartBackgroundAction_Lcom_dratanex_api_UgiConfigurationDelegate_WaitingCauses_Handler")]
-		public virtual unsafe void StartBackgroundAction(UgiConfigurationDelegateWaitingCauses p0)
+		public virtual unsafe void StartBackgroundAction(VeldariaConfigurationDelegateWaitingCauses p0)
 		{
 			if (id_startBackgroundAction_Lcom_dratanex_api_UgiConfigurationDelegate_WaitingCauses_ == IntPtr.Zero)
 			{

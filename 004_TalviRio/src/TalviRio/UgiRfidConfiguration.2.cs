@@ -13,7 +13,7 @@ namespace TalviRio
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.ugrokit.api']/class[@name='UgiRfidConfiguration$Builder']/method[@name='withSelectBank' and count(parameter)=1 and parameter[1][@type='com.ugrokit.api.UgiRfidConfiguration.MemoryBank']]"
 			[Register ("withSelectBank", "(Lcom/ugrokit/api/UgiRfidConfiguration$MemoryBank;)Lcom/ugrokit/api/UgiRfidConfiguration$Builder;", "GetWithSelectBank_Lcom_ugrokit_api_UgiRfidConfiguration_MemoryBank_Handler")]
-			public virtual unsafe global::TalviRio.UgiRfidConfiguration.Builder WithSelectBank (global::TalviRio.UgiRfidConfiguration.MemoryBank p0)
+			public virtual unsafe global::TalviRio.UgiRfidConfiguration.Builder WithSelectBank (global::TalviRio.VeldariaRfidConfiguration.MemoryBank p0)
 			{
 				// The method ID is looked up once and cached in a static field. Two threads racing
 				// here both store the same ID, so a duplicate lookup only costs time.
@@ -373,14 +373,14 @@ namespace TalviRio
 				// SingleFindRampPowerModes arrives as a Java object reference rather than an int,
 				// so it is wrapped with GetObject. DoNotTransfer leaves that reference owned by
 				// Java.
-				global::TalviRio.UgiRfidConfiguration.SingleFindRampPowerModes p0 = global::Java.Lang.Object.GetObject<global::TalviRio.UgiRfidConfiguration.SingleFindRampPowerModes> (native_p0, JniHandleOwnership.DoNotTransfer);
+				global::TalviRio.VeldariaRfidConfiguration.SingleFindRampPowerModes p0 = global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.SingleFindRampPowerModes> (native_p0, JniHandleOwnership.DoNotTransfer);
 				return JNIEnv.ToLocalJniHandle (__this.WithSingleFindRampPowerMode (p0));
 			}
 #pragma warning restore 0169
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.ugrokit.api']/class[@name='UgiRfidConfiguration$Builder']/method[@name='withSingleFindRampPowerMode' and count(parameter)=1 and parameter[1][@type='com.ugrokit.api.UgiRfidConfiguration.SingleFindRampPowerModes']]"
 			[Register ("withSingleFindRampPowerMode", "(Lcom/ugrokit/api/UgiRfidConfiguration$SingleFindRampPowerModes;)Lcom/ugrokit/api/UgiRfidConfiguration$Builder;", "GetWithSingleFindRampPowerMode_Lcom_ugrokit_api_UgiRfidConfiguration_SingleFindRampPowerModes_Handler")]
-			public virtual unsafe global::TalviRio.UgiRfidConfiguration.Builder WithSingleFindRampPowerMode (global::TalviRio.UgiRfidConfiguration.SingleFindRampPowerModes p0)
+			public virtual unsafe global::TalviRio.UgiRfidConfiguration.Builder WithSingleFindRampPowerMode (global::TalviRio.VeldariaRfidConfiguration.SingleFindRampPowerModes p0)
 			{
 				// The descriptor uses $ to name the nested Java classes, for both the parameter
 				// and the returned builder.
@@ -409,14 +409,14 @@ namespace TalviRio
 				global::TalviRio.UgiRfidConfiguration.Builder __this = global::Java.Lang.Object.GetObject<global::TalviRio.UgiRfidConfiguration.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				// SoundTypes is wrapped the same way as the ramp power mode, without taking
 				// ownership of the reference.
-				global::TalviRio.UgiRfidConfiguration.SoundTypes p0 = global::Java.Lang.Object.GetObject<global::TalviRio.UgiRfidConfiguration.SoundTypes> (native_p0, JniHandleOwnership.DoNotTransfer);
+				global::TalviRio.VeldariaRfidConfiguration.SoundTypes p0 = global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.SoundTypes> (native_p0, JniHandleOwnership.DoNotTransfer);
 				return JNIEnv.ToLocalJniHandle (__this.WithSoundType (p0));
 			}
 #pragma warning restore 0169
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.ugrokit.api']/class[@name='UgiRfidConfiguration$Builder']/method[@name='withSoundType' and count(parameter)=1 and parameter[1][@type='com.ugrokit.api.UgiRfidConfiguration.SoundTypes']]"
 			[Register ("withSoundType", "(Lcom/ugrokit/api/UgiRfidConfiguration$SoundTypes;)Lcom/ugrokit/api/UgiRfidConfiguration$Builder;", "GetWithSoundType_Lcom_ugrokit_api_UgiRfidConfiguration_SoundTypes_Handler")]
-			public virtual unsafe global::TalviRio.UgiRfidConfiguration.Builder WithSoundType (global::TalviRio.UgiRfidConfiguration.SoundTypes p0)
+			public virtual unsafe global::TalviRio.UgiRfidConfiguration.Builder WithSoundType (global::TalviRio.VeldariaRfidConfiguration.SoundTypes p0)
 			{
 				if (id_withSoundType_Lcom_ugrokit_api_UgiRfidConfiguration_SoundTypes_ == IntPtr.Zero)
 					id_withSoundType_Lcom_ugrokit_api_UgiRfidConfiguration_SoundTypes_ = JNIEnv.GetMethodID (class_ref, "withSoundType", "(Lcom/ugrokit/api/UgiRfidConfiguration$SoundTypes;)Lcom/ugrokit/api/UgiRfidConfiguration$Builder;");

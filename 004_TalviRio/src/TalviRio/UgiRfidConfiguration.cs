@@ -209,7 +209,7 @@ namespace TalviRio
 		/// <para>Memory bank against which Select operations operate.</para>
 		/// </remarks>
 		[Register ("selectBank")]
-		public global::TalviRio.UgiRfidConfiguration.MemoryBank SelectBank {
+		public global::TalviRio.VeldariaRfidConfiguration.MemoryBank SelectBank {
 			get {
 				// Enum-typed fields are Java objects. The descriptor names the nested Java class
 				// with '$', so it must track the Java class name exactly.
@@ -217,7 +217,7 @@ namespace TalviRio
 					selectBank_jfieldId = JNIEnv.GetFieldID (class_ref, "selectBank", "Lcom/dratanex/api/UgiRfidConfiguration$MemoryBank;");
 				// GetObjectField returns a JNI local reference. TransferLocalRef hands it to
 				// GetObject, which releases it, so no DeleteLocalRef is needed in the getter.
-				return global::Java.Lang.Object.GetObject<global::TalviRio.UgiRfidConfiguration.MemoryBank> (JNIEnv.GetObjectField (Handle, selectBank_jfieldId), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.MemoryBank> (JNIEnv.GetObjectField (Handle, selectBank_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (selectBank_jfieldId == IntPtr.Zero)
@@ -439,13 +439,13 @@ namespace TalviRio
 		/// <para>Determines which power is used for the first find attempt of an inventory round in single find mode.</para>
 		/// </remarks>
 		[Register ("singleFindRampPowerMode")]
-		public global::TalviRio.UgiRfidConfiguration.SingleFindRampPowerModes SingleFindRampPowerMode {
+		public global::TalviRio.VeldariaRfidConfiguration.SingleFindRampPowerModes SingleFindRampPowerMode {
 			get {
 				if (singleFindRampPowerMode_jfieldId == IntPtr.Zero)
 					singleFindRampPowerMode_jfieldId = JNIEnv.GetFieldID (class_ref, "singleFindRampPowerMode", "Lcom/dratanex/api/UgiRfidConfiguration$SingleFindRampPowerModes;");
 				// Same ownership rules as SelectBank: the local reference from GetObjectField is
 				// transferred to the wrapper.
-				return global::Java.Lang.Object.GetObject<global::TalviRio.UgiRfidConfiguration.SingleFindRampPowerModes> (JNIEnv.GetObjectField (Handle, singleFindRampPowerMode_jfieldId), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.SingleFindRampPowerModes> (JNIEnv.GetObjectField (Handle, singleFindRampPowerMode_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (singleFindRampPowerMode_jfieldId == IntPtr.Zero)
@@ -468,12 +468,12 @@ namespace TalviRio
 		/// <para>Type of sound to play on the device, if any.</para>
 		/// </remarks>
 		[Register ("soundType")]
-		public global::TalviRio.UgiRfidConfiguration.SoundTypes SoundType {
+		public global::TalviRio.VeldariaRfidConfiguration.SoundTypes SoundType {
 			get {
 				if (soundType_jfieldId == IntPtr.Zero)
 					soundType_jfieldId = JNIEnv.GetFieldID (class_ref, "soundType", "Lcom/dratanex/api/UgiRfidConfiguration$SoundTypes;");
 				// Same ownership rules as SelectBank for the returned enum object.
-				return global::Java.Lang.Object.GetObject<global::TalviRio.UgiRfidConfiguration.SoundTypes> (JNIEnv.GetObjectField (Handle, soundType_jfieldId), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.SoundTypes> (JNIEnv.GetObjectField (Handle, soundType_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (soundType_jfieldId == IntPtr.Zero)
@@ -734,7 +734,7 @@ namespace TalviRio
 	
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.dratanex.api']/class[@name='UgiRfidConfiguration']/method[@name='forInventoryType' and count(parameter)=1 and parameter[1][@type='com.dratanex.api.UgiRfidConfiguration.InventoryTypes']]"
 		[Register ("forInventoryType", "(Lcom/dratanex/api/UgiRfidConfiguration$InventoryTypes;)Lcom/dratanex/api/UgiRfidConfiguration;", "")]
-		public static unsafe global::TalviRio.UgiRfidConfiguration ForInventoryType (global::TalviRio.UgiRfidConfiguration.InventoryTypes p0)
+		public static unsafe global::TalviRio.UgiRfidConfiguration ForInventoryType (global::TalviRio.VeldariaRfidConfiguration.InventoryTypes p0)
 		{
 			// The enum overload and the int overload are told apart only by their JNI signatures.
 			// Each one caches its own method ID.

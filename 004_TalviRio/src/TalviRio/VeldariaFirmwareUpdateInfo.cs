@@ -79,7 +79,7 @@ namespace TalviRio {
 		/// The returned object is a Java instance wrapped on each read. Comparing two reads by
 		/// reference says nothing about whether their Java values are equal.
 		/// </summary>
-		public virtual unsafe global::TalviRio.Veldaria.CompatibilityValues CompatibilityValue {
+		public virtual unsafe global::TalviRio.Ugi.CompatibilityValues CompatibilityValue {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.dratanex.api']/class[@name='VeldariaFirmwareUpdateInfo']/method[@name='getCompatibilityValue' and count(parameter)=0]"
 			[Register ("getCompatibilityValue", "()Lcom/dratanex/api/Veldaria$CompatibilityValues;", "GetGetCompatibilityValueHandler")]
 			get {
@@ -94,9 +94,9 @@ namespace TalviRio {
 				// when the instance is exactly this wrapper type. Subclasses get a nonvirtual call
 				// that always reaches the Java class's own method.
 				if (GetType () == ThresholdType)
-					return global::Java.Lang.Object.GetObject<global::TalviRio.Veldaria.CompatibilityValues> (JNIEnv.CallObjectMethod  (Handle, id_getCompatibilityValue), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::TalviRio.Ugi.CompatibilityValues> (JNIEnv.CallObjectMethod  (Handle, id_getCompatibilityValue), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::TalviRio.Veldaria.CompatibilityValues> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCompatibilityValue", "()Lcom/dratanex/api/Veldaria$CompatibilityValues;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::TalviRio.Ugi.CompatibilityValues> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCompatibilityValue", "()Lcom/dratanex/api/Veldaria$CompatibilityValues;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 

@@ -11,7 +11,7 @@ namespace TalviRio
 	/// handler named there.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/dratanex/api/VeldariaUiActivity", DoNotGenerateAcw=true)]
-	public abstract class VeldariaUiActivity : global::Android.App.Activity, global::TalviRio.VeldariaUiUtil.IUiDelegate {
+	public abstract class VeldariaUiActivity : global::Android.App.Activity, global::TalviRio.UgiUiUtil.IUiDelegate {
 		/// <summary>
 		/// Cache for this type's Java class reference. It stays IntPtr.Zero until class_ref is
 		/// first read. The new modifier hides the base Activity member of the same name, so lookups
