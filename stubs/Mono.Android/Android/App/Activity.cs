@@ -8,7 +8,7 @@ using Android.Runtime;
 
 namespace Android.App
 {
-	public class Activity : Views.ContextThemeWrapper
+	public partial class Activity : Views.ContextThemeWrapper
 	{
 		ActionBar actionBar;
 

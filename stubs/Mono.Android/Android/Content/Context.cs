@@ -6,7 +6,7 @@ using Android.Content.Res;
 
 namespace Android.Content
 {
-	public abstract class Context : Java.Lang.Object
+	public abstract partial class Context : Java.Lang.Object
 	{
 		public const string BluetoothService = "bluetooth";
 		public const string CameraService = "camera";
@@ -41,7 +41,7 @@ namespace Android.Content
 		}
 	}
 
-	public class ContextWrapper : Context
+	public partial class ContextWrapper : Context
 	{
 		Context baseContext;
 

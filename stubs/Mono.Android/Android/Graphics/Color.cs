@@ -5,7 +5,7 @@ using System.Globalization;
 
 namespace Android.Graphics
 {
-	public struct Color
+	public partial struct Color
 	{
 		static readonly Dictionary<string, int> Names = new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase)
 		{
@@ -21,7 +21,7 @@ namespace Android.Graphics
 
 		readonly int argb;
 
-		Color(int argb)
+		public Color(int argb)
 		{
 			this.argb = argb;
 		}

@@ -5,6 +5,7 @@ namespace Android.Text
 	public enum InputTypes
 	{
 		ClassText = 1,
+		TextFlagAutoCorrect = 32768,
 		TextFlagNoSuggestions = 524288,
 	}
 }

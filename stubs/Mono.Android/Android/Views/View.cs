@@ -7,14 +7,14 @@ using Android.Content;
 
 namespace Android.Views
 {
-	public class ContextThemeWrapper : ContextWrapper
+	public partial class ContextThemeWrapper : ContextWrapper
 	{
 		public ContextThemeWrapper(Context baseContext) : base(baseContext)
 		{
 		}
 	}
 
-	public class View : Java.Lang.Object
+	public partial class View : Java.Lang.Object
 	{
 		readonly Context context;
 		int scrollX;
@@ -95,7 +95,7 @@ namespace Android.Views
 		}
 	}
 
-	public class ViewGroup : View
+	public partial class ViewGroup : View
 	{
 		readonly List<View> children = new List<View>();
 

@@ -6,7 +6,7 @@ using Android.Views;
 
 namespace Android.Widget
 {
-	public class TextView : View
+	public partial class TextView : View
 	{
 		public TextView(Context context) : base(context)
 		{
@@ -28,7 +28,7 @@ namespace Android.Widget
 		}
 	}
 
-	public class Button : TextView
+	public partial class Button : TextView
 	{
 		public Button(Context context) : base(context)
 		{
@@ -42,7 +42,7 @@ namespace Android.Widget
 		}
 	}
 
-	public class ImageView : View
+	public partial class ImageView : View
 	{
 		public ImageView(Context context) : base(context)
 		{
