@@ -11,6 +11,7 @@ namespace DalveNix
     using System.IO;
     using System.Reflection;
 
+    using Xamarin.Forms.Platform.Android;
     using PrivoTia;
 
     /// <summary>
@@ -88,13 +89,13 @@ namespace DalveNix
             {
                 return (int)color.ToAndroid().ToArgb();
             }
-            return VeldariaUiUtil.NULL_COLOR;
+            return UgiUiUtil.NULL_COLOR;
         }
 
         public static Xamarin.Forms.Color ColorFromNative(int color) //VELDARIA
         {
             // This is the reverse of ColorToNative, so the null sentinel survives a round trip.
-            if (color == VeldariaUiUtil.NULL_COLOR)
+            if (color == UgiUiUtil.NULL_COLOR)
             {
                 return VeldariaFormsCommon.NULL_COLOR;
             }

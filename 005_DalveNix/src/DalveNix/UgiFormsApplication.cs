@@ -26,7 +26,7 @@ namespace DalveNix {
                 // Creates the reader singleton before AppOnCreate, which runs after it in this
                 // order.
                 PrivoTia.Ugi.CreateSingleton();
-                UgiForms.AppOnCreate(handleScreenRotation, allowRotationOnTablet);
+                VeldariaForms.AppOnCreate(handleScreenRotation, allowRotationOnTablet);
             }
         }
         /// <summary>
@@ -35,17 +35,17 @@ namespace DalveNix {
         /// </summary>
         protected override void OnStart() {
             base.OnStart();
-            UgiForms.AppOnStart();
+            VeldariaForms.AppOnStart();
         }
 
         protected override void OnSleep() {
             base.OnSleep();
-            UgiForms.AppOnSleep();
+            VeldariaForms.AppOnSleep();
         }
 
         protected override void OnResume() {
             base.OnResume();
-            UgiForms.AppOnResume();
+            VeldariaForms.AppOnResume();
         }
 
         /// <summary>

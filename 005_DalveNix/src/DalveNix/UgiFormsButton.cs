@@ -11,7 +11,7 @@ namespace DalveNix
             : base ()
         {
             BackgroundColor = Color.Transparent;
-            TextColor = UgiFormsCommon.UI_COLOR;
+            TextColor = VeldariaFormsCommon.UI_COLOR;
             FontSize = 16;
             HorizontalOptions = LayoutOptions.Center;
         }

@@ -10,7 +10,7 @@ namespace DalveNix
     /// </summary>
     public class UgiFormsFooter : View
     {
-        public static readonly BindableProperty ThemeColorProperty = BindableProperty.Create("ThemeColor", typeof(Color), typeof(UgiFormsFooter), UgiFormsCommon.NULL_COLOR, BindingMode.TwoWay);
+        public static readonly BindableProperty ThemeColorProperty = BindableProperty.Create("ThemeColor", typeof(Color), typeof(UgiFormsFooter), VeldariaFormsCommon.NULL_COLOR, BindingMode.TwoWay);
         public static readonly BindableProperty ButtonSizeProperty = BindableProperty.Create("ButtonSize", typeof(float), typeof(UgiFormsFooter), 1f, BindingMode.TwoWay);
 
         PrivoTia.UgiFooterView nativeObject = null;

@@ -14,7 +14,7 @@ namespace DalveNix
     /// </summary>
     public class UgiFormsPopup : StackLayout
     {
-        UgiFormsLabel titleView = null;
+        VeldariaFormsLabel titleView = null;
         View _innerContent = null;
         Frame frame = null;
         UgiFormsHorizontalSpacer embeddedDivider = null;
@@ -62,9 +62,9 @@ namespace DalveNix
                         (embeddedDivider = new UgiFormsHorizontalSpacer { HeightRequest = 3, IsVisible = false }),
                         new StackLayout { Orientation = StackOrientation.Horizontal, Spacing = 0, Padding = new Thickness(0), Children =
                         {
-                            (titleView = new UgiFormsLabel { Text = _title, FontSize = 18, HorizontalTextAlignment = TextAlignment.Center, VerticalTextAlignment = TextAlignment.Center,
+                            (titleView = new VeldariaFormsLabel { Text = _title, FontSize = 18, HorizontalTextAlignment = TextAlignment.Center, VerticalTextAlignment = TextAlignment.Center,
                                 HeightRequest = 32, HorizontalOptions = LayoutOptions.FillAndExpand }),
-                            new UgiFormsImageButton { Margin = new Thickness(0), ImageAssembly = System.Reflection.Assembly.GetExecutingAssembly(), ImageName = "close.png", Action = async () => { await Hide(); } }
+                            new VeldariaFormsImageButton { Margin = new Thickness(0), ImageAssembly = System.Reflection.Assembly.GetExecutingAssembly(), ImageName = "close.png", Action = async () => { await Hide(); } }
                         } },
                         _innerContent
                     } } });
@@ -99,7 +99,7 @@ namespace DalveNix
                 dragAdded = true;
                 titleView.InternalOnTouch = (gestureStatus, moveX, moveY) =>
                 {
-                    this.GetParentOfType<UgiFormsContentPage>().DragPopup(this, gestureStatus, moveX, moveY);
+                    this.GetParentOfType<VeldariaFormsContentPage>().DragPopup(this, gestureStatus, moveX, moveY);
                 };
             }
         }
@@ -114,7 +114,7 @@ namespace DalveNix
             }
         }
 
-        void PrepForShow(UgiFormsContentPage parent, bool embedded)
+        void PrepForShow(VeldariaFormsContentPage parent, bool embedded)
         {
             if (embedded)
             {
@@ -150,7 +150,7 @@ namespace DalveNix
             BeforeShow();
         }
 
-        public async Task Show(UgiFormsContentPage parent, bool modal = false, View relativeTo = null, UgiFormsContentPage.PopupPositionings positioning = UgiFormsContentPage.PopupPositionings.CenterOnScreen)
+        public async Task Show(VeldariaFormsContentPage parent, bool modal = false, View relativeTo = null, VeldariaFormsContentPage.PopupPositionings positioning = VeldariaFormsContentPage.PopupPositionings.CenterOnScreen)
         {
             if (!IsShown)
             {
@@ -159,7 +159,7 @@ namespace DalveNix
             }
         }
 
-        public async Task Show(UgiFormsContentPage parent, bool modal, Rectangle relativeToBounds, UgiFormsContentPage.PopupPositionings positioning)
+        public async Task Show(VeldariaFormsContentPage parent, bool modal, Rectangle relativeToBounds, VeldariaFormsContentPage.PopupPositionings positioning)
         {
             if (!IsShown)
             {
@@ -168,7 +168,7 @@ namespace DalveNix
             }
         }
 
-        public async Task ShowEmbedded(UgiFormsContentPage parent, List<View> viewsToHideWhilePopupVisible = null)
+        public async Task ShowEmbedded(VeldariaFormsContentPage parent, List<View> viewsToHideWhilePopupVisible = null)
         {
             if (!IsShown)
             {
@@ -190,19 +190,19 @@ namespace DalveNix
             }
         }
 
-        public void Move(View relativeTo = null, UgiFormsContentPage.PopupPositionings positioning = UgiFormsContentPage.PopupPositionings.CenterOnScreen)
+        public void Move(View relativeTo = null, VeldariaFormsContentPage.PopupPositionings positioning = VeldariaFormsContentPage.PopupPositionings.CenterOnScreen)
         {
             if (IsShown)
             {
-                this.GetParentOfType<UgiFormsContentPage>().MovePopup(this, relativeTo, positioning);
+                this.GetParentOfType<VeldariaFormsContentPage>().MovePopup(this, relativeTo, positioning);
             }
         }
 
-        public void Move(Rectangle relativeToBounds, UgiFormsContentPage.PopupPositionings positioning)
+        public void Move(Rectangle relativeToBounds, VeldariaFormsContentPage.PopupPositionings positioning)
         {
             if (IsShown)
             {
-                this.GetParentOfType<UgiFormsContentPage>().MovePopup(this, relativeToBounds, positioning);
+                this.GetParentOfType<VeldariaFormsContentPage>().MovePopup(this, relativeToBounds, positioning);
             }
         }
 
@@ -212,7 +212,7 @@ namespace DalveNix
             {
                 // Views are restored only after the page removes the popup; OnHide then runs
                 // before AfterHide.
-                await this.GetParentOfType<UgiFormsContentPage>().HidePopup(this);
+                await this.GetParentOfType<VeldariaFormsContentPage>().HidePopup(this);
 
                 if (viewsToHideWhilePopupVisible != null)
                 {

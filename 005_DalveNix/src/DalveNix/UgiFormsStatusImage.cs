@@ -27,7 +27,7 @@ namespace DalveNix
             }
         }
 
-        public static readonly BindableProperty ColorProperty = BindableProperty.Create("Color", typeof(Color), typeof(UgiFormsStatusImage), UgiFormsCommon.NULL_COLOR, BindingMode.TwoWay);
+        public static readonly BindableProperty ColorProperty = BindableProperty.Create("Color", typeof(Color), typeof(UgiFormsStatusImage), VeldariaFormsCommon.NULL_COLOR, BindingMode.TwoWay);
         public Color Color
         {
             get

@@ -61,7 +61,7 @@ namespace DalveNix {
         /// Checks the element itself first, so it returns e when e is already a T; returns null if
         /// no ancestor matches.
         /// </summary>
-        public static T GetParentOfType<T>(Xamarin.Forms.Element e) where T: Xamarin.Forms.Element {
+        public static T GetParentOfType<T>(this Xamarin.Forms.Element e) where T: Xamarin.Forms.Element {
             for (; e!=null; e=e.Parent) {
                 if (e is T) {
                     return (T) e;
@@ -74,7 +74,7 @@ namespace DalveNix {
         /// Sums each ancestor's relative Left and Top. For example, a child at (10, 5) inside a
         /// parent at (20, 30) gives (30, 35). Width and height stay the element's own.
         /// </summary>
-        public static Xamarin.Forms.Rectangle GetAbsoluteBounds(Xamarin.Forms.VisualElement e) {
+        public static Xamarin.Forms.Rectangle GetAbsoluteBounds(this Xamarin.Forms.VisualElement e) {
             double x = 0;
             double y = 0;
             for (Xamarin.Forms.VisualElement f=e; f!=null; f=f.Parent as Xamarin.Forms.VisualElement) {

@@ -24,7 +24,7 @@ namespace DalveNix
         {
             VeldariaFormsCommon.AppOnCreate(handleScreenRotation, allowRotationOnTablet);
             
-            PrivoTia.VeldariaUiUtil.UseDrataNexStyleAlerts = true;
+            PrivoTia.UgiUiUtil.UseDrataNexStyleAlerts = true;
 
             // The Forms context has to be an Activity by now. Otherwise the next line throws.
             activity = global::Xamarin.Forms.Forms.Context as Activity;
@@ -32,7 +32,7 @@ namespace DalveNix
             // type.
             AppAssembly = Assembly.GetAssembly(activity.GetType());
 
-            PrivoTia.Veldaria.Singleton().ActivityOnCreate(activity, handleScreenRotation, allowRotationOnTablet);
+            PrivoTia.Ugi.Singleton().ActivityOnCreate(activity, handleScreenRotation, allowRotationOnTablet);
             // ScaledDensity includes the user's font scale, so every unit and pixel conversion
             // here also follows that setting.
             DisplayScale = activity.Application.Resources.DisplayMetrics.ScaledDensity;
@@ -44,26 +44,26 @@ namespace DalveNix
             VeldariaFormsCommon.AppOnStart();
             // The reader library has no separate start hook. Starting the app is reported to it as
             // a resume.
-            PrivoTia.Veldaria.Singleton().ActivityOnResume(activity);
+            PrivoTia.Ugi.Singleton().ActivityOnResume(activity);
         }
 
         public static void AppOnSleep() //--XAM
         {
             VeldariaFormsCommon.AppOnSleep();
-            PrivoTia.Veldaria.Singleton().ActivityOnPause(activity);
+            PrivoTia.Ugi.Singleton().ActivityOnPause(activity);
         }
 
         public static void AppOnResume() //--XAM
         {
             VeldariaFormsCommon.AppOnResume();
-            PrivoTia.Veldaria.Singleton().ActivityOnResume(activity);
+            PrivoTia.Ugi.Singleton().ActivityOnResume(activity);
         }
 
         static VeldariaForms()
         {
             // This runs before any member of VeldariaForms is used, so the reader library gets its
             // UI delegate before AppOnCreate.
-            PrivoTia.VeldariaUiUtil.TheUiDelegate = new FormsUIDelegate();
+            PrivoTia.UgiUiUtil.TheUiDelegate = new FormsUIDelegate();
         }
 
         public static double DisplayScale { get; internal set; } //--XAM - INTERNAL
@@ -110,7 +110,7 @@ namespace DalveNix
         /// This maps the Forms theme colors to native ints for the reader library. It falls back to
         /// the defaults when no delegate is set or a delegate returns NULL_COLOR.
         /// </summary>
-        private class FormsUIDelegate : PrivoTia.VeldariaUiUtil.IUiDelegate
+        private class FormsUIDelegate : PrivoTia.UgiUiUtil.IUiDelegate
         {
             public int UiThemeColor
             {
@@ -124,7 +124,7 @@ namespace DalveNix
                             return PlatformSpecific.ColorToNative(c);
                         }
                     }
-                    return PlatformSpecific.ColorToNative(VeldariaFormsUtil.DEFAULT_THEME_COLOR);
+                    return PlatformSpecific.ColorToNative(UgiFormsUtil.DEFAULT_THEME_COLOR);
                 }
             }
 
@@ -140,7 +140,7 @@ namespace DalveNix
                             return PlatformSpecific.ColorToNative(c);
                         }
                     }
-                    return PlatformSpecific.ColorToNative(VeldariaFormsUtil.DEFAULT_TEXT_COLOR_ON_THEME_COLOR);
+                    return PlatformSpecific.ColorToNative(UgiFormsUtil.DEFAULT_TEXT_COLOR_ON_THEME_COLOR);
                 }
             }
 

@@ -31,8 +31,8 @@ namespace DalveNix
         private bool prevKeyboardShown = false;
         private double onSizeAllocatedWidth;
         private double onSizeAllocatedHeight;
-        private Veldaria.ConnectionStateDelegate ourConnectionStateChanged;
-        private Veldaria.InventoryStateDelegate ourInventoryStateChanged;
+        private Ugi.ConnectionStateDelegate ourConnectionStateChanged;
+        private Ugi.InventoryStateDelegate ourInventoryStateChanged;
         private double moveInitialX;
         private double moveInitialY;
 
@@ -83,7 +83,7 @@ namespace DalveNix
         }
 
         public VeldariaFormsTitleBar FormsTitleBar { get; private set; }
-        public VeldariaFormsFooter FormsFooter { get; private set; }
+        public UgiFormsFooter FormsFooter { get; private set; }
 
         public Color UiThemeColor
         {
@@ -161,7 +161,7 @@ namespace DalveNix
 
                     if (CreateFooter)
                     {
-                        FormsFooter = new VeldariaFormsFooter();
+                        FormsFooter = new UgiFormsFooter();
                         FormsFooter.ThemeColor = ThemeColor;
                         (contentContainer as StackLayout).Children.Add(FormsFooter);
                     }
@@ -245,8 +245,8 @@ namespace DalveNix
             VeldariaFormsCommon.TheUiDelegate = this;
             // The handlers are kept in fields so OnDisappearing can unsubscribe exactly the same
             // delegate instances; a new lambda would not match on removal.
-            Veldaria.Singleton().ConnectionStateChanged += ourConnectionStateChanged = (state) => { ConnectionStateChanged(); };
-            Veldaria.Singleton().InventoryStateChanged += ourInventoryStateChanged = () => 
+            Ugi.Singleton().ConnectionStateChanged += ourConnectionStateChanged = (state) => { ConnectionStateChanged(); };
+            Ugi.Singleton().InventoryStateChanged += ourInventoryStateChanged = () => 
             {
                 // A change in inventory state re-checks the disconnected alert, so it appears or
                 // goes away as the inventory starts, pauses or ends.
@@ -275,10 +275,10 @@ namespace DalveNix
         {
             IsAppeared = false;
 
-            Veldaria.Singleton().ConnectionStateChanged -= ourConnectionStateChanged;
+            Ugi.Singleton().ConnectionStateChanged -= ourConnectionStateChanged;
             ourConnectionStateChanged = null;
 
-            Veldaria.Singleton().InventoryStateChanged -= ourInventoryStateChanged;
+            Ugi.Singleton().InventoryStateChanged -= ourInventoryStateChanged;
             ourInventoryStateChanged = null;
 
             if (this == VeldariaFormsCommon.TheUiDelegate) { VeldariaFormsCommon.TheUiDelegate = null; }
@@ -532,7 +532,7 @@ namespace DalveNix
         private bool disconnectedStarted = false;
         private void UpdateDisconnectedDialog(bool forceOff)
         {
-            VeldariaInventory inventory = Veldaria.Singleton().ActiveInventory;
+            UgiInventory inventory = Ugi.Singleton().ActiveInventory;
 
             // The alert is wanted only when DisplayDialogIfDisconnected is set and either the
             // "even if not running" flag is set or an inventory is active and not paused. A null
@@ -543,7 +543,7 @@ namespace DalveNix
                 // with the same outcome do not stack alerts.
                 if (!disconnectedStarted)
                 {
-                    VeldariaUiUtil.StartDisconnectedAlert(DisconnectedDialogCancelled);
+                    UgiUiUtil.StartDisconnectedAlert(DisconnectedDialogCancelled);
                     disconnectedStarted = true;
                 }
             }
@@ -551,7 +551,7 @@ namespace DalveNix
             {
                 if (disconnectedStarted)
                 {
-                    VeldariaUiUtil.StopDisconnectedAlert();
+                    UgiUiUtil.StopDisconnectedAlert();
                     disconnectedStarted = false;
                 }
             }
@@ -560,7 +560,7 @@ namespace DalveNix
         public virtual void DisconnectedDialogCancelled()
         {
             // This needs the page to sit under a VeldariaFormsApplication in the parent chain.
-            this.GetParentOfType<VeldariaFormsApplication>().DisconnectedDialogCancelled();
+            this.GetParentOfType<UgiFormsApplication>().DisconnectedDialogCancelled();
         }
 
         public string TitleBarTitle { get; set; }

@@ -12,7 +12,6 @@ using Android.Graphics.Drawables.Shapes;
 
 using PrivoTia;
 using Android.Graphics.Drawables;
-using PrivoTia.Shapes;
 using Android.Content.Res;
 
 namespace DalveNix
@@ -25,7 +24,7 @@ namespace DalveNix
 
         public VeldariaFormsSegmentedControlView(Context context, IAttributeSet attrs) : base(context, attrs)
         {
-            Orientation = Orientation.Horizontal;
+            Orientation = Android.Widget.Orientation.Horizontal;
             SetBackgroundColor(Android.Graphics.Color.Transparent);
             SetPadding(0, 0, 0, 0);
             CheckedChange += (object sender, CheckedChangeEventArgs eventArgs) =>

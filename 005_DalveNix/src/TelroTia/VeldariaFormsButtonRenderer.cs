@@ -31,7 +31,7 @@ namespace TelroTia //--VELDARIA PLATFORM
             // reapplied here.
             if ((object)e.NewElement != null) //--ANDROID: no change notifs on XFA
             {
-                var veldariaButton = e.NewElement as VeldariaFormsButton;
+                var veldariaButton = e.NewElement as UgiFormsButton;
                 var b = Control;
                 // The shared button keeps the native view so common code can reach it; this cast
                 // assumes only VeldariaFormsButton uses this renderer.

@@ -16,7 +16,7 @@ using TalviRio;
 
 namespace TelroTia //--VELDARIA PLATFORM
 {
-    internal class VeldariaFormsFooterRenderer : ViewRenderer<VeldariaFormsFooter, VeldariaFooterView>
+    internal class VeldariaFormsFooterRenderer : ViewRenderer<UgiFormsFooter, PrivoTia.UgiFooterView>
     {
         protected override void Dispose(bool disposing)
         {
@@ -26,7 +26,7 @@ namespace TelroTia //--VELDARIA PLATFORM
             base.Dispose(disposing);
         }
 
-        protected override void OnElementChanged(ElementChangedEventArgs<VeldariaFormsFooter> e)
+        protected override void OnElementChanged(ElementChangedEventArgs<UgiFormsFooter> e)
         {
             base.OnElementChanged(e);
 
@@ -34,7 +34,7 @@ namespace TelroTia //--VELDARIA PLATFORM
             // control.
             if (Control == null)
             {
-                VeldariaFooterView nativeFooter = new VeldariaFooterView(Context, (IAttributeSet)null);
+                PrivoTia.UgiFooterView nativeFooter = new PrivoTia.UgiFooterView(Context, (IAttributeSet)null);
                 // The element gets its native view before SetNativeControl, so the element can
                 // reach it as soon as the control is in place.
                 e.NewElement.SetNativeObject(nativeFooter);

@@ -13,7 +13,6 @@ using Android.Graphics.Drawables;
 using DalveNix;
 using PrivoTia;
 using TalviRio;
-using PrivoTia.Shapes;
 
 namespace TelroTia //--VELDARIA PLATFORM
 {

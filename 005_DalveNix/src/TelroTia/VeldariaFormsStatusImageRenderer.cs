@@ -17,7 +17,7 @@ using TalviRio;
 
 namespace TelroTia //--VELDARIA PLATFORM
 {
-    internal class VeldariaFormsStatusImageRenderer : ViewRenderer<VeldariaFormsStatusImage, VeldariaStatusImageView>
+    internal class VeldariaFormsStatusImageRenderer : ViewRenderer<UgiFormsStatusImage, PrivoTia.UgiStatusImageView>
     {
         protected override void Dispose(bool disposing)
         {
@@ -27,7 +27,7 @@ namespace TelroTia //--VELDARIA PLATFORM
             base.Dispose(disposing);
         }
 
-        protected override void OnElementChanged(ElementChangedEventArgs<VeldariaFormsStatusImage> e)
+        protected override void OnElementChanged(ElementChangedEventArgs<UgiFormsStatusImage> e)
         {
             base.OnElementChanged(e);
 
@@ -35,7 +35,7 @@ namespace TelroTia //--VELDARIA PLATFORM
             // the renderer.
             if (Control == null)
             {
-                VeldariaStatusImageView nativeStatusImage = new VeldariaStatusImageView(Context, (IAttributeSet)null);
+                PrivoTia.UgiStatusImageView nativeStatusImage = new PrivoTia.UgiStatusImageView(Context, (IAttributeSet)null);
                 e.NewElement.SetNativeObject(nativeStatusImage);
                 SetNativeControl(nativeStatusImage);
             }

@@ -25,11 +25,11 @@ namespace TelroTia //--VELDARIA PLATFORM
         /// </summary>
         protected override Android.Views.View GetCellCore(Cell item, Android.Views.View convertView, ViewGroup parent, Context context)
         {
-            var tagCell = convertView as VeldariaTagCell;
+            var tagCell = convertView as PrivoTia.UgiTagCell;
             if (tagCell == null)
             {
-                tagCell = new VeldariaTagCell(context, (IAttributeSet)null);
-                VeldariaFormsContentPage parentPage = VeldariaFormsUtil.GetParentOfType<VeldariaFormsContentPage>(item);
+                tagCell = new PrivoTia.UgiTagCell(context, (IAttributeSet)null);
+                VeldariaFormsContentPage parentPage = UgiFormsUtil.GetParentOfType<VeldariaFormsContentPage>(item);
                 // A cell outside a VeldariaFormsContentPage keeps the default theme color of the
                 // tag cell.
                 if (parentPage != null)

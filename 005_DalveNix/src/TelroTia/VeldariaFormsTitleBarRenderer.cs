@@ -17,7 +17,7 @@ using TalviRio;
 
 namespace TelroTia //--VELDARIA PLATFORM
 {
-    internal class VeldariaFormsTitleBarRenderer : ViewRenderer<VeldariaFormsTitleBar, VeldariaTitleView>
+    internal class VeldariaFormsTitleBarRenderer : ViewRenderer<VeldariaFormsTitleBar, PrivoTia.UgiTitleView>
     {
         protected override void Dispose(bool disposing)
         {
@@ -33,7 +33,7 @@ namespace TelroTia //--VELDARIA PLATFORM
 
             if (Control == null)
             {
-                VeldariaTitleView nativeTitleBar = new VeldariaTitleView(Context, (IAttributeSet)null);
+                PrivoTia.UgiTitleView nativeTitleBar = new PrivoTia.UgiTitleView(Context, (IAttributeSet)null);
                 // Titles are centered on this platform; this is set before the view is handed to
                 // the element.
                 nativeTitleBar.CenterTitle = true;  //--ANDROID

@@ -98,7 +98,7 @@ namespace Android.Graphics
 		}
 	}
 
-	public class BitmapFactory : Java.Lang.Object
+	public partial class BitmapFactory : Java.Lang.Object
 	{
 		public static Bitmap DecodeByteArray(byte[] data, int offset, int length)
 		{

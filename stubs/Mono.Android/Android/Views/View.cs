@@ -27,7 +27,7 @@ namespace Android.Views
 
 		public Context Context => context;
 
-		internal int Id { get; set; }
+		public virtual int Id { get; set; }
 
 		public virtual bool Enabled { get; set; } = true;
 
@@ -105,9 +105,10 @@ namespace Android.Views
 
 		internal IReadOnlyList<View> Children => children;
 
-		internal void AddView(View child)
+		public virtual void AddView(View child)
 		{
 			children.Add(child);
+			child.Parent = this;
 		}
 	}
 

@@ -12,7 +12,7 @@ namespace Android.Widget
 		{
 		}
 
-		internal string Text { get; set; }
+		public string Text { get; set; }
 
 		internal Color? TextColor { get; private set; }
 

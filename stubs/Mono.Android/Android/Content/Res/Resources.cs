@@ -10,7 +10,7 @@ using System.Xml.Linq;
 
 namespace Android.Content.Res
 {
-	public class Resources : Java.Lang.Object
+	public partial class Resources : Java.Lang.Object
 	{
 		// Framework ids of the views the stand-in widgets contain.
 		internal const int SearchMagIcon = 0x01020001;

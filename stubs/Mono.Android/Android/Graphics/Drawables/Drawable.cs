@@ -1,7 +1,7 @@
 // Stands in for android.graphics.drawable.Drawable and ColorDrawable.
 namespace Android.Graphics.Drawables
 {
-	public abstract class Drawable : Java.Lang.Object
+	public abstract partial class Drawable : Java.Lang.Object
 	{
 	}
 

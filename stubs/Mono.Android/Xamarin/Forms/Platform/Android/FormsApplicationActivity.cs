@@ -29,7 +29,7 @@ namespace Xamarin.Forms.Platform.Android
 		protected void LoadApplication(Application application)
 		{
 			this.application = application ?? throw new System.ArgumentNullException(nameof(application));
-			Application.SetCurrentApplication(application);
+			Xamarin.Forms.Application.SetCurrentApplication(application);
 			HeadlessPlatform.Attach(this, application);
 		}
 

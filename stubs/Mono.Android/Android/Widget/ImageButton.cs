@@ -1,0 +1,17 @@
+// Stands in for android.widget.ImageButton: an image view that is a button.
+using Android.Content;
+using Android.Util;
+
+namespace Android.Widget
+{
+	public class ImageButton : ImageView
+	{
+		public ImageButton(Context context) : base(context)
+		{
+		}
+
+		public ImageButton(Context context, IAttributeSet attrs) : base(context, attrs)
+		{
+		}
+	}
+}
