@@ -125,16 +125,20 @@ namespace Xamarin.Forms.Platform.Android
 		}
 
 		/// <summary>
-		/// Makes the native control on first use and brings it in step with the element.
+		/// Makes the native control on first use and brings it in step with the element. A custom
+		/// renderer that makes no control here sets its own with SetNativeControl.
 		/// </summary>
 		protected override void OnElementChanged(ElementChangedEventArgs<TView> e)
 		{
 			if (e.NewElement != null)
 			{
-				if (Control == null)
-					SetNativeControl(CreateNativeControl());
-				Control.Enabled = e.NewElement.IsEnabled;
-				UpdateControl();
+				if (Control == null && CreateNativeControl() is TNativeView control)
+					SetNativeControl(control);
+				if (Control != null)
+				{
+					Control.Enabled = e.NewElement.IsEnabled;
+					UpdateControl();
+				}
 			}
 			base.OnElementChanged(e);
 		}
