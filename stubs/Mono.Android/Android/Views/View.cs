@@ -7,14 +7,14 @@ using Android.Content;
 
 namespace Android.Views
 {
-	public class ContextThemeWrapper : ContextWrapper
+	public partial class ContextThemeWrapper : ContextWrapper
 	{
 		public ContextThemeWrapper(Context baseContext) : base(baseContext)
 		{
 		}
 	}
 
-	public class View : Java.Lang.Object
+	public partial class View : Java.Lang.Object
 	{
 		readonly Context context;
 		int scrollX;
@@ -27,7 +27,7 @@ namespace Android.Views
 
 		public Context Context => context;
 
-		internal int Id { get; set; }
+		public virtual int Id { get; set; }
 
 		public virtual bool Enabled { get; set; } = true;
 
@@ -95,7 +95,7 @@ namespace Android.Views
 		}
 	}
 
-	public class ViewGroup : View
+	public partial class ViewGroup : View
 	{
 		readonly List<View> children = new List<View>();
 
@@ -105,9 +105,10 @@ namespace Android.Views
 
 		internal IReadOnlyList<View> Children => children;
 
-		internal void AddView(View child)
+		public virtual void AddView(View child)
 		{
 			children.Add(child);
+			child.Parent = this;
 		}
 	}
 
