@@ -50,8 +50,7 @@ namespace pridetro.Droid
             DependencyService.Register<IProgressDialog, ProgressDialogHelper>();
             DependencyService.Register<IQRCodeScanner, QRCodeScanner>();
             DependencyService.Register<IRFIDEmpower, Dependency_Service.RFIDEmpower>();
-            // IRFIDConnectivity (RfidScanManager) is registered here once the 004 reader SDK
-            // binding is part of the build.
+            DependencyService.Register<IRFIDConnectivity, RfidScanManager>();
 
             LoadApplication(new App());
         }

@@ -74,7 +74,8 @@ sealed class Phone : IDisposable
     public string DataDirectory { get; }
     public string Screen { get; private set; }
 
-    public Phone()
+    /// <param name="app">another app assembly to run instead of pridetro.Droid</param>
+    public Phone(string app = null)
     {
         DataDirectory = Directory.CreateTempSubdirectory("pridetro-device-").FullName;
         var info = new ProcessStartInfo("dotnet")
@@ -84,6 +85,11 @@ sealed class Phone : IDisposable
         info.ArgumentList.Add(Build.Output("stubs/android-device", "android-device.dll"));
         info.ArgumentList.Add("--data");
         info.ArgumentList.Add(DataDirectory);
+        if (app != null)
+        {
+            info.ArgumentList.Add("--app");
+            info.ArgumentList.Add(app);
+        }
         process = Process.Start(info);
         process.ErrorDataReceived += (s, e) => { };
         process.BeginErrorReadLine();

@@ -5,13 +5,15 @@ namespace PrivoTia
         public enum MagnusModels {
             Model401 = 0,
             Model402 = 1,
-            Model403 = 2
+            Model403 = 2,
+            Mode256 = 3
         }
     
         public enum RssiLimitTypes {
             None = 0,
             LessThanOrEqual = 1, // Model 402 only
-            GreaterThanOrEqual = 2// Model 403 only
+            GreaterThanOrEqual = 2,// Model 403 only
+            MaximumUncertainty = 3
         }
 
         /// <summary>

@@ -21,6 +21,8 @@ namespace PrivoTia
             SingleFind = 6,
             HfInventory = 7,
             HfSingleFind = 8,
+            Both = InventoryDistance,
+            Class1 = InventoryDistance,
         }
 
         /// <summary>
