@@ -14,7 +14,7 @@ namespace Xamarin.Forms.Platform.Android
 	public sealed class DeviceConsole
 	{
 		public const string Help =
-			"commands: show | tap N | type N TEXT | enter N | pick N ROW | answer BUTTON | back | scroll N\n" +
+			"commands: show | tap N | type N TEXT | enter N | pick N ROW | answer BUTTON | back | scroll N | pull N\n" +
 			"          wait MS | waitfor TEXT | ble ADDRESS RSSI HEXBYTES | camera IMAGEFILE | network on|off\n" +
 			"          bluetooth on|off | shake | help | quit   (N: the number, x:Name or text of an element)";
 
@@ -134,6 +134,8 @@ namespace Xamarin.Forms.Platform.Android
 					return null;
 				case "scroll":
 					return OnMain(() => Scroll(Resolve(rest)));
+				case "pull":
+					return OnMain(() => PullGesture.Pull(Resolve(rest)));
 				case "wait":
 					Thread.Sleep(int.Parse(rest, CultureInfo.InvariantCulture));
 					return null;
