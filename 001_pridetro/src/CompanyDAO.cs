@@ -59,7 +59,7 @@ namespace pridetro
         /// The row is found by the server id, because the local ATTRIBUTE_ID of the caller's copy
         /// is stale once the list has been replaced; a company not stored yet is inserted.
         /// </summary>
-        public async void updateCompany(CompanyDetails company)
+        public async Task updateCompany(CompanyDetails company)
         {
             try
             {

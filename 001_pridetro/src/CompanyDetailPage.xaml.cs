@@ -146,7 +146,7 @@ namespace pridetro
             {
                 /* update company request to backend */
                 currentCompany.name = editCompanyText.Text;
-                currentCompany.code = editCodeText.Text;
+                currentCompany.code = string.IsNullOrEmpty(editCodeText.Text) ? editCompanyText.Text.ToLower() : editCodeText.Text;
                 currentCompany.description = editDescriptionText.Text;
                 IProgressDialog dialog = DependencyService.Get<IProgressDialog>();
                 dialog.Init(Constants.updating, false);

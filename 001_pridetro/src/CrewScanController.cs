@@ -275,7 +275,7 @@ namespace pridetro
             bool response = await App.CrewScanManager.UpdateCompany(companyObj);
             if (response)
             {
-                new CompanyDAO().updateCompany(company);
+                await new CompanyDAO().updateCompany(company);
             }
             return response;
         }
