@@ -36,7 +36,7 @@ namespace Android.Runtime
 		public string LauncherActivity { get; set; }
 	}
 
-	public static class AndroidDevice
+	public static partial class AndroidDevice
 	{
 		public const string DataDirectoryVariable = "PRIDETRO_DEVICE_DIR";
 

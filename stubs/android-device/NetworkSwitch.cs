@@ -1,0 +1,24 @@
+// Joins the stand-in device's network to the Xamarin.Essentials stand-in (not part of Android): as
+// Connectivity does on a phone, it hears the connectivity broadcast that `network on|off` sends, so
+// Connectivity.NetworkAccess and ConnectivityChanged follow the device's network.
+using Android.Content;
+using Android.Net;
+using Xamarin.Essentials.StandIn;
+
+namespace AndroidDevice
+{
+	sealed class NetworkSwitch : BroadcastReceiver
+	{
+		public static void Connect()
+		{
+			var filter = new IntentFilter();
+			filter.AddAction(ConnectivityManager.ConnectivityAction);
+			Android.App.Application.Context.RegisterReceiver(new NetworkSwitch(), filter);
+		}
+
+		public override void OnReceive(Context context, Intent intent)
+		{
+			DeviceNetwork.SetEnabled(Android.Runtime.AndroidDevice.NetworkConnected);
+		}
+	}
+}
