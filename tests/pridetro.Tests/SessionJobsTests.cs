@@ -39,7 +39,8 @@ public class SessionJobsTests
         phone.UseServer(server);
         phone.Do("type userNameText jdoe");
         phone.Do("type passwordText pass123");
-        Assert.Contains("> Eulapage", phone.Do("tap SIGN IN"));
+        phone.Do("tap SIGN IN");
+        Assert.Contains("> Eulapage", phone.WaitFor("> Eulapage"));
 
         Assert.Contains("\"Please read through the eula content and scroll to the bottom to agree\"", phone.Do("tap Agree"));
         phone.Do("answer OK");
@@ -207,7 +208,8 @@ public class SessionJobsTests
 
         phone.Do("type userNameText jdoe");
         phone.Do("type passwordText pass123");
-        Assert.Contains("> Eulapage", phone.Do("tap SIGN IN"));
+        phone.Do("tap SIGN IN");
+        Assert.Contains("> Eulapage", phone.WaitFor("> Eulapage"));
     }
 
     [Fact]
@@ -274,17 +276,13 @@ static class SessionJobs
 {
     static readonly HttpClient http = new HttpClient();
 
-    /// <summary>From the login page of a fresh device: signs in, accepts the EULA if asked, up to the job-site list.</summary>
+    /// <summary>From the login page of a fresh device: signs in a user whose EULA is accepted, up to the job-site list.</summary>
     public static string SignInToJobsites(this Phone phone, Server server, string user, string password)
     {
         phone.UseServer(server);
         phone.Do("type userNameText " + user);
         phone.Do("type passwordText " + password);
-        if (phone.Do("tap SIGN IN").Contains("Eulapage"))
-        {
-            phone.Do("scroll eulaWebView");
-            phone.Do("tap Agree");
-        }
+        phone.Do("tap SIGN IN");
         return phone.WaitFor("Harbor Tower");
     }
 
