@@ -145,6 +145,8 @@ static class Flows
         phone.Do("type userNameText " + user);
         phone.Do("type passwordText " + password);
         string screen = phone.Do("tap SIGN IN");
+        for (int i = 0; i < 50 && !screen.Contains("Eulapage") && !screen.Contains("JobsiteSelectionPage"); i++)
+            screen = phone.Do("wait 200");
         if (screen.Contains("Eulapage"))
         {
             phone.Do("scroll eulaWebView");
