@@ -26,7 +26,7 @@ namespace pridetro
         /// </summary>
         public async override Task GetStateDetailsFromServer()
         {
-            List<CompanyDetails> companyList = await App.CrewScanManager.GetCompanyList();
+            List<CompanyDetails> companyList = await CrewScanController.getInstance().getCompanyList();
 
             setValidityOfState(companyList);
         }
