@@ -130,6 +130,9 @@ namespace pridetro
             {
                 await populateWorkerLists();
                 await populateDataSources();
+                // The populate methods build new per-tab lists, so the company tab is pointed at
+                // its filled list here, which also sorts it.
+                StatisticsListSource = companyStatisticsList;
                 DependencyService.Get<IProgressDialog>().Hide();
             });
 
