@@ -346,6 +346,8 @@ namespace Xamarin.Forms.Platform.Android
 			string value = element is Label label ? LabelText(label) : element is InputView input && !(input is Entry entry && entry.IsPassword) ? (input as Entry)?.Text ?? (input as Editor)?.Text : null;
 			if (!string.IsNullOrEmpty(value))
 				texts.Add(value.Replace("\n", " "));
+			if (element is ProgressBar bar)
+				texts.Add(Math.Round(bar.Progress * 100).ToString(CultureInfo.InvariantCulture) + "%");
 			foreach (var child in ((IElementController)element).LogicalChildren)
 				Texts(child, texts);
 		}
