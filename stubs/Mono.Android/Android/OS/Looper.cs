@@ -60,6 +60,19 @@ namespace Android.OS
 		}
 
 		/// <summary>
+		/// Lets the time pass at once for the delayed messages (timers): each comes due that much sooner.
+		/// </summary>
+		internal void Skip(long millis)
+		{
+			lock (gate)
+			{
+				for (int i = 0; i < queue.Count; i++)
+					queue[i] = new Message(queue[i].Due - millis, queue[i].Sequence, queue[i].Action);
+				Monitor.Pulse(gate);
+			}
+		}
+
+		/// <summary>
 		/// Runs the function on the main thread and waits for its result.
 		/// </summary>
 		internal T Invoke<T>(Func<T> function)

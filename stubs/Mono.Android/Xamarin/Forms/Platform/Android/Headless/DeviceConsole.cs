@@ -16,7 +16,7 @@ namespace Xamarin.Forms.Platform.Android
 		public const string Help =
 			"commands: show | tap N | type N TEXT | enter N | pick N ROW | answer BUTTON | back | scroll N\n" +
 			"          wait MS | waitfor TEXT | ble ADDRESS RSSI HEXBYTES | camera IMAGEFILE | network on|off\n" +
-			"          bluetooth on|off | shake | help | quit   (N: the number, x:Name or text of an element)";
+			"          bluetooth on|off | shake | skip MS | help | quit   (N: the number, x:Name or text of an element)";
 
 		/// <summary>
 		/// How long the main thread must rest before the screen counts as settled.
@@ -151,6 +151,9 @@ namespace Xamarin.Forms.Platform.Android
 					return null;
 				case "shake":
 					return AndroidDevice.Shake() == 0 ? "no one listens to the accelerometer" : null;
+				case "skip":
+					AndroidDevice.MainLooper.Skip(long.Parse(rest, CultureInfo.InvariantCulture));
+					return null;
 				default:
 					return "unknown command \"" + verb + "\"\n" + Help;
 			}
