@@ -145,7 +145,10 @@ namespace Xamarin.Forms.Platform.Android
 				});
 				MessagingCenter.Subscribe<Page, bool>(subscriber, Page.BusySetSignalName, (page, busy) => Invalidate());
 			}
-			// The page shows once the activity's window is up, after the lifecycle calls now running.
+			// Renderers are made at once, as the Android platform makes them when the application is
+			// loaded; the page shows once the activity's window is up, after the lifecycle calls now running.
+			foreach (var page in Chain())
+				Show(page);
 			Invalidate();
 		}
 
