@@ -70,6 +70,7 @@ namespace pridetro
             InitNavBar();
             setButtonHandler();
             scanTimeText.Text = String.IsNullOrEmpty(DependencyService.Get<IUserDefaults>().GetScanTime()) ? 15.ToString() : DependencyService.Get<IUserDefaults>().GetScanTime();
+            defaultScanTime = scanTimeText.Text;
             scanTimeText.Keyboard = Keyboard.Numeric;
             RFIDScanningRangeValue.Keyboard = Keyboard.Numeric;
             LimitScanSwitch.IsToggled = DependencyService.Get<IUserDefaults>().IsScanningRangeToBeLimited();
@@ -520,6 +521,7 @@ namespace pridetro
                     DependencyService.Get<IUserDefaults>().SetRFIDBeepOnDenied(RFIDBeepOnDeniedSwitch.IsToggled);
                     DependencyService.Get<IUserDefaults>().SetRFIDBeepOnAllowed(RFIDBeepOnAllowedSwitch.IsToggled);
                     DependencyService.Get<IUserDefaults>().SetRFIDScanRange(RFIDScanningRangeValue.Text);
+                    DependencyService.Get<IUserDefaults>().SetBeaconSettings(_useIBeacon);
                     ChangeDeviceSettingsButtonState(false);
                     await DisplayAlert(UIConstants.success, UIConstants.DeviceSettingsSavedSuccessMsg, UIConstants.OK);
                     Edit.Text = UIConstants.editBtnText;
@@ -724,8 +726,7 @@ namespace pridetro
                 {
                     QRScannerPicker.SelectedItem = (from x in ScanOptionsList where x.ToUpper().Equals("CAMERA") select x).FirstOrDefault();
 
-                    // This checks the profile button's text, not the device Edit button.
-                    if (EditProfileBtn.Text.Equals(UIConstants.editBtnText))
+                    if (Edit.Text.Equals(UIConstants.editBtnText))
                     {
                         CameraPicker.IsEnabled = false;
                     }
