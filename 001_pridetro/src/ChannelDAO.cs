@@ -64,16 +64,14 @@ namespace pridetro
             await DBHandler.Instance.GetDataBase().DeleteAllAsync<ChannelTagMapping>();
         }
 
-        /// <summary>
-        /// Update only: rows whose key is not already stored are not inserted, despite the name.
-        /// </summary>
         public async void UpdateOrInsertObjects(List<ChannelDetailObject> channelDiffInfo)
         {
             try
             {
                 if(channelDiffInfo != null)
                 {
-                    await DBHandler.Instance.GetDataBase().UpdateAllAsync(channelDiffInfo,true);
+                    foreach (ChannelDetailObject model in channelDiffInfo)
+                        await DBHandler.Instance.GetDataBase().InsertOrReplaceAsync(model);
                 }
             }
             catch (Exception exception)

@@ -124,6 +124,7 @@ namespace pridetro.Models.ZoneDetails
         public string violations { get; set; }
         public string auto_exit_duration { get; set; }
         public string auto_exit_destination { get; set; }
+        [SQLite.PrimaryKey]
         public string id { get; set; }
         public string operation { get; set; }
         public string rowid { get; set; }
