@@ -7,10 +7,6 @@ namespace pridetro
 {
     public abstract class BaseUpdateContentPage : BaseContentPage
     {
-        /// <summary>
-        /// Created on the main thread after construction, so it can be null until that queued
-        /// action runs.
-        /// </summary>
         protected TapGestureRecognizer updateTapGesture;
 
         protected abstract Task Refresh();
@@ -19,9 +15,6 @@ namespace pridetro
 
         public BaseUpdateContentPage()
         {
-            Device.BeginInvokeOnMainThread(() =>
-            {
-
                 updateTapGesture = new TapGestureRecognizer();
                 // Shows a progress dialog, waits 100 ms so it can render, then runs the page's
                 // refresh.
@@ -38,7 +31,6 @@ namespace pridetro
                     await Refresh();
                     progressDialog.Hide();
                 };
-            });
         }
 
         /// <summary>

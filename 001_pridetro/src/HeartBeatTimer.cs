@@ -36,6 +36,8 @@ namespace pridetro
                     {
                         if(ntwwkConn.isNetworkConnected())
                         callback();   
+                        else
+                        Start();
                     }
                     catch (HeartBeatException)
                     {
