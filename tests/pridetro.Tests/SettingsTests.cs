@@ -334,9 +334,6 @@ static class SettingsFlows
         return serial.Length > 15 ? serial[^15..] : serial;
     }
 
-    public static List<JObject> Requests(this Server server) =>
-        JArray.Parse(http.GetStringAsync(server.Url + "/_admin/requests").Result).Cast<JObject>().ToList();
-
     public static List<JObject> Heartbeats(this Server server) =>
         server.Requests().Where(r => ((string)r["path"]).EndsWith("/app/v2/sensor-event/")).ToList();
 
