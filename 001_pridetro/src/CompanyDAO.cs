@@ -43,7 +43,7 @@ namespace pridetro
         /// <summary>
         /// Caller cannot await this; insert failures are only logged.
         /// </summary>
-        public async void addCompany(CompanyDetails company)
+        public async Task addCompany(CompanyDetails company)
         {
             try
             {

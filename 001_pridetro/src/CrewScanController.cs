@@ -251,7 +251,7 @@ namespace pridetro
             if (response?.id != null)
             {
                 company.id = response.id;
-                new CompanyDAO().addCompany(company);
+                await new CompanyDAO().addCompany(company);
             }
             return response;
         }
