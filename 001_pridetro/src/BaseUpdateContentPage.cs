@@ -7,10 +7,6 @@ namespace pridetro
 {
     public abstract class BaseUpdateContentPage : BaseContentPage
     {
-        /// <summary>
-        /// Created on the main thread after construction, so it can be null until that queued
-        /// action runs.
-        /// </summary>
         protected TapGestureRecognizer updateTapGesture;
 
         protected abstract Task Refresh();
@@ -19,10 +15,10 @@ namespace pridetro
 
         public BaseUpdateContentPage()
         {
+            updateTapGesture = new TapGestureRecognizer();
             Device.BeginInvokeOnMainThread(() =>
             {
 
-                updateTapGesture = new TapGestureRecognizer();
                 // Shows a progress dialog, waits 100 ms so it can render, then runs the page's
                 // refresh.
                 updateTapGesture.Tapped += async (sender, e) =>
