@@ -1249,7 +1249,7 @@ namespace pridetro
         {
             byte[] fileBytes = null;
             // let's get url and fill the query data
-            string url = getImageURL (fileName).Result;
+            string url = await getImageURL (fileName);
 
             try
             {
