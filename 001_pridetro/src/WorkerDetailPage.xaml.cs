@@ -177,9 +177,10 @@ namespace pridetro
             // BadgeAssociated is cleared every time this page appears.
             DataManager.getDataManager().BadgeAssociated = null;
             // The flag is set only when the edit page was pushed. On return, the header and tags
-            // are reloaded, but zones and custom fields are not.
+            // are reloaded from the stored worker, but zones and custom fields are not.
             if (_wasWorkerEditPageOpened)
             {
+                currentWorker = null;
                 MainThread.InvokeOnMainThreadAsync(async () =>
                 {
                     await SetWorkerDetailFields();
