@@ -226,11 +226,12 @@ public class Store
         return o;
     }
 
-    /// <summary>A person or asset as the full lists (A5/A6) give it: badges as a comma string.</summary>
+    /// <summary>A person or asset as the full lists (A5/A6) give it: badges as a comma string, the company's (owner's) name.</summary>
     public JObject ResourceOut(Site s, JObject rec)
     {
         var o = Clean(rec);
         o["tags"] = string.Join(",", TagsOf(s, S(rec["id"])).Select(t => S(t["id"])));
+        o["company_name"] = S(Companies.FirstOrDefault(c => S(c["id"]) == (S(rec["company"]) ?? S(rec["owner"])))?["name"]) ?? "";
         return o;
     }
 
