@@ -132,6 +132,8 @@ namespace Android.Runtime
 			AppDirectory = Path.GetDirectoryName(app.Location);
 			DataDirectory = Path.GetFullPath(options.DataDirectory ?? Environment.GetEnvironmentVariable(DataDirectoryVariable)
 				?? Path.Combine(Path.GetTempPath(), "android-device"));
+			// The other packages' stand-ins (messaging outbox, version tracking) keep their files there too.
+			Environment.SetEnvironmentVariable(DataDirectoryVariable, DataDirectory);
 			PackageName = options.PackageName ?? ManifestPackage() ?? app.GetName().Name.ToLowerInvariant();
 			AppDataPath = Path.Combine(DataDirectory, "data", PackageName);
 			FilesPath = Path.Combine(AppDataPath, "files");
