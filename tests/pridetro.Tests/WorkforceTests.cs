@@ -186,6 +186,41 @@ public class WorkforceTests
     }
 
     [Fact]
+    public void ACompanyAndATradeAddedFromTheFormAreTheOnesEnrolledWith()
+    {
+        using var server = new Server();
+        using var phone = new Phone();
+        phone.SignInToDashboard(server, "admin", "admin123");
+        phone.Do("tap workforceBtn");
+        phone.Do("tap RightBtn");
+        phone.Do("type firstnameText Zed");
+        phone.Do("type lastnameText Young");
+        phone.Do("tap addCompanyImage");
+        phone.Do("type nameText Delta Works");
+        Assert.Contains("\"Company Enrollment is successful\"", phone.Do("tap saveBtn"));
+        phone.Do("answer OK");
+        phone.Do("tap addTradeImage");
+        phone.Do("type tradeNameEntry Plumbing");
+        phone.Do("type tradeDescriptionEntry Pipes and drains");
+        Assert.Contains("\"Trade Enrollment is successful\"", phone.Do("tap saveBtn"));
+        string form = phone.Do("answer OK");
+        Assert.Contains("companyText: \"Delta Works\"", form);
+        Assert.Contains("tradeText: \"Plumbing\"", form);
+        phone.Do("tap customFieldStatusLabel");
+        phone.WaitFor("Emergency Contact");
+        phone.Do("type textBox LIC-77");
+        phone.Do("tap SUBMIT");
+
+        phone.Do("tap ENROLL");
+        Assert.Contains("workerCompany: \"Delta Works\"", phone.WaitLonger("Worker Enrollment is successful", 3));
+        var state = server.State("S12");
+        string delta = (string)state["companies"].Single(c => (string)c["name"] == "Delta Works")["id"];
+        var zed = state["persons"].Single(p => (string)p["first_name"] == "Zed");
+        Assert.Equal((delta, "Plumbing"), ((string)zed["company"], (string)zed["trade"]));
+        Assert.Contains(state["trades"], t => (string)t["name"] == "Plumbing" && (string)t["description"] == "Pipes and drains");
+    }
+
+    [Fact]
     public void EnrollWithABadgeHeldByAnotherWorkerSaysSoAndOpensTheWorkerWithoutTags()
     {
         using var server = new Server();
