@@ -15,7 +15,10 @@ namespace pridetro
 
         public BaseUpdateContentPage()
         {
-                updateTapGesture = new TapGestureRecognizer();
+            updateTapGesture = new TapGestureRecognizer();
+            Device.BeginInvokeOnMainThread(() =>
+            {
+
                 // Shows a progress dialog, waits 100 ms so it can render, then runs the page's
                 // refresh.
                 updateTapGesture.Tapped += async (sender, e) =>
@@ -31,6 +34,7 @@ namespace pridetro
                     await Refresh();
                     progressDialog.Hide();
                 };
+            });
         }
 
         /// <summary>
