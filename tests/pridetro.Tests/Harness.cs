@@ -149,6 +149,8 @@ static class Flows
             screen = phone.Do("wait 200");
         if (screen.Contains("Eulapage"))
         {
+            for (int i = 0; i < 50 && screen.Contains("[progress]"); i++)
+                screen = phone.Do("wait 200");
             phone.Do("scroll eulaWebView");
             phone.Do("tap Agree");
         }
