@@ -61,6 +61,7 @@ namespace AndroidDevice
 			}
 			ScannerCamera.Connect();
 			Android.Runtime.AndroidDevice.Boot(assembly, options);
+			NetworkSwitch.Connect();
 			new DeviceConsole().Run(Console.In, Console.Out, !Console.IsInputRedirected);
 			return 0;
 		}
