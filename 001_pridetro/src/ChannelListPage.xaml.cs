@@ -22,7 +22,7 @@ namespace pridetro
             setNavigationBar();
             SubscribeForDiffInfo(this);
 
-            updateLabels.GestureRecognizers.Add(updateTapGesture);
+            Device.BeginInvokeOnMainThread(() => updateLabels.GestureRecognizers.Add(updateTapGesture));
         }
 
         /// <summary>
