@@ -1,0 +1,540 @@
+using System.IO.Compression;
+using System.Text.RegularExpressions;
+using Newtonsoft.Json.Linq;
+using ZXing;
+using ZXing.Common;
+
+namespace pridetro.Tests;
+
+public class AttendanceTests
+{
+    [Fact]
+    public void ChannelsComeFromTheSiteAndSearchNarrowsThemAndATapOpensItsScanPage()
+    {
+        using var server = new Server();
+        using var phone = new Phone();
+        phone.SignInToDashboard(server);
+
+        phone.Do("tap attendanceBtn");
+        string list = phone.WaitFor("row[2]");
+        Assert.Contains("ChannelListPage", list);
+        var channels = server.State("S12")["channels"].Select(c => (string)c["description"]).OrderBy(d => d).ToList();
+        Assert.Contains($"list channelListView: {channels.Count} rows", list);
+        for (int i = 0; i < channels.Count; i++)
+            Assert.Contains($"row[{i}]: \"{channels[i]}\"", list);
+        Assert.Equal(channels.Count, phone.Rows("ChannelDetailObject"));
+
+        string found = phone.Do("type searchBar ROOF");
+        Assert.Contains("list channelListView: 1 row", found);
+        Assert.Contains("row[0]: \"Roof area\"", found);
+
+        phone.Do("pick channelListView 0");
+        string scan = phone.WaitFor("AttendanceScanPage");
+        Assert.Contains("channelLabel: \"Roof area\"", scan);
+        Assert.Contains("scanBtn: \"TAP TO OPEN QR READER\"", scan);
+    }
+
+    [Fact]
+    public void BleTagsLandAsRestrictedAllowedOrUnassociatedAndTheScanStopsAfterItsTime()
+    {
+        using var server = new Server();
+        using var phone = new Phone();
+        phone.SignInToDashboard(server);
+        phone.OpenChannel("Roof area");
+        phone.ChooseMode("BLUETOOTH");
+        Assert.Contains("scanBtn: \"TAP TO STOP BLE\"", phone.Do("tap scanBtn"));
+
+        // Roof area: Bob may enter the roof, Carla's badge is on the channel's own list, Ann is denied
+        // the roof; the device beeps for restricted tags only.
+        string screen = phone.Ble("0x0100B2D0");
+        Assert.Equal("1", screen.Counter("Workers Total"));
+        Assert.DoesNotContain("[sound", screen);
+        screen = phone.Ble("0x0100B2CD");
+        Assert.Contains("[sound", screen);
+        Assert.Contains("row[0]: \"Ann  Lee\"", screen);
+        Assert.Contains("row[1]: \"Bob J Martinez\"", screen);
+        screen = phone.Ble("0x00030003");
+        Assert.DoesNotContain("[sound", screen);
+        screen = phone.Ble("0x99999999");
+        Assert.Equal("3", screen.Counter("Workers Total"));
+        Assert.Equal("1", screen.Counter("Tags"));
+        Assert.Contains("list: 3 rows", screen);
+        Assert.Equal("3", phone.Ble("0x0100B2D0").Counter("Workers Total"));
+
+        screen = phone.Do("tap SHOW");
+        Assert.Contains("row[2]: \"Carla  Nguyen\"", screen);
+        Assert.Contains("row[3]: \"0x99999999\"", screen);
+
+        screen = phone.WaitFor("TAP TO START BLE");
+        Assert.Contains("list: 4 rows", screen);
+        Assert.Equal("3", phone.Ble("0x0100B2D5").Counter("Workers Total"));
+    }
+
+    [Fact]
+    public void QrCodesHeldToTheCameraGoIntoTheListAndAForeignCodeIsRefused()
+    {
+        using var server = new Server();
+        using var phone = new Phone();
+        phone.SignInToDashboard(server);
+        phone.OpenChannel("Main gate entry");
+
+        Assert.Contains("QRScannerPage", phone.Do("tap scanBtn"));
+        string screen = phone.ShowQr("0x0100B2D0", "Bob J Martinez");
+        Assert.Contains("label: \"1\"", screen);
+        Assert.DoesNotContain("[sound", screen);
+        // Eve is denied the site the entry gate leads to; "x/3/3" is Carla's badge as major/minor.
+        Assert.Contains("[sound", phone.ShowQr("0x0100B2D5", "Eve  Ross"));
+        phone.ShowQr("x/3/3", "Carla  Nguyen");
+        Assert.Contains("label: \"4\"", phone.ShowQr("0x77777777", "0x77777777"));
+        Assert.Contains("QR code scanned is not a brimeto tag.", phone.ShowQr("hello", "QR code scanned"));
+        phone.Hold(Qr.Png("0x0100B2D0"));
+        phone.Do("answer OK");
+
+        screen = phone.Do("tap leftBtnLayout");
+        Assert.Contains("AttendanceScanPage", screen);
+        Assert.Equal("3", screen.Counter("Workers Total"));
+        Assert.Equal("1", screen.Counter("Tags"));
+        Assert.Contains("row[0]: \"Eve  Ross\"", screen);
+        Assert.Contains("row[1]: \"Bob J Martinez\"", screen);
+        Assert.Contains("row[2]: \"Carla  Nguyen\"", screen);
+    }
+
+    [Fact]
+    public void ManualEntryPostsEveryTagOfTheWorkerForTheChosenZone()
+    {
+        using var server = new Server();
+        using var phone = new Phone();
+        phone.SignInToDashboard(server);
+        phone.OpenChannel("Main gate entry");
+        phone.ChooseMode("MANUAL");
+        Assert.Contains("ManualAttendancePage", phone.Do("tap scanBtn"));
+
+        phone.PickWorker("Dev  Patel");
+        phone.PickZone("Gate");
+        Assert.Contains("No tag associated with the selected worker!", phone.Do("tap submitButton"));
+        phone.Do("answer OK");
+
+        phone.PickWorker("Ann  Lee");
+        Assert.Contains("row[1]: \"Main Site\"", phone.Do("tap zoneLayout"));
+        phone.Do("pick listView 1");
+        Assert.Contains("Successfully uploaded scanned tags!", phone.Do("tap submitButton"));
+
+        var manual = server.State("S12")["events"].Where(e => (string)e["source"] == "manual").ToList();
+        Assert.Equal(new[] { "0x0100B2CD", "0x0110B2F6" }, manual.Select(e => (string)e["tag"]).OrderBy(t => t));
+        Assert.All(manual, e => Assert.Equal("S12.zone.site", (string)e["zone"]));
+        Assert.Equal("S12.zone.site", (string)server.Today("P1001")["records"][0]["last_zone"]);
+    }
+
+    [Fact]
+    public void SubmitPostsTheScansAndTheDashboardCountFollows()
+    {
+        using var server = new Server();
+        using var phone = new Phone();
+        string dashboard = phone.SignInToDashboard(server);
+        int onsite = (int)server.State("S12")["head_count"];
+        Assert.Contains($"attendanceText: \"{onsite}\"", dashboard);
+        phone.OpenChannel("Main gate exit");
+        phone.ChooseMode("BLUETOOTH");
+        Assert.Contains("No workers scanned to submit!", phone.Do("tap submitBtn"));
+        phone.Do("answer OK");
+
+        phone.Do("tap scanBtn");
+        phone.Ble("0x0100B2CD");
+        phone.Ble("0x99999999");
+        string screen = phone.Do("tap submitBtn");
+        Assert.Contains("Successfully uploaded scanned tags.", screen);
+        Assert.Contains("list: 0 rows", screen);
+
+        var sent = (JArray)server.Received("S12", "sensor events")["m"]["p"]["e"];
+        Assert.Equal(new[] { "0x0100B2CD", "0x99999999" }, sent.Select(e => (string)e["td"]).OrderBy(t => t));
+        Assert.All(sent, e => Assert.Equal("2", (string)e["chan"]));
+        Assert.Equal("GRANTED", (string)sent.Single(e => (string)e["td"] == "0x0100B2CD")["d"]);
+        Assert.Equal("offsite", (string)server.Today("P1001")["records"][0]["last_zone"]);
+        Assert.Equal(onsite - 1, (int)server.State("S12")["head_count"]);
+
+        phone.Do("answer OK");
+        phone.Do("tap leftBtnLayout");
+        phone.Do("tap leftBtnLayout");
+        phone.Do("tap scanBtn");
+        Assert.Contains($"attendanceText: \"{onsite - 1}\"", phone.WaitFor($"attendanceText: \"{onsite - 1}\""));
+    }
+
+    [Fact]
+    public void OfflineScansAreStoredAndTheButtonReadsBufferUntilTheNetworkReturns()
+    {
+        using var server = new Server();
+        using var phone = new Phone();
+        phone.SignInToDashboard(server);
+        phone.OpenChannel("Main gate exit");
+        phone.ChooseMode("BLUETOOTH");
+        phone.Do("tap scanBtn");
+        phone.Ble("0x0100B2CD");
+
+        phone.Do("network off");
+        string screen = phone.Do("tap submitBtn");
+        Assert.Contains("btnLabel: \"BUFFER\"", screen);
+        Assert.Equal(1, phone.Rows("SaveAttendance"));
+        Assert.Null(server.Received("S12", "sensor events"));
+
+        phone.Do("answer OK");
+        screen = phone.Do("network on");
+        Assert.Contains("btnLabel: \"SUBMIT\"", screen);
+        Assert.Equal(0, phone.Rows("SaveAttendance"));
+        var sent = server.Received("S12", "sensor events")["m"]["p"]["e"].Single();
+        Assert.Equal("0x0100B2CD", (string)sent["td"]);
+        Assert.Equal("offsite", (string)server.Today("P1001")["records"][0]["last_zone"]);
+    }
+
+    [Fact]
+    public void ExportWritesTheScannedWorkersAsCsvAndHandsItToMail()
+    {
+        using var server = new Server();
+        using var phone = new Phone();
+        phone.SignInToDashboard(server);
+        phone.OpenChannel("Main gate exit");
+        Assert.Contains("No workers available to export!", phone.Do("tap exportBtn"));
+        phone.Do("answer OK");
+        phone.ChooseMode("BLUETOOTH");
+        phone.Do("tap scanBtn");
+        phone.Ble("0x0100B2CD");
+        phone.Ble("0x99999999");
+        phone.Do("tap SHOW");
+
+        string screen = phone.Do("tap exportBtn");
+        string file = Path.Combine(phone.DataDirectory, "storage/emulated/0/com.brimeto.pridetro/ExcelFiles/WorkerReport.csv");
+        Assert.Contains("[intent chooser \"Send e-mail\": android.intent.action.SEND text/plain", screen);
+        Assert.Contains("stream=content://com.brimeto.pridetro.provider/external_files/com.brimeto.pridetro/ExcelFiles/WorkerReport.csv", screen);
+
+        var lines = File.ReadAllLines(file);
+        var fields = phone.CustomFields().Where(f => f.Type != "boolean_group").ToList();
+        Assert.Equal("Tags,Name,Total Time spent on site (Hr),Title,First Name,Middle Name,Last Name,DOB,Company Name,Trade,Email,"
+            + "Mobile Phone,Home Phone,Emergency Phone,Zipcode,Valid From,Valid To,Enable Auto Exit,Last Zone"
+            + string.Concat(fields.Select(f => "," + f.Id.Replace("person_", "Custom ").Replace("_", " "))), lines[0]);
+        var ann = lines[1].Split(',').Skip(1).ToArray();
+        Assert.StartsWith("\"0x0100B2CD,0x0110B2F6\",Ann  Lee,", lines[1]);
+        Assert.Equal(new[] { "Ann", "", "Lee", "1985-04-12" }, ann.Skip(4).Take(4));
+        var custom = ann.Skip(ann.Length - fields.Count).ToArray();
+        Assert.Equal("LIC-4471", custom[fields.FindIndex(f => f.Id == "person_1")]);
+        Assert.Equal("Yes", custom[fields.FindIndex(f => f.Id == "person_3")]);
+        Assert.Equal("0x99999999", lines[2]);
+        Assert.Equal(3, lines.Length);
+    }
+
+    [Fact]
+    public void DeleteAllAsksFirstAndARowDeleteLetsTheTagBeScannedAgain()
+    {
+        using var server = new Server();
+        using var phone = new Phone();
+        phone.SignInToDashboard(server);
+        phone.OpenChannel("Main gate entry");
+        Assert.Contains("No scanned tags available to delete.", phone.Do("tap deleteAllBtn"));
+        phone.Do("answer OK");
+        phone.ChooseMode("BLUETOOTH");
+        phone.Do("tap scanBtn");
+        phone.Ble("0x0100B2CD");
+        phone.Ble("0x0100B2D0");
+
+        string screen = phone.Do("tap deleteAllBtn");
+        Assert.Contains("Do you want to delete all the scanned data?", screen);
+        Assert.Contains("scanBtn: \"TAP TO START BLE\"", screen);
+        Assert.Contains("list: 2 rows", phone.Do("answer No"));
+        phone.Do("tap scanBtn");
+
+        screen = phone.Do("tap " + phone.RowDeleteButton("Ann  Lee"));
+        Assert.Contains("list: 1 row", screen);
+        Assert.Equal("1", screen.Counter("Workers Total"));
+        Assert.Contains("list: 2 rows", phone.Ble("0x0100B2CD"));
+
+        phone.Do("tap deleteAllBtn");
+        screen = phone.Do("answer Yes");
+        Assert.Contains("list: 0 rows", screen);
+        Assert.Equal("0", screen.Counter("Workers Total"));
+    }
+
+    [Fact]
+    public void BluetoothTurnedOffEndsTheScanWithTheAppsMessage()
+    {
+        using var server = new Server();
+        using var phone = new Phone();
+        phone.SignInToDashboard(server);
+        phone.OpenChannel("Main gate entry");
+        phone.ChooseMode("BLUETOOTH");
+        phone.Do("tap scanBtn");
+
+        phone.Do("bluetooth off");
+        string screen = phone.WaitFor("[alert]");
+        Assert.Contains("[alert] \"ALERT\" \"Check your bluetooth connection.\"", screen);
+        Assert.Contains("scanBtn: \"TAP TO START BLE\"", screen);
+        phone.Do("answer OK");
+        Assert.Contains("list: 0 rows", phone.Ble("0x0100B2CD"));
+        Assert.Contains("Check your bluetooth connection.", phone.Do("tap scanBtn"));
+    }
+
+    [Fact]
+    public void IBeaconModeReadsTheTagFromMajorAndMinorAndIgnoresTagAdvertisements()
+    {
+        using var server = new Server();
+        using var phone = new Phone();
+        phone.Do("tap loginLayout");
+        phone.Do("tap DeveloperSwitch");
+        Assert.Contains(" 7 switch: on", phone.Do("tap 7"));
+        phone.Do("type platformURLText " + server.PlatformUrl);
+        phone.Do("tap save");
+        phone.SignInAfterSettings();
+        phone.OpenChannel("Main gate entry");
+        phone.ChooseMode("BLUETOOTH");
+        phone.Do("tap scanBtn");
+
+        Assert.Contains("list: 0 rows", phone.Ble("0x0100B2D0"));
+        string screen = phone.Do("ble AA:BB:CC:00:00:03 -60 0201061AFF4C000215" + "699EBC80E1F311E39A0F0CF3EE3BC012" + "0003" + "0003" + "C5");
+        Assert.Contains("row[0]: \"Carla  Nguyen\"", screen);
+    }
+
+    [Fact]
+    public void ExportWithoutStorageAccessSaysSoAndWritesNothing()
+    {
+        using var server = new Server();
+        using var phone = new Phone();
+        phone.SignInToDashboard(server);
+        phone.OpenChannel("Main gate exit");
+        phone.ChooseMode("BLUETOOTH");
+        phone.Do("tap scanBtn");
+        phone.Ble("0x0100B2CD");
+        // Shared storage that cannot be written: a file stands where its folder should be.
+        File.WriteAllText(Path.Combine(phone.DataDirectory, "sdcard"), "");
+
+        string screen = phone.Do("tap exportBtn");
+        Assert.Contains("[alert] \"Access\" \"Need Storage permission to Export\"", screen);
+        Assert.DoesNotContain("[intent", screen);
+        Assert.False(Directory.Exists(Path.Combine(phone.DataDirectory, "storage/emulated/0/com.brimeto.pridetro")));
+    }
+
+    [Fact]
+    public void CompanyExportWritesTheColumnsOfTheCompanyMapping()
+    {
+        using var server = new Server();
+        using var phone = new Phone();
+        phone.SignInToDashboard(server);
+        phone.Do("tap systemBtn");
+        phone.Do("wait 10500");
+        string screen = phone.Do("tap EXPORT");
+        Assert.Contains("ExcelFiles/CompanyReport.csv", screen);
+
+        var lines = File.ReadAllLines(Path.Combine(phone.DataDirectory, "storage/emulated/0/com.brimeto.pridetro/ExcelFiles/CompanyReport.csv"));
+        Assert.Equal("Company ID,Company Name,Company Code,Description,Web URL", lines[0]);
+        var companies = server.State("S12")["companies"];
+        Assert.Equal(companies.Count() + 1, lines.Length);
+        Assert.Contains("C1,Acme Steel,acme,Structural steel,https://acme.example", lines);
+    }
+}
+
+/// <summary>Slow: the channel list learns of changes only from the heartbeat, a minute after the dashboard shows.</summary>
+public class AttendanceUpdateTests
+{
+    [Fact]
+    public void TapToUpdateReloadsTheChannelsAfterTheHeartbeatReportsAChange()
+    {
+        using var server = new Server();
+        using var phone = new Phone();
+        phone.SignInToDashboard(server);
+        phone.Do("tap attendanceBtn");
+        string list = phone.WaitFor("list channelListView: 3 rows");
+        string gone = (string)server.State("S12")["channels"].Single(c => (string)c["description"] == "Main gate exit")["id"];
+        server.Delete("channel", "S12", gone);
+
+        phone.Do("wait 55000");
+        list = phone.WaitFor("Tap to Update");
+        Assert.Contains("list channelListView: 3 rows", list);
+        list = phone.Do("tap Tap to Update");
+        Assert.DoesNotContain("Tap to Update", list);
+        Assert.Contains("list channelListView: 2 rows", list);
+        Assert.DoesNotContain("Main gate exit", list);
+        Assert.Equal(2, phone.Rows("ChannelDetailObject"));
+    }
+}
+
+static class Attendance
+{
+    /// <summary>From the dashboard: the channel list, then the named channel's scan page.</summary>
+    public static string OpenChannel(this Phone phone, string channel)
+    {
+        phone.Do("tap attendanceBtn");
+        string list = phone.WaitFor("\"" + channel + "\"");
+        var row = Regex.Match(list, @"row\[(\d+)\]: """ + Regex.Escape(channel) + @"""");
+        Assert.True(row.Success, list);
+        phone.Do("pick channelListView " + row.Groups[1].Value);
+        return phone.WaitFor("channelLabel: \"" + channel + "\"");
+    }
+
+    /// <summary>Picks a scan mode in the page's mode popup and saves it.</summary>
+    public static string ChooseMode(this Phone phone, string mode)
+    {
+        phone.Do("tap scanModeBtn");
+        phone.Do("tap " + mode);
+        return phone.Do("tap saveBtn");
+    }
+
+    /// <summary>An advertisement of a tag in the reader's own format: 1E FF FD 03, the tag's four bytes, padding.</summary>
+    public static string Ble(this Phone phone, string tag)
+    {
+        return phone.Do($"ble AA:BB:CC:00:00:01 -50 1EFFFD03{tag.Substring(2)}{new string('0', 44)}");
+    }
+
+    /// <summary>Holds a QR code of the text to the camera and waits until the scanner page shows what it expects.</summary>
+    public static string ShowQr(this Phone phone, string text, string expected)
+    {
+        phone.Hold(Qr.Png(text));
+        return phone.WaitFor(expected);
+    }
+
+    public static string Hold(this Phone phone, string file) => phone.Do("camera " + file);
+
+    public static void PickWorker(this Phone phone, string name)
+    {
+        var row = Regex.Match(phone.Do("tap workerLayout"), @"row\[([\d.]+)\]: """ + Regex.Escape(name) + " ");
+        phone.Do("pick GroupedView " + row.Groups[1].Value);
+        phone.WaitFor("selectWorker: \"" + name + "\"");
+    }
+
+    public static void PickZone(this Phone phone, string zone)
+    {
+        var row = Regex.Match(phone.Do("tap zoneLayout"), @"row\[(\d+)\]: """ + Regex.Escape(zone) + @"""");
+        phone.Do("pick listView " + row.Groups[1].Value);
+    }
+
+    /// <summary>The number of the delete button in the scan list's row of the name.</summary>
+    public static string RowDeleteButton(this Phone phone, string name)
+    {
+        return Regex.Match(phone.Screen, @"row\[\d+\]: """ + Regex.Escape(name) + @"""\n\s*(\d+)\s+button deleteButton").Groups[1].Value;
+    }
+
+    /// <summary>The value label that follows a caption label on the screen.</summary>
+    public static string Counter(this string screen, string caption)
+    {
+        return Regex.Match(screen, @"label: """ + Regex.Escape(caption) + @"""\n(?:.*\n)??\s*\d+\s+label: ""([^""]*)""").Groups[1].Value;
+    }
+
+    /// <summary>The rest of Flows.SignInToDashboard once the developer settings are saved.</summary>
+    public static string SignInAfterSettings(this Phone phone, string user = "jdoe", string password = "pass123")
+    {
+        phone.Do("type userNameText " + user);
+        phone.Do("type passwordText " + password);
+        if (phone.Do("tap SIGN IN").Contains("Eulapage"))
+        {
+            phone.Do("scroll eulaWebView");
+            phone.Do("tap Agree");
+        }
+        phone.WaitFor("Harbor Tower");
+        phone.Do("pick listView 0");
+        return phone.WaitFor("Onsite Workers");
+    }
+
+    public static List<(string Id, string Type)> CustomFields(this Phone phone)
+    {
+        string file = Directory.GetFiles(phone.DataDirectory, "PrideTro.db", SearchOption.AllDirectories).Single();
+        using var db = new SQLite.SQLiteConnection(file, SQLite.SQLiteOpenFlags.ReadOnly);
+        return db.Query<CustomFieldRow>("select id, field_type from CustomFieldObject").Select(r => (r.id, r.field_type)).ToList();
+    }
+
+    sealed class CustomFieldRow
+    {
+        public string id { get; set; }
+        public string field_type { get; set; }
+    }
+
+    /// <summary>The last request of the kind the server received for the site, or null.</summary>
+    public static JToken Received(this Server server, string site, string kind)
+    {
+        return server.State(site)["received"]?.LastOrDefault(r => (string)r["what"] == kind)?["body"];
+    }
+
+    /// <summary>Today's attendance entry of a person at S12.</summary>
+    public static JToken Today(this Server server, string person)
+    {
+        return server.State("S12")["attendance_today"].Single(a => (string)a["person"] == person);
+    }
+
+    public static void Delete(this Server server, string kind, string site, string id)
+    {
+        using var http = new HttpClient();
+        http.DeleteAsync($"{server.Url}/_admin/{kind}?entity_id={site}&id={id}").Result.EnsureSuccessStatusCode();
+    }
+}
+
+/// <summary>QR codes as PNG files, drawn with ZXing.Net and written by a minimal PNG encoder.</summary>
+static class Qr
+{
+    static readonly string Folder = Directory.CreateTempSubdirectory("pridetro-qr-").FullName;
+
+    public static string Png(string text)
+    {
+        string file = Path.Combine(Folder, Convert.ToHexString(System.Text.Encoding.UTF8.GetBytes(text)) + ".png");
+        if (File.Exists(file))
+            return file;
+        var writer = new BarcodeWriterPixelData { Format = BarcodeFormat.QR_CODE, Options = new EncodingOptions { Width = 200, Height = 200, Margin = 2 } };
+        var image = writer.Write(text);
+        File.WriteAllBytes(file, Encode(image.Pixels, image.Width, image.Height));
+        return file;
+    }
+
+    /// <summary>8-bit RGB, no interlace, every row unfiltered, one zlib IDAT chunk.</summary>
+    static byte[] Encode(byte[] bgra, int width, int height)
+    {
+        var raw = new MemoryStream();
+        for (int y = 0; y < height; y++)
+        {
+            raw.WriteByte(0);
+            for (int x = 0; x < width; x++)
+            {
+                int i = (y * width + x) * 4;
+                raw.Write(new[] { bgra[i + 2], bgra[i + 1], bgra[i] });
+            }
+        }
+        var data = new MemoryStream();
+        using (var zlib = new ZLibStream(data, CompressionLevel.Optimal, true))
+            raw.WriteTo(zlib);
+        var header = new byte[13];
+        BigEndian(header, 0, (uint)width);
+        BigEndian(header, 4, (uint)height);
+        header[8] = 8;
+        header[9] = 2;
+        var png = new MemoryStream();
+        png.Write(new byte[] { 137, 80, 78, 71, 13, 10, 26, 10 });
+        Chunk(png, "IHDR", header);
+        Chunk(png, "IDAT", data.ToArray());
+        Chunk(png, "IEND", Array.Empty<byte>());
+        return png.ToArray();
+    }
+
+    static void Chunk(Stream png, string type, byte[] data)
+    {
+        var length = new byte[4];
+        BigEndian(length, 0, (uint)data.Length);
+        png.Write(length);
+        var body = System.Text.Encoding.ASCII.GetBytes(type).Concat(data).ToArray();
+        png.Write(body);
+        var crc = new byte[4];
+        BigEndian(crc, 0, Crc32(body));
+        png.Write(crc);
+    }
+
+    static uint Crc32(byte[] bytes)
+    {
+        uint crc = 0xFFFFFFFF;
+        foreach (byte b in bytes)
+        {
+            crc ^= b;
+            for (int k = 0; k < 8; k++)
+                crc = (crc & 1) != 0 ? 0xEDB88320 ^ (crc >> 1) : crc >> 1;
+        }
+        return ~crc;
+    }
+
+    static void BigEndian(byte[] buffer, int offset, uint value)
+    {
+        buffer[offset] = (byte)(value >> 24);
+        buffer[offset + 1] = (byte)(value >> 16);
+        buffer[offset + 2] = (byte)(value >> 8);
+        buffer[offset + 3] = (byte)value;
+    }
+}
