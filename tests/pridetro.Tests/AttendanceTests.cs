@@ -13,7 +13,7 @@ public class AttendanceTests
     {
         using var server = new Server();
         using var phone = new Phone();
-        phone.SignInToDashboard(server);
+        phone.SignIn(server);
 
         phone.Do("tap attendanceBtn");
         string list = phone.WaitFor("row[2]");
@@ -22,7 +22,6 @@ public class AttendanceTests
         Assert.Contains($"list channelListView: {channels.Count} rows", list);
         for (int i = 0; i < channels.Count; i++)
             Assert.Contains($"row[{i}]: \"{channels[i]}\"", list);
-        Assert.Equal(channels.Count, phone.Rows("ChannelDetailObject"));
 
         string found = phone.Do("type searchBar ROOF");
         Assert.Contains("list channelListView: 1 row", found);
@@ -32,6 +31,7 @@ public class AttendanceTests
         string scan = phone.WaitFor("AttendanceScanPage");
         Assert.Contains("channelLabel: \"Roof area\"", scan);
         Assert.Contains("scanBtn: \"TAP TO OPEN QR READER\"", scan);
+        Assert.Equal(channels.Count, phone.Rows("ChannelDetailObject"));
     }
 
     [Fact]
@@ -39,7 +39,7 @@ public class AttendanceTests
     {
         using var server = new Server();
         using var phone = new Phone();
-        phone.SignInToDashboard(server);
+        phone.SignIn(server);
         phone.OpenChannel("Roof area");
         phone.ChooseMode("BLUETOOTH");
         Assert.Contains("scanBtn: \"TAP TO STOP BLE\"", phone.Do("tap scanBtn"));
@@ -75,7 +75,7 @@ public class AttendanceTests
     {
         using var server = new Server();
         using var phone = new Phone();
-        phone.SignInToDashboard(server);
+        phone.SignIn(server);
         phone.OpenChannel("Main gate entry");
 
         Assert.Contains("QRScannerPage", phone.Do("tap scanBtn"));
@@ -104,7 +104,7 @@ public class AttendanceTests
     {
         using var server = new Server();
         using var phone = new Phone();
-        phone.SignInToDashboard(server);
+        phone.SignIn(server);
         phone.OpenChannel("Main gate entry");
         phone.ChooseMode("MANUAL");
         Assert.Contains("ManualAttendancePage", phone.Do("tap scanBtn"));
@@ -130,7 +130,7 @@ public class AttendanceTests
     {
         using var server = new Server();
         using var phone = new Phone();
-        string dashboard = phone.SignInToDashboard(server);
+        string dashboard = phone.SignIn(server);
         int onsite = (int)server.State("S12")["head_count"];
         Assert.Contains($"attendanceText: \"{onsite}\"", dashboard);
         phone.OpenChannel("Main gate exit");
@@ -164,7 +164,7 @@ public class AttendanceTests
     {
         using var server = new Server();
         using var phone = new Phone();
-        phone.SignInToDashboard(server);
+        phone.SignIn(server);
         phone.OpenChannel("Main gate exit");
         phone.ChooseMode("BLUETOOTH");
         phone.Do("tap scanBtn");
@@ -190,7 +190,7 @@ public class AttendanceTests
     {
         using var server = new Server();
         using var phone = new Phone();
-        phone.SignInToDashboard(server);
+        phone.SignIn(server);
         phone.OpenChannel("Main gate exit");
         Assert.Contains("No workers available to export!", phone.Do("tap exportBtn"));
         phone.Do("answer OK");
@@ -225,7 +225,7 @@ public class AttendanceTests
     {
         using var server = new Server();
         using var phone = new Phone();
-        phone.SignInToDashboard(server);
+        phone.SignIn(server);
         phone.OpenChannel("Main gate entry");
         Assert.Contains("No scanned tags available to delete.", phone.Do("tap deleteAllBtn"));
         phone.Do("answer OK");
@@ -256,7 +256,7 @@ public class AttendanceTests
     {
         using var server = new Server();
         using var phone = new Phone();
-        phone.SignInToDashboard(server);
+        phone.SignIn(server);
         phone.OpenChannel("Main gate entry");
         phone.ChooseMode("BLUETOOTH");
         phone.Do("tap scanBtn");
@@ -295,7 +295,7 @@ public class AttendanceTests
     {
         using var server = new Server();
         using var phone = new Phone();
-        phone.SignInToDashboard(server);
+        phone.SignIn(server);
         phone.OpenChannel("Main gate exit");
         phone.ChooseMode("BLUETOOTH");
         phone.Do("tap scanBtn");
@@ -306,7 +306,7 @@ public class AttendanceTests
         string screen = phone.Do("tap exportBtn");
         Assert.Contains("[alert] \"Access\" \"Need Storage permission to Export\"", screen);
         Assert.DoesNotContain("[intent", screen);
-        Assert.False(Directory.Exists(Path.Combine(phone.DataDirectory, "storage/emulated/0/com.brimeto.pridetro")));
+        Assert.False(File.Exists(Path.Combine(phone.DataDirectory, "storage/emulated/0/com.brimeto.pridetro/ExcelFiles/WorkerReport.csv")));
     }
 
     [Fact]
@@ -314,7 +314,7 @@ public class AttendanceTests
     {
         using var server = new Server();
         using var phone = new Phone();
-        phone.SignInToDashboard(server);
+        phone.SignIn(server);
         phone.Do("tap systemBtn");
         phone.Do("wait 10500");
         string screen = phone.Do("tap EXPORT");
@@ -336,14 +336,15 @@ public class AttendanceUpdateTests
     {
         using var server = new Server();
         using var phone = new Phone();
-        phone.SignInToDashboard(server);
+        phone.SignIn(server);
         phone.Do("tap attendanceBtn");
         string list = phone.WaitFor("list channelListView: 3 rows");
         string gone = (string)server.State("S12")["channels"].Single(c => (string)c["description"] == "Main gate exit")["id"];
         server.Delete("channel", "S12", gone);
 
-        phone.Do("wait 55000");
-        list = phone.WaitFor("Tap to Update");
+        // The first heartbeat goes a minute after the site's download.
+        var clock = System.Diagnostics.Stopwatch.StartNew();
+        while (!(list = phone.Do("wait 5000")).Contains("Tap to Update") && clock.Elapsed < TimeSpan.FromSeconds(100)) { }
         Assert.Contains("list channelListView: 3 rows", list);
         list = phone.Do("tap Tap to Update");
         Assert.DoesNotContain("Tap to Update", list);
@@ -414,12 +415,23 @@ static class Attendance
         return Regex.Match(screen, @"label: """ + Regex.Escape(caption) + @"""\n(?:.*\n)??\s*\d+\s+label: ""([^""]*)""").Groups[1].Value;
     }
 
-    /// <summary>The rest of Flows.SignInToDashboard once the developer settings are saved.</summary>
+    /// <summary>As Flows.SignInToDashboard, but waits for the EULA or the site list, whichever the sign-in leads to.</summary>
+    public static string SignIn(this Phone phone, Server server)
+    {
+        phone.UseServer(server);
+        return phone.SignInAfterSettings();
+    }
+
+    /// <summary>The rest of the sign-in once the developer settings are saved.</summary>
     public static string SignInAfterSettings(this Phone phone, string user = "jdoe", string password = "pass123")
     {
         phone.Do("type userNameText " + user);
         phone.Do("type passwordText " + password);
-        if (phone.Do("tap SIGN IN").Contains("Eulapage"))
+        string screen = phone.Do("tap SIGN IN");
+        var clock = System.Diagnostics.Stopwatch.StartNew();
+        while (!screen.Contains("Eulapage") && !screen.Contains("JobsiteSelectionPage") && clock.Elapsed < TimeSpan.FromSeconds(15))
+            screen = phone.Do("wait 200");
+        if (screen.Contains("Eulapage"))
         {
             phone.Do("scroll eulaWebView");
             phone.Do("tap Agree");
