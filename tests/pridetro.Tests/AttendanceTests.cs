@@ -114,15 +114,18 @@ public class AttendanceTests
         Assert.Contains("No tag associated with the selected worker!", phone.Do("tap submitButton"));
         phone.Do("answer OK");
 
+        // Ann is on site; the zone list offers only the zones she may enter (not the roof).
         phone.PickWorker("Ann  Lee");
-        Assert.Contains("row[1]: \"Main Site\"", phone.Do("tap zoneLayout"));
-        phone.Do("pick listView 1");
+        string zones = phone.Do("tap zoneLayout");
+        Assert.Contains("list listView: 2 rows", zones);
+        Assert.DoesNotContain("Roof", zones);
+        phone.Do("pick listView " + Regex.Match(zones, @"row\[(\d)\]: ""Gate""").Groups[1].Value);
         Assert.Contains("Successfully uploaded scanned tags!", phone.Do("tap submitButton"));
 
         var manual = server.State("S12")["events"].Where(e => (string)e["source"] == "manual").ToList();
         Assert.Equal(new[] { "0x0100B2CD", "0x0110B2F6" }, manual.Select(e => (string)e["tag"]).OrderBy(t => t));
-        Assert.All(manual, e => Assert.Equal("S12.zone.site", (string)e["zone"]));
-        Assert.Equal("S12.zone.site", (string)server.Today("P1001")["records"][0]["last_zone"]);
+        Assert.All(manual, e => Assert.Equal("S12.zone.gate", (string)e["zone"]));
+        Assert.Equal("S12.zone.gate", (string)server.Today("P1001")["records"][0]["last_zone"]);
     }
 
     [Fact]
@@ -210,9 +213,12 @@ public class AttendanceTests
         Assert.Equal("Tags,Name,Total Time spent on site (Hr),Title,First Name,Middle Name,Last Name,DOB,Company Name,Trade,Email,"
             + "Mobile Phone,Home Phone,Emergency Phone,Zipcode,Valid From,Valid To,Enable Auto Exit,Last Zone"
             + string.Concat(fields.Select(f => "," + f.Id.Replace("person_", "Custom ").Replace("_", " "))), lines[0]);
-        var ann = lines[1].Split(',').Skip(1).ToArray();
-        Assert.StartsWith("\"0x0100B2CD,0x0110B2F6\",Ann  Lee,", lines[1]);
-        Assert.Equal(new[] { "Ann", "", "Lee", "1985-04-12" }, ann.Skip(4).Take(4));
+        // Ann's row: her badges (one quoted field), then name, total time, title, first, middle and
+        // last name, date of birth, ..., her custom fields last.
+        string badges = "\"0x0100B2CD,0x0110B2F6\",";
+        Assert.StartsWith(badges, lines[1]);
+        var ann = lines[1].Substring(badges.Length).Split(',');
+        Assert.Equal(new[] { "Ann  Lee", "", "", "Ann", "", "Lee", "1985-04-12" }, ann.Take(7));
         var custom = ann.Skip(ann.Length - fields.Count).ToArray();
         Assert.Equal("LIC-4471", custom[fields.FindIndex(f => f.Id == "person_1")]);
         Assert.Equal("Yes", custom[fields.FindIndex(f => f.Id == "person_3")]);
@@ -275,6 +281,7 @@ public class AttendanceTests
     {
         using var server = new Server();
         using var phone = new Phone();
+        // The developer settings' unnamed switch turns iBeacon parsing on.
         phone.Do("tap loginLayout");
         phone.Do("tap DeveloperSwitch");
         Assert.Contains(" 7 switch: on", phone.Do("tap 7"));
@@ -316,19 +323,19 @@ public class AttendanceTests
         using var phone = new Phone();
         phone.SignIn(server);
         phone.Do("tap systemBtn");
-        phone.Do("wait 10500");
+        var companies = server.State("S12")["companies"];
+        phone.WaitFor($"list CompanyListView: {companies.Count()} rows");
         string screen = phone.Do("tap EXPORT");
         Assert.Contains("ExcelFiles/CompanyReport.csv", screen);
 
         var lines = File.ReadAllLines(Path.Combine(phone.DataDirectory, "storage/emulated/0/com.brimeto.pridetro/ExcelFiles/CompanyReport.csv"));
         Assert.Equal("Company ID,Company Name,Company Code,Description,Web URL", lines[0]);
-        var companies = server.State("S12")["companies"];
         Assert.Equal(companies.Count() + 1, lines.Length);
         Assert.Contains("C1,Acme Steel,acme,Structural steel,https://acme.example", lines);
     }
 }
 
-/// <summary>Slow: the channel list learns of changes only from the heartbeat, a minute after the dashboard shows.</summary>
+/// <summary>Slow: the channel list learns of changes only from the heartbeat, a minute after the site's download.</summary>
 public class AttendanceUpdateTests
 {
     [Fact]
