@@ -220,8 +220,8 @@ public class AttendanceTests
         var ann = lines[1].Substring(badges.Length).Split(',');
         Assert.Equal(new[] { "Ann  Lee", "", "", "Ann", "", "Lee", "1985-04-12" }, ann.Take(7));
         var custom = ann.Skip(ann.Length - fields.Count).ToArray();
-        Assert.Equal("LIC-4471", custom[fields.FindIndex(f => f.Id == "person_1")]);
-        Assert.Equal("Yes", custom[fields.FindIndex(f => f.Id == "person_3")]);
+        Assert.Equal("LIC-4471", custom[fields.FindIndex(f => f.Id == "person_Licence_Number")]);
+        Assert.Equal("Yes", custom[fields.FindIndex(f => f.Id == "person_First_Aid_Trained")]);
         Assert.Equal("0x99999999", lines[2]);
         Assert.Equal(3, lines.Length);
     }
