@@ -13,7 +13,7 @@ public class AttendanceTests
     {
         using var server = new Server();
         using var phone = new Phone();
-        phone.SignIn(server);
+        phone.SignInToDashboard(server);
 
         phone.Do("tap attendanceBtn");
         string list = phone.WaitFor("row[2]");
@@ -39,7 +39,7 @@ public class AttendanceTests
     {
         using var server = new Server();
         using var phone = new Phone();
-        phone.SignIn(server);
+        phone.SignInToDashboard(server);
         phone.OpenChannel("Roof area");
         phone.ChooseMode("BLUETOOTH");
         Assert.Contains("scanBtn: \"TAP TO STOP BLE\"", phone.Do("tap scanBtn"));
@@ -75,7 +75,7 @@ public class AttendanceTests
     {
         using var server = new Server();
         using var phone = new Phone();
-        phone.SignIn(server);
+        phone.SignInToDashboard(server);
         phone.OpenChannel("Main gate entry");
 
         Assert.Contains("QRScannerPage", phone.Do("tap scanBtn"));
@@ -104,7 +104,7 @@ public class AttendanceTests
     {
         using var server = new Server();
         using var phone = new Phone();
-        phone.SignIn(server);
+        phone.SignInToDashboard(server);
         phone.OpenChannel("Main gate entry");
         phone.ChooseMode("MANUAL");
         Assert.Contains("ManualAttendancePage", phone.Do("tap scanBtn"));
@@ -133,7 +133,7 @@ public class AttendanceTests
     {
         using var server = new Server();
         using var phone = new Phone();
-        string dashboard = phone.SignIn(server);
+        string dashboard = phone.SignInToDashboard(server);
         int onsite = (int)server.State("S12")["head_count"];
         Assert.Contains($"attendanceText: \"{onsite}\"", dashboard);
         phone.OpenChannel("Main gate exit");
@@ -167,7 +167,7 @@ public class AttendanceTests
     {
         using var server = new Server();
         using var phone = new Phone();
-        phone.SignIn(server);
+        phone.SignInToDashboard(server);
         phone.OpenChannel("Main gate exit");
         phone.ChooseMode("BLUETOOTH");
         phone.Do("tap scanBtn");
@@ -193,7 +193,7 @@ public class AttendanceTests
     {
         using var server = new Server();
         using var phone = new Phone();
-        phone.SignIn(server);
+        phone.SignInToDashboard(server);
         phone.OpenChannel("Main gate exit");
         Assert.Contains("No workers available to export!", phone.Do("tap exportBtn"));
         phone.Do("answer OK");
@@ -231,7 +231,7 @@ public class AttendanceTests
     {
         using var server = new Server();
         using var phone = new Phone();
-        phone.SignIn(server);
+        phone.SignInToDashboard(server);
         phone.OpenChannel("Main gate entry");
         Assert.Contains("No scanned tags available to delete.", phone.Do("tap deleteAllBtn"));
         phone.Do("answer OK");
@@ -262,7 +262,7 @@ public class AttendanceTests
     {
         using var server = new Server();
         using var phone = new Phone();
-        phone.SignIn(server);
+        phone.SignInToDashboard(server);
         phone.OpenChannel("Main gate entry");
         phone.ChooseMode("BLUETOOTH");
         phone.Do("tap scanBtn");
@@ -287,7 +287,7 @@ public class AttendanceTests
         Assert.Contains(" 7 switch: on", phone.Do("tap 7"));
         phone.Do("type platformURLText " + server.PlatformUrl);
         phone.Do("tap save");
-        phone.SignInAfterSettings();
+        phone.SignInToSite();
         phone.OpenChannel("Main gate entry");
         phone.ChooseMode("BLUETOOTH");
         phone.Do("tap scanBtn");
@@ -302,7 +302,7 @@ public class AttendanceTests
     {
         using var server = new Server();
         using var phone = new Phone();
-        phone.SignIn(server);
+        phone.SignInToDashboard(server);
         phone.OpenChannel("Main gate exit");
         phone.ChooseMode("BLUETOOTH");
         phone.Do("tap scanBtn");
@@ -321,7 +321,7 @@ public class AttendanceTests
     {
         using var server = new Server();
         using var phone = new Phone();
-        phone.SignIn(server);
+        phone.SignInToDashboard(server);
         phone.Do("tap systemBtn");
         var companies = server.State("S12")["companies"];
         phone.WaitFor($"list CompanyListView: {companies.Count()} rows");
@@ -343,7 +343,7 @@ public class AttendanceUpdateTests
     {
         using var server = new Server();
         using var phone = new Phone();
-        phone.SignIn(server);
+        phone.SignInToDashboard(server);
         phone.Do("tap attendanceBtn");
         string list = phone.WaitFor("list channelListView: 3 rows");
         string gone = (string)server.State("S12")["channels"].Single(c => (string)c["description"] == "Main gate exit")["id"];
@@ -423,31 +423,6 @@ static class Attendance
     }
 
     /// <summary>As Flows.SignInToDashboard, but waits for the EULA or the site list, whichever the sign-in leads to.</summary>
-    public static string SignIn(this Phone phone, Server server)
-    {
-        phone.UseServer(server);
-        return phone.SignInAfterSettings();
-    }
-
-    /// <summary>The rest of the sign-in once the developer settings are saved.</summary>
-    public static string SignInAfterSettings(this Phone phone, string user = "jdoe", string password = "pass123")
-    {
-        phone.Do("type userNameText " + user);
-        phone.Do("type passwordText " + password);
-        string screen = phone.Do("tap SIGN IN");
-        var clock = System.Diagnostics.Stopwatch.StartNew();
-        while (!screen.Contains("Eulapage") && !screen.Contains("JobsiteSelectionPage") && clock.Elapsed < TimeSpan.FromSeconds(15))
-            screen = phone.Do("wait 200");
-        if (screen.Contains("Eulapage"))
-        {
-            phone.Do("scroll eulaWebView");
-            phone.Do("tap Agree");
-        }
-        phone.WaitFor("Harbor Tower");
-        phone.Do("pick listView 0");
-        return phone.WaitFor("Onsite Workers");
-    }
-
     public static List<(string Id, string Type)> CustomFields(this Phone phone)
     {
         string file = Directory.GetFiles(phone.DataDirectory, "PrideTro.db", SearchOption.AllDirectories).Single();

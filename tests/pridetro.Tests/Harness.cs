@@ -142,10 +142,16 @@ static class Flows
     public static string SignInToDashboard(this Phone phone, Server server, string user = "jdoe", string password = "pass123", int site = 0)
     {
         phone.UseServer(server);
+        return phone.SignInToSite(user, password, site);
+    }
+
+    /// <summary>The same once the developer settings point at the server.</summary>
+    public static string SignInToSite(this Phone phone, string user = "jdoe", string password = "pass123", int site = 0)
+    {
         phone.Do("type userNameText " + user);
         phone.Do("type passwordText " + password);
         string screen = phone.Do("tap SIGN IN");
-        for (int i = 0; i < 50 && !screen.Contains("Eulapage") && !screen.Contains("JobsiteSelectionPage"); i++)
+        for (int i = 0; i < 150 && !screen.Contains("Eulapage") && !screen.Contains("JobsiteSelectionPage"); i++)
             screen = phone.Do("wait 200");
         if (screen.Contains("Eulapage"))
         {

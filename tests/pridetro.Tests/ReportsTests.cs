@@ -241,26 +241,10 @@ static class Reports
 {
     static readonly HttpClient Http = new HttpClient();
 
-    /// <summary>
-    /// Signs in, accepts the EULA if asked and picks the site, as Flows.SignInToDashboard does, but
-    /// waits for the page after SIGN IN, which can come late on a busy machine.
-    /// </summary>
+    /// <summary>Signs in to the site and checks that the dashboard, not only its count, is shown.</summary>
     public static string Dashboard(this Phone phone, Server server, string user = "jdoe", string password = "pass123", int site = 0)
     {
-        phone.UseServer(server);
-        phone.Do("type userNameText " + user);
-        phone.Do("type passwordText " + password);
-        string screen = phone.Do("tap SIGN IN");
-        for (int i = 0; i < 60 && !screen.Contains("Eulapage") && !screen.Contains("Harbor Tower"); i++)
-            screen = phone.Do("wait 500");
-        if (screen.Contains("Eulapage"))
-        {
-            phone.Do("scroll eulaWebView");
-            phone.Do("tap Agree");
-        }
-        phone.WaitFor("Harbor Tower");
-        phone.Do("pick listView " + site);
-        screen = phone.WaitFor("Onsite Workers");
+        string screen = phone.SignInToDashboard(server, user, password, site);
         if (!screen.Contains("> DashboardPage"))
             screen = phone.WaitFor("Onsite Workers");
         Assert.True(screen.Contains("> DashboardPage"), screen);
