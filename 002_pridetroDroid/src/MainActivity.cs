@@ -51,6 +51,7 @@ namespace pridetro.Droid
             DependencyService.Register<IQRCodeScanner, QRCodeScanner>();
             DependencyService.Register<IRFIDEmpower, Dependency_Service.RFIDEmpower>();
             DependencyService.Register<IRFIDConnectivity, RfidScanManager>();
+            LoggingAndReporting.Instance.RegisterForApplicationFailures();
 
             LoadApplication(new App());
         }
