@@ -3,8 +3,78 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace TalviRio {
-	public partial class UgiRfidConfiguration {
+	public partial class VeldariaRfidConfiguration {
 		public partial class Builder : global::Java.Lang.Object {
+
+			internal static IntPtr java_class_handle;
+			internal static IntPtr class_ref {
+				get {
+					return JNIEnv.FindClass ("com/dratanex/api/UgiRfidConfiguration$Builder", ref java_class_handle);
+				}
+			}
+
+			protected override IntPtr ThresholdClass {
+				get { return class_ref; }
+			}
+
+			protected override global::System.Type ThresholdType {
+				get { return typeof (Builder); }
+			}
+
+			protected Builder (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+			static Delegate cb_withMaxReservedBytes_I;
+			static Delegate cb_withMaxRoundsPerSecond_I;
+			static Delegate cb_withMaxTidBytes_I;
+			static Delegate cb_withMaxUserBytes_I;
+			static Delegate cb_withMinPowerLevel_D;
+			static Delegate cb_withMinQValue_I;
+			static Delegate cb_withMinReservedBytes_I;
+			static Delegate cb_withMinTidBytes_I;
+			static Delegate cb_withMinUserBytes_I;
+			static Delegate cb_withPowerLevelWrite_D;
+			static Delegate cb_withReportRssi_Z;
+			static Delegate cb_withReportSubsequentFinds_Z;
+			static Delegate cb_withRoundsWithNoFindsToToggleAB_I;
+			static Delegate cb_withSelectBank_Lcom_dratanex_api_UgiRfidConfiguration_MemoryBank_;
+			static Delegate cb_withSelectMaskBitLength_I;
+			static Delegate cb_withSelectMask_arrayB;
+			static Delegate cb_withSelectOffset_I;
+			static Delegate cb_withSensitivityWrite_I;
+			static Delegate cb_withSensitivity_I;
+			static Delegate cb_withSession_I;
+			static Delegate cb_withSetListenBeforeTalk_Z;
+			static Delegate cb_withSingleFindContinueInventory_Z;
+			static Delegate cb_withSingleFindMode_Z;
+			static Delegate cb_withSingleFindRampPowerMode_Lcom_ugrokit_api_UgiRfidConfiguration_SingleFindRampPowerModes_;
+			static Delegate cb_withSoundType_Lcom_ugrokit_api_UgiRfidConfiguration_SoundTypes_;
+			static Delegate cb_withVolume_D;
+			static IntPtr id_withMaxReservedBytes_I;
+			static IntPtr id_withMaxRoundsPerSecond_I;
+			static IntPtr id_withMaxTidBytes_I;
+			static IntPtr id_withMaxUserBytes_I;
+			static IntPtr id_withMinPowerLevel_D;
+			static IntPtr id_withMinQValue_I;
+			static IntPtr id_withMinReservedBytes_I;
+			static IntPtr id_withMinTidBytes_I;
+			static IntPtr id_withMinUserBytes_I;
+			static IntPtr id_withPowerLevelWrite_D;
+			static IntPtr id_withReportRssi_Z;
+			static IntPtr id_withReportSubsequentFinds_Z;
+			static IntPtr id_withRoundsWithNoFindsToToggleAB_I;
+			static IntPtr id_withSelectBank_Lcom_ugrokit_api_UgiRfidConfiguration_MemoryBank_;
+			static IntPtr id_withSelectMaskBitLength_I;
+			static IntPtr id_withSelectMask_arrayB;
+			static IntPtr id_withSelectOffset_I;
+			static IntPtr id_withSensitivityWrite_I;
+			static IntPtr id_withSensitivity_I;
+			static IntPtr id_withSession_I;
+			static IntPtr id_withSetListenBeforeTalk_Z;
+			static IntPtr id_withSingleFindContinueInventory_Z;
+			static IntPtr id_withSingleFindMode_Z;
+			static IntPtr id_withSingleFindRampPowerMode_Lcom_ugrokit_api_UgiRfidConfiguration_SingleFindRampPowerModes_;
+			static IntPtr id_withSoundType_Lcom_ugrokit_api_UgiRfidConfiguration_SoundTypes_;
+			static IntPtr id_withVolume_D;
 
 #pragma warning disable 0169
 			/// <summary>
@@ -25,7 +95,7 @@ namespace TalviRio {
 			{
 				// The handle belongs to the JNI frame of the incoming Java call, so ownership is
 				// not transferred; taking it would delete a reference Java still uses.
-				global::TalviRio.UgiRfidConfiguration.Builder __this = global::Java.Lang.Object.GetObject<TalviRio.UgiRfidConfiguration.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::TalviRio.VeldariaRfidConfiguration.Builder __this = global::Java.Lang.Object.GetObject<TalviRio.VeldariaRfidConfiguration.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				// The returned builder is handed back to Java as a new local reference, which the
 				// Java caller then owns. Returning the wrapper's own handle instead could leave
 				// Java holding a reference that the managed side later releases.
@@ -40,7 +110,7 @@ namespace TalviRio {
 			/// side breaks registration for subclasses.
 			/// </summary>
 			[Register ("withMaxReservedBytes", "(I)Lcom/dratanex/api/UgiRfidConfiguration$Builder;", "GetWithMaxReservedBytes_IHandler")]
-			public virtual unsafe global::TalviRio.UgiRfidConfiguration.Builder WithMaxReservedBytes (int p0)
+			public virtual unsafe global::TalviRio.VeldariaRfidConfiguration.Builder WithMaxReservedBytes (int p0)
 			{
 				// The method ID is resolved lazily against class_ref and cached. IDs stay valid as
 				// long as the class stays loaded, so a repeated lookup from a racing thread yields
@@ -57,9 +127,9 @@ namespace TalviRio {
 				// does not route the call back into the override. The plain virtual call below is
 				// only for instances whose type is exactly the bound type.
 				if (((object) this).GetType () != ThresholdType)
-					return global::Java.Lang.Object.GetObject<global::TalviRio.UgiRfidConfiguration.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "withMaxReservedBytes", "(I)Lcom/dratanex/api/UgiRfidConfiguration$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "withMaxReservedBytes", "(I)Lcom/dratanex/api/UgiRfidConfiguration$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::TalviRio.UgiRfidConfiguration.Builder> (JNIEnv.CallObjectMethod (Handle, id_withMaxReservedBytes_I, __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder> (JNIEnv.CallObjectMethod (Handle, id_withMaxReservedBytes_I, __args), JniHandleOwnership.TransferLocalRef);
 			}
 
 #pragma warning disable 0169
@@ -76,13 +146,13 @@ namespace TalviRio {
 			/// </summary>
 			static IntPtr n_WithMaxRoundsPerSecond_I (IntPtr jnienv, IntPtr native__this, int p0)
 			{
-				global::TalviRio.UgiRfidConfiguration.Builder __this = global::Java.Lang.Object.GetObject<TalviRio.UgiRfidConfiguration.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::TalviRio.VeldariaRfidConfiguration.Builder __this = global::Java.Lang.Object.GetObject<TalviRio.VeldariaRfidConfiguration.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				return JNIEnv.ToLocalJniHandle (__this.WithMaxRoundsPerSecond (p0));
 			}
 #pragma warning restore 0169
 
 			[Register ("withMaxRoundsPerSecond", "(I)Lcom/dratanex/api/UgiRfidConfiguration$Builder;", "GetWithMaxRoundsPerSecond_IHandler")]
-			public virtual unsafe global::TalviRio.UgiRfidConfiguration.Builder WithMaxRoundsPerSecond (int p0)
+			public virtual unsafe global::TalviRio.VeldariaRfidConfiguration.Builder WithMaxRoundsPerSecond (int p0)
 			{
 				if (id_withMaxRoundsPerSecond_I == IntPtr.Zero)
 					id_withMaxRoundsPerSecond_I = JNIEnv.GetMethodID (class_ref, "withMaxRoundsPerSecond", "(I)Lcom/dratanex/api/UgiRfidConfiguration$Builder;");
@@ -91,9 +161,9 @@ namespace TalviRio {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
 				if (((object) this).GetType () != ThresholdType)
-					return global::Java.Lang.Object.GetObject<global::TalviRio.UgiRfidConfiguration.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "withMaxRoundsPerSecond", "(I)Lcom/dratanex/api/UgiRfidConfiguration$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "withMaxRoundsPerSecond", "(I)Lcom/dratanex/api/UgiRfidConfiguration$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::TalviRio.UgiRfidConfiguration.Builder> (JNIEnv.CallObjectMethod (Handle, id_withMaxRoundsPerSecond_I, __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder> (JNIEnv.CallObjectMethod (Handle, id_withMaxRoundsPerSecond_I, __args), JniHandleOwnership.TransferLocalRef);
 			}
 
 #pragma warning disable 0169
@@ -106,13 +176,13 @@ namespace TalviRio {
 
 			static IntPtr n_WithMaxTidBytes_I (IntPtr jnienv, IntPtr native__this, int p0)
 			{
-				global::TalviRio.UgiRfidConfiguration.Builder __this = global::Java.Lang.Object.GetObject<TalviRio.UgiRfidConfiguration.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::TalviRio.VeldariaRfidConfiguration.Builder __this = global::Java.Lang.Object.GetObject<TalviRio.VeldariaRfidConfiguration.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				return JNIEnv.ToLocalJniHandle (__this.WithMaxTidBytes (p0));
 			}
 #pragma warning restore 0169
 
 			[Register ("withMaxTidBytes", "(I)Lcom/dratanex/api/UgiRfidConfiguration$Builder;", "GetWithMaxTidBytes_IHandler")]
-			public virtual unsafe global::TalviRio.UgiRfidConfiguration.Builder WithMaxTidBytes (int p0)
+			public virtual unsafe global::TalviRio.VeldariaRfidConfiguration.Builder WithMaxTidBytes (int p0)
 			{
 				if (id_withMaxTidBytes_I == IntPtr.Zero)
 					id_withMaxTidBytes_I = JNIEnv.GetMethodID (class_ref, "withMaxTidBytes", "(I)Lcom/dratanex/api/UgiRfidConfiguration$Builder;");
@@ -121,9 +191,9 @@ namespace TalviRio {
 				// Same subclass rule as the other setters: overriding types skip virtual dispatch
 				// so the call does not loop back into managed code.
 				if (((object) this).GetType () != ThresholdType)
-					return global::Java.Lang.Object.GetObject<global::TalviRio.UgiRfidConfiguration.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "withMaxTidBytes", "(I)Lcom/dratanex/api/UgiRfidConfiguration$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "withMaxTidBytes", "(I)Lcom/dratanex/api/UgiRfidConfiguration$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::TalviRio.UgiRfidConfiguration.Builder> (JNIEnv.CallObjectMethod (Handle, id_withMaxTidBytes_I, __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder> (JNIEnv.CallObjectMethod (Handle, id_withMaxTidBytes_I, __args), JniHandleOwnership.TransferLocalRef);
 			}
 
 #pragma warning disable 0169
@@ -136,22 +206,22 @@ namespace TalviRio {
 
 			static IntPtr n_WithMaxUserBytes_I (IntPtr jnienv, IntPtr native__this, int p0)
 			{
-				global::TalviRio.UgiRfidConfiguration.Builder __this = global::Java.Lang.Object.GetObject<TalviRio.UgiRfidConfiguration.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::TalviRio.VeldariaRfidConfiguration.Builder __this = global::Java.Lang.Object.GetObject<TalviRio.VeldariaRfidConfiguration.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				return JNIEnv.ToLocalJniHandle (__this.WithMaxUserBytes (p0));
 			}
 #pragma warning restore 0169
 
 			[Register ("withMaxUserBytes", "(I)Lcom/dratanex/api/UgiRfidConfiguration$Builder;", "GetWithMaxUserBytes_IHandler")]
-			public virtual unsafe global::TalviRio.UgiRfidConfiguration.Builder WithMaxUserBytes (int p0)
+			public virtual unsafe global::TalviRio.VeldariaRfidConfiguration.Builder WithMaxUserBytes (int p0)
 			{
 				if (id_withMaxUserBytes_I == IntPtr.Zero)
 					id_withMaxUserBytes_I = JNIEnv.GetMethodID (class_ref, "withMaxUserBytes", "(I)Lcom/dratanex/api/UgiRfidConfiguration$Builder;");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
 				if (((object) this).GetType () != ThresholdType)
-					return global::Java.Lang.Object.GetObject<global::TalviRio.UgiRfidConfiguration.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "withMaxUserBytes", "(I)Lcom/dratanex/api/UgiRfidConfiguration$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "withMaxUserBytes", "(I)Lcom/dratanex/api/UgiRfidConfiguration$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::TalviRio.UgiRfidConfiguration.Builder> (JNIEnv.CallObjectMethod (Handle, id_withMaxUserBytes_I, __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder> (JNIEnv.CallObjectMethod (Handle, id_withMaxUserBytes_I, __args), JniHandleOwnership.TransferLocalRef);
 			}
 
 #pragma warning disable 0169
@@ -164,7 +234,7 @@ namespace TalviRio {
 
 			static IntPtr n_WithMinPowerLevel_D (IntPtr jnienv, IntPtr native__this, double p0)
 			{
-				global::TalviRio.UgiRfidConfiguration.Builder __this = global::Java.Lang.Object.GetObject<TalviRio.UgiRfidConfiguration.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::TalviRio.VeldariaRfidConfiguration.Builder __this = global::Java.Lang.Object.GetObject<TalviRio.VeldariaRfidConfiguration.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				return JNIEnv.ToLocalJniHandle (__this.WithMinPowerLevel (p0));
 			}
 #pragma warning restore 0169
@@ -174,7 +244,7 @@ namespace TalviRio {
 			/// changing one without the other corrupts the argument passed through JNI.
 			/// </summary>
 			[Register ("withMinPowerLevel", "(D)Lcom/dratanex/api/UgiRfidConfiguration$Builder;", "GetWithMinPowerLevel_DHandler")]
-			public virtual unsafe global::TalviRio.UgiRfidConfiguration.Builder WithMinPowerLevel (double p0)
+			public virtual unsafe global::TalviRio.VeldariaRfidConfiguration.Builder WithMinPowerLevel (double p0)
 			{
 				if (id_withMinPowerLevel_D == IntPtr.Zero)
 					id_withMinPowerLevel_D = JNIEnv.GetMethodID (class_ref, "withMinPowerLevel", "(D)Lcom/dratanex/api/UgiRfidConfiguration$Builder;");
@@ -183,9 +253,9 @@ namespace TalviRio {
 				// only by the Java builder, not by this wrapper.
 				__args [0] = new JValue (p0);
 				if (((object) this).GetType () != ThresholdType)
-					return global::Java.Lang.Object.GetObject<global::TalviRio.UgiRfidConfiguration.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "withMinPowerLevel", "(D)Lcom/dratanex/api/UgiRfidConfiguration$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "withMinPowerLevel", "(D)Lcom/dratanex/api/UgiRfidConfiguration$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::TalviRio.UgiRfidConfiguration.Builder> (JNIEnv.CallObjectMethod (Handle, id_withMinPowerLevel_D, __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder> (JNIEnv.CallObjectMethod (Handle, id_withMinPowerLevel_D, __args), JniHandleOwnership.TransferLocalRef);
 			}
 
 #pragma warning disable 0169
@@ -198,7 +268,7 @@ namespace TalviRio {
 
 			static IntPtr n_WithMinQValue_I (IntPtr jnienv, IntPtr native__this, int p0)
 			{
-				global::TalviRio.UgiRfidConfiguration.Builder __this = global::Java.Lang.Object.GetObject<TalviRio.UgiRfidConfiguration.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::TalviRio.VeldariaRfidConfiguration.Builder __this = global::Java.Lang.Object.GetObject<TalviRio.VeldariaRfidConfiguration.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				return JNIEnv.ToLocalJniHandle (__this.WithMinQValue (p0));
 			}
 #pragma warning restore 0169
@@ -208,16 +278,16 @@ namespace TalviRio {
 			/// minimum stays at or below its maximum.
 			/// </summary>
 			[Register ("withMinQValue", "(I)Lcom/dratanex/api/UgiRfidConfiguration$Builder;", "GetWithMinQValue_IHandler")]
-			public virtual unsafe global::TalviRio.UgiRfidConfiguration.Builder WithMinQValue (int p0)
+			public virtual unsafe global::TalviRio.VeldariaRfidConfiguration.Builder WithMinQValue (int p0)
 			{
 				if (id_withMinQValue_I == IntPtr.Zero)
 					id_withMinQValue_I = JNIEnv.GetMethodID (class_ref, "withMinQValue", "(I)Lcom/dratanex/api/UgiRfidConfiguration$Builder;");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
 				if (((object) this).GetType () != ThresholdType)
-					return global::Java.Lang.Object.GetObject<global::TalviRio.UgiRfidConfiguration.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "withMinQValue", "(I)Lcom/dratanex/api/UgiRfidConfiguration$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "withMinQValue", "(I)Lcom/dratanex/api/UgiRfidConfiguration$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::TalviRio.UgiRfidConfiguration.Builder> (JNIEnv.CallObjectMethod (Handle, id_withMinQValue_I, __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder> (JNIEnv.CallObjectMethod (Handle, id_withMinQValue_I, __args), JniHandleOwnership.TransferLocalRef);
 			}
 
 #pragma warning disable 0169
@@ -230,7 +300,7 @@ namespace TalviRio {
 
 			static IntPtr n_WithMinReservedBytes_I (IntPtr jnienv, IntPtr native__this, int p0)
 			{
-				global::TalviRio.UgiRfidConfiguration.Builder __this = global::Java.Lang.Object.GetObject<TalviRio.UgiRfidConfiguration.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::TalviRio.VeldariaRfidConfiguration.Builder __this = global::Java.Lang.Object.GetObject<TalviRio.VeldariaRfidConfiguration.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				return JNIEnv.ToLocalJniHandle (__this.WithMinReservedBytes (p0));
 			}
 #pragma warning restore 0169
@@ -240,16 +310,16 @@ namespace TalviRio {
 			/// returns the builder from the Java call for chaining.
 			/// </summary>
 			[Register ("withMinReservedBytes", "(I)Lcom/dratanex/api/UgiRfidConfiguration$Builder;", "GetWithMinReservedBytes_IHandler")]
-			public virtual unsafe global::TalviRio.UgiRfidConfiguration.Builder WithMinReservedBytes (int p0)
+			public virtual unsafe global::TalviRio.VeldariaRfidConfiguration.Builder WithMinReservedBytes (int p0)
 			{
 				if (id_withMinReservedBytes_I == IntPtr.Zero)
 					id_withMinReservedBytes_I = JNIEnv.GetMethodID (class_ref, "withMinReservedBytes", "(I)Lcom/dratanex/api/UgiRfidConfiguration$Builder;");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
 				if (((object) this).GetType () != ThresholdType)
-					return global::Java.Lang.Object.GetObject<global::TalviRio.UgiRfidConfiguration.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "withMinReservedBytes", "(I)Lcom/dratanex/api/UgiRfidConfiguration$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "withMinReservedBytes", "(I)Lcom/dratanex/api/UgiRfidConfiguration$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::TalviRio.UgiRfidConfiguration.Builder> (JNIEnv.CallObjectMethod (Handle, id_withMinReservedBytes_I, __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder> (JNIEnv.CallObjectMethod (Handle, id_withMinReservedBytes_I, __args), JniHandleOwnership.TransferLocalRef);
 			}
 
 #pragma warning disable 0169
@@ -262,22 +332,22 @@ namespace TalviRio {
 
 			static IntPtr n_WithMinTidBytes_I (IntPtr jnienv, IntPtr native__this, int p0)
 			{
-				global::TalviRio.UgiRfidConfiguration.Builder __this = global::Java.Lang.Object.GetObject<TalviRio.UgiRfidConfiguration.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::TalviRio.VeldariaRfidConfiguration.Builder __this = global::Java.Lang.Object.GetObject<TalviRio.VeldariaRfidConfiguration.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				return JNIEnv.ToLocalJniHandle (__this.WithMinTidBytes (p0));
 			}
 #pragma warning restore 0169
 
 			[Register ("withMinTidBytes", "(I)Lcom/dratanex/api/UgiRfidConfiguration$Builder;", "GetWithMinTidBytes_IHandler")]
-			public virtual unsafe global::TalviRio.UgiRfidConfiguration.Builder WithMinTidBytes (int p0)
+			public virtual unsafe global::TalviRio.VeldariaRfidConfiguration.Builder WithMinTidBytes (int p0)
 			{
 				if (id_withMinTidBytes_I == IntPtr.Zero)
 					id_withMinTidBytes_I = JNIEnv.GetMethodID (class_ref, "withMinTidBytes", "(I)Lcom/dratanex/api/UgiRfidConfiguration$Builder;");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
 				if (((object) this).GetType () != ThresholdType)
-					return global::Java.Lang.Object.GetObject<global::TalviRio.UgiRfidConfiguration.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "withMinTidBytes", "(I)Lcom/dratanex/api/UgiRfidConfiguration$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "withMinTidBytes", "(I)Lcom/dratanex/api/UgiRfidConfiguration$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::TalviRio.UgiRfidConfiguration.Builder> (JNIEnv.CallObjectMethod (Handle, id_withMinTidBytes_I, __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder> (JNIEnv.CallObjectMethod (Handle, id_withMinTidBytes_I, __args), JniHandleOwnership.TransferLocalRef);
 			}
 
 #pragma warning disable 0169
@@ -290,22 +360,22 @@ namespace TalviRio {
 
 			static IntPtr n_WithMinUserBytes_I (IntPtr jnienv, IntPtr native__this, int p0)
 			{
-				global::TalviRio.UgiRfidConfiguration.Builder __this = global::Java.Lang.Object.GetObject<TalviRio.UgiRfidConfiguration.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::TalviRio.VeldariaRfidConfiguration.Builder __this = global::Java.Lang.Object.GetObject<TalviRio.VeldariaRfidConfiguration.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				return JNIEnv.ToLocalJniHandle (__this.WithMinUserBytes (p0));
 			}
 #pragma warning restore 0169
 
 			[Register ("withMinUserBytes", "(I)Lcom/dratanex/api/UgiRfidConfiguration$Builder;", "GetWithMinUserBytes_IHandler")]
-			public virtual unsafe global::TalviRio.UgiRfidConfiguration.Builder WithMinUserBytes (int p0)
+			public virtual unsafe global::TalviRio.VeldariaRfidConfiguration.Builder WithMinUserBytes (int p0)
 			{
 				if (id_withMinUserBytes_I == IntPtr.Zero)
 					id_withMinUserBytes_I = JNIEnv.GetMethodID (class_ref, "withMinUserBytes", "(I)Lcom/dratanex/api/UgiRfidConfiguration$Builder;");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
 				if (((object) this).GetType () != ThresholdType)
-					return global::Java.Lang.Object.GetObject<global::TalviRio.UgiRfidConfiguration.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "withMinUserBytes", "(I)Lcom/dratanex/api/UgiRfidConfiguration$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "withMinUserBytes", "(I)Lcom/dratanex/api/UgiRfidConfiguration$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::TalviRio.UgiRfidConfiguration.Builder> (JNIEnv.CallObjectMethod (Handle, id_withMinUserBytes_I, __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder> (JNIEnv.CallObjectMethod (Handle, id_withMinUserBytes_I, __args), JniHandleOwnership.TransferLocalRef);
 			}
 
 #pragma warning disable 0169
@@ -322,22 +392,22 @@ namespace TalviRio {
 
 			static IntPtr n_WithPowerLevelWrite_D (IntPtr jnienv, IntPtr native__this, double p0)
 			{
-				global::TalviRio.UgiRfidConfiguration.Builder __this = global::Java.Lang.Object.GetObject<TalviRio.UgiRfidConfiguration.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::TalviRio.VeldariaRfidConfiguration.Builder __this = global::Java.Lang.Object.GetObject<TalviRio.VeldariaRfidConfiguration.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				return JNIEnv.ToLocalJniHandle (__this.WithPowerLevelWrite (p0));
 			}
 #pragma warning restore 0169
 
 			[Register ("withPowerLevelWrite", "(D)Lcom/dratanex/api/UgiRfidConfiguration$Builder;", "GetWithPowerLevelWrite_DHandler")]
-			public virtual unsafe global::TalviRio.UgiRfidConfiguration.Builder WithPowerLevelWrite (double p0)
+			public virtual unsafe global::TalviRio.VeldariaRfidConfiguration.Builder WithPowerLevelWrite (double p0)
 			{
 				if (id_withPowerLevelWrite_D == IntPtr.Zero)
 					id_withPowerLevelWrite_D = JNIEnv.GetMethodID (class_ref, "withPowerLevelWrite", "(D)Lcom/dratanex/api/UgiRfidConfiguration$Builder;");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
 				if (((object) this).GetType () != ThresholdType)
-					return global::Java.Lang.Object.GetObject<global::TalviRio.UgiRfidConfiguration.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "withPowerLevelWrite", "(D)Lcom/dratanex/api/UgiRfidConfiguration$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "withPowerLevelWrite", "(D)Lcom/dratanex/api/UgiRfidConfiguration$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::TalviRio.UgiRfidConfiguration.Builder> (JNIEnv.CallObjectMethod (Handle, id_withPowerLevelWrite_D, __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder> (JNIEnv.CallObjectMethod (Handle, id_withPowerLevelWrite_D, __args), JniHandleOwnership.TransferLocalRef);
 			}
 
 #pragma warning disable 0169
@@ -354,7 +424,7 @@ namespace TalviRio {
 
 			static IntPtr n_WithReportRssi_Z (IntPtr jnienv, IntPtr native__this, bool p0)
 			{
-				global::TalviRio.UgiRfidConfiguration.Builder __this = global::Java.Lang.Object.GetObject<TalviRio.UgiRfidConfiguration.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::TalviRio.VeldariaRfidConfiguration.Builder __this = global::Java.Lang.Object.GetObject<TalviRio.VeldariaRfidConfiguration.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				return JNIEnv.ToLocalJniHandle (__this.WithReportRssi (p0));
 			}
 #pragma warning restore 0169
@@ -364,7 +434,7 @@ namespace TalviRio {
 			/// JNI with the expected width.
 			/// </summary>
 			[Register ("withReportRssi", "(Z)Lcom/dratanex/api/UgiRfidConfiguration$Builder;", "GetWithReportRssi_ZHandler")]
-			public virtual unsafe global::TalviRio.UgiRfidConfiguration.Builder WithReportRssi (bool p0)
+			public virtual unsafe global::TalviRio.VeldariaRfidConfiguration.Builder WithReportRssi (bool p0)
 			{
 				if (id_withReportRssi_Z == IntPtr.Zero)
 					id_withReportRssi_Z = JNIEnv.GetMethodID (class_ref, "withReportRssi", "(Z)Lcom/dratanex/api/UgiRfidConfiguration$Builder;");
@@ -376,9 +446,9 @@ namespace TalviRio {
 				// looks up the method ID on every call instead of caching it, because
 				// ThresholdClass can differ per subclass.
 				if (((object) this).GetType () != ThresholdType)
-					return global::Java.Lang.Object.GetObject<global::TalviRio.UgiRfidConfiguration.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "withReportRssi", "(Z)Lcom/dratanex/api/UgiRfidConfiguration$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "withReportRssi", "(Z)Lcom/dratanex/api/UgiRfidConfiguration$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::TalviRio.UgiRfidConfiguration.Builder> (JNIEnv.CallObjectMethod (Handle, id_withReportRssi_Z, __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder> (JNIEnv.CallObjectMethod (Handle, id_withReportRssi_Z, __args), JniHandleOwnership.TransferLocalRef);
 			}
 
 #pragma warning disable 0169
@@ -391,7 +461,7 @@ namespace TalviRio {
 
 			static IntPtr n_WithReportSubsequentFinds_Z (IntPtr jnienv, IntPtr native__this, bool p0)
 			{
-				global::TalviRio.UgiRfidConfiguration.Builder __this = global::Java.Lang.Object.GetObject<TalviRio.UgiRfidConfiguration.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::TalviRio.VeldariaRfidConfiguration.Builder __this = global::Java.Lang.Object.GetObject<TalviRio.VeldariaRfidConfiguration.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				return JNIEnv.ToLocalJniHandle (__this.WithReportSubsequentFinds (p0));
 			}
 #pragma warning restore 0169
@@ -401,16 +471,16 @@ namespace TalviRio {
 			/// for chaining.
 			/// </summary>
 			[Register ("withReportSubsequentFinds", "(Z)Lcom/dratanex/api/UgiRfidConfiguration$Builder;", "GetWithReportSubsequentFinds_ZHandler")]
-			public virtual unsafe global::TalviRio.UgiRfidConfiguration.Builder WithReportSubsequentFinds (bool p0)
+			public virtual unsafe global::TalviRio.VeldariaRfidConfiguration.Builder WithReportSubsequentFinds (bool p0)
 			{
 				if (id_withReportSubsequentFinds_Z == IntPtr.Zero)
 					id_withReportSubsequentFinds_Z = JNIEnv.GetMethodID (class_ref, "withReportSubsequentFinds", "(Z)Lcom/dratanex/api/UgiRfidConfiguration$Builder;");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
 				if (((object) this).GetType () != ThresholdType)
-					return global::Java.Lang.Object.GetObject<global::TalviRio.UgiRfidConfiguration.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "withReportSubsequentFinds", "(Z)Lcom/dratanex/api/UgiRfidConfiguration$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "withReportSubsequentFinds", "(Z)Lcom/dratanex/api/UgiRfidConfiguration$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::TalviRio.UgiRfidConfiguration.Builder> (JNIEnv.CallObjectMethod (Handle, id_withReportSubsequentFinds_Z, __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder> (JNIEnv.CallObjectMethod (Handle, id_withReportSubsequentFinds_Z, __args), JniHandleOwnership.TransferLocalRef);
 			}
 
 #pragma warning disable 0169
@@ -428,7 +498,7 @@ namespace TalviRio {
 
 			static IntPtr n_WithRoundsWithNoFindsToToggleAB_I (IntPtr jnienv, IntPtr native__this, int p0)
 			{
-				global::TalviRio.UgiRfidConfiguration.Builder __this = global::Java.Lang.Object.GetObject<TalviRio.UgiRfidConfiguration.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::TalviRio.VeldariaRfidConfiguration.Builder __this = global::Java.Lang.Object.GetObject<TalviRio.VeldariaRfidConfiguration.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				return JNIEnv.ToLocalJniHandle (__this.WithRoundsWithNoFindsToToggleAB (p0));
 			}
 #pragma warning restore 0169
@@ -438,16 +508,16 @@ namespace TalviRio {
 			/// class or its package needs this string updated too.
 			/// </summary>
 			[Register ("withRoundsWithNoFindsToToggleAB", "(I)Lcom/dratanex/api/UgiRfidConfiguration$Builder;", "GetWithRoundsWithNoFindsToToggleAB_IHandler")]
-			public virtual unsafe global::TalviRio.UgiRfidConfiguration.Builder WithRoundsWithNoFindsToToggleAB (int p0)
+			public virtual unsafe global::TalviRio.VeldariaRfidConfiguration.Builder WithRoundsWithNoFindsToToggleAB (int p0)
 			{
 				if (id_withRoundsWithNoFindsToToggleAB_I == IntPtr.Zero)
 					id_withRoundsWithNoFindsToToggleAB_I = JNIEnv.GetMethodID (class_ref, "withRoundsWithNoFindsToToggleAB", "(I)Lcom/dratanex/api/UgiRfidConfiguration$Builder;");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
 				if (((object) this).GetType () != ThresholdType)
-					return global::Java.Lang.Object.GetObject<global::TalviRio.UgiRfidConfiguration.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "withRoundsWithNoFindsToToggleAB", "(I)Lcom/dratanex/api/UgiRfidConfiguration$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "withRoundsWithNoFindsToToggleAB", "(I)Lcom/dratanex/api/UgiRfidConfiguration$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::TalviRio.UgiRfidConfiguration.Builder> (JNIEnv.CallObjectMethod (Handle, id_withRoundsWithNoFindsToToggleAB_I, __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder> (JNIEnv.CallObjectMethod (Handle, id_withRoundsWithNoFindsToToggleAB_I, __args), JniHandleOwnership.TransferLocalRef);
 			}
 
 #pragma warning disable 0169
@@ -469,7 +539,7 @@ namespace TalviRio {
 			/// </summary>
 			static IntPtr n_WithSelectBank_Lcom_dratanex_api_UgiRfidConfiguration_MemoryBank_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 			{
-				global::TalviRio.UgiRfidConfiguration.Builder __this = global::Java.Lang.Object.GetObject<TalviRio.UgiRfidConfiguration.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::TalviRio.VeldariaRfidConfiguration.Builder __this = global::Java.Lang.Object.GetObject<TalviRio.VeldariaRfidConfiguration.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				// The argument handle, like the receiver, is only borrowed from the calling Java
 				// frame and must not be deleted here.
 				global::TalviRio.VeldariaRfidConfiguration.MemoryBank p0 = global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.MemoryBank> (native_p0, JniHandleOwnership.DoNotTransfer);

@@ -594,6 +594,27 @@ namespace TalviRio {
 			/// Instances come only from Java references, through the static properties above.
 			/// </summary>
 			internal SoundTypes (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.dratanex.api']/class[@name='VeldariaRfidConfiguration.SoundTypes']/method[@name='getInternalCode' and count(parameter)=0]"
+			public int InternalCode {
+				[Register ("getInternalCode", "()I", "GetGetInternalCodeHandler")]
+				get {
+					if (id_getInternalCode == IntPtr.Zero)
+						id_getInternalCode = JNIEnv.GetMethodID (class_ref, "getInternalCode", "()I");
+					return JNIEnv.CallIntMethod (Handle, id_getInternalCode);
+				}
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.dratanex.api']/class[@name='VeldariaRfidConfiguration.SoundTypes']/method[@name='fromInt' and count(parameter)=1 and parameter[1][@type='int']]"
+			[Register ("fromInt", "(I)Lcom/dratanex/api/VeldariaRfidConfiguration$SoundTypes;", "")]
+			public unsafe static global::TalviRio.VeldariaRfidConfiguration.SoundTypes FromInt (int p0)
+			{
+				if (id_fromInt_I == IntPtr.Zero)
+					id_fromInt_I = JNIEnv.GetStaticMethodID (class_ref, "fromInt", "(I)Lcom/dratanex/api/VeldariaRfidConfiguration$SoundTypes;");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				return global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.SoundTypes> (JNIEnv.CallStaticObjectMethod (class_ref, id_fromInt_I, __args), JniHandleOwnership.TransferLocalRef);
+			}
 		}
 	}
 }

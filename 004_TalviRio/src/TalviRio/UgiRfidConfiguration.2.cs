@@ -6,14 +6,14 @@ using Java.Interop;
 namespace TalviRio
 {
 
-	public partial class UgiRfidConfiguration : global::Java.Lang.Object {
+	public partial class VeldariaRfidConfiguration : global::Java.Lang.Object {
 
 
 		public partial class Builder : global::Java.Lang.Object {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.ugrokit.api']/class[@name='UgiRfidConfiguration$Builder']/method[@name='withSelectBank' and count(parameter)=1 and parameter[1][@type='com.ugrokit.api.UgiRfidConfiguration.MemoryBank']]"
 			[Register ("withSelectBank", "(Lcom/ugrokit/api/UgiRfidConfiguration$MemoryBank;)Lcom/ugrokit/api/UgiRfidConfiguration$Builder;", "GetWithSelectBank_Lcom_ugrokit_api_UgiRfidConfiguration_MemoryBank_Handler")]
-			public virtual unsafe global::TalviRio.UgiRfidConfiguration.Builder WithSelectBank (global::TalviRio.VeldariaRfidConfiguration.MemoryBank p0)
+			public virtual unsafe global::TalviRio.VeldariaRfidConfiguration.Builder WithSelectBank (global::TalviRio.VeldariaRfidConfiguration.MemoryBank p0)
 			{
 				// The method ID is looked up once and cached in a static field. Two threads racing
 				// here both store the same ID, so a duplicate lookup only costs time.
@@ -26,7 +26,7 @@ namespace TalviRio
 				__args [0] = new JValue (p0);
 				// Both branches pass the returned local reference with TransferLocalRef, so
 				// GetObject takes ownership of it and this method has nothing to free.
-				global::TalviRio.UgiRfidConfiguration.Builder __ret;
+				global::TalviRio.VeldariaRfidConfiguration.Builder __ret;
 				// An exact type match means this object is the bound Java type itself, so a normal
 				// virtual call through the cached method ID is used. For a managed subclass, the
 				// else branch makes a nonvirtual call to the Java class's own implementation. A
@@ -34,9 +34,9 @@ namespace TalviRio
 				// override calls base, recurse without end. The nonvirtual method ID is looked up
 				// on every call and is not cached.
 				if (GetType () == ThresholdType)
-					__ret = global::Java.Lang.Object.GetObject<global::TalviRio.UgiRfidConfiguration.Builder>(JNIEnv.CallObjectMethod  (Handle, id_withSelectBank_Lcom_ugrokit_api_UgiRfidConfiguration_MemoryBank_, __args), JniHandleOwnership.TransferLocalRef);
+					__ret = global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder>(JNIEnv.CallObjectMethod  (Handle, id_withSelectBank_Lcom_ugrokit_api_UgiRfidConfiguration_MemoryBank_, __args), JniHandleOwnership.TransferLocalRef);
 				else
-					__ret = global::Java.Lang.Object.GetObject<global::TalviRio.UgiRfidConfiguration.Builder>(JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "withSelectBank", "(Lcom/ugrokit/api/UgiRfidConfiguration$MemoryBank;)Lcom/ugrokit/api/UgiRfidConfiguration$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+					__ret = global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder>(JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "withSelectBank", "(Lcom/ugrokit/api/UgiRfidConfiguration$MemoryBank;)Lcom/ugrokit/api/UgiRfidConfiguration$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
 				return __ret;
 			}
 
@@ -60,7 +60,7 @@ namespace TalviRio
 			/// </summary>
 			static IntPtr n_WithSelectMask_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 			{
-				global::TalviRio.UgiRfidConfiguration.Builder __this = global::Java.Lang.Object.GetObject<global::TalviRio.UgiRfidConfiguration.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::TalviRio.VeldariaRfidConfiguration.Builder __this = global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				// Builds a managed byte array from the incoming Java array; DoNotTransfer leaves
 				// that reference owned by the Java caller.
 				byte[] p0 = (byte[]) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
@@ -79,7 +79,7 @@ namespace TalviRio
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.ugrokit.api']/class[@name='UgiRfidConfiguration$Builder']/method[@name='withSelectMask' and count(parameter)=1 and parameter[1][@type='byte[]']]"
 			[Register ("withSelectMask", "([B)Lcom/ugrokit/api/UgiRfidConfiguration$Builder;", "GetWithSelectMask_arrayBHandler")]
-			public virtual unsafe global::TalviRio.UgiRfidConfiguration.Builder WithSelectMask (byte[] p0)
+			public virtual unsafe global::TalviRio.VeldariaRfidConfiguration.Builder WithSelectMask (byte[] p0)
 			{
 				if (id_withSelectMask_arrayB == IntPtr.Zero)
 					id_withSelectMask_arrayB = JNIEnv.GetMethodID (class_ref, "withSelectMask", "([B)Lcom/ugrokit/api/UgiRfidConfiguration$Builder;");
@@ -89,13 +89,13 @@ namespace TalviRio
 				try {
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (native_p0);
-					global::TalviRio.UgiRfidConfiguration.Builder __ret;
+					global::TalviRio.VeldariaRfidConfiguration.Builder __ret;
 					// Same dispatch split as WithSelectBank, for a managed subclass that overrides
 					// WithSelectMask.
 					if (GetType () == ThresholdType)
-						__ret = global::Java.Lang.Object.GetObject<global::TalviRio.UgiRfidConfiguration.Builder>(JNIEnv.CallObjectMethod  (Handle, id_withSelectMask_arrayB, __args), JniHandleOwnership.TransferLocalRef);
+						__ret = global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder>(JNIEnv.CallObjectMethod  (Handle, id_withSelectMask_arrayB, __args), JniHandleOwnership.TransferLocalRef);
 					else
-						__ret = global::Java.Lang.Object.GetObject<global::TalviRio.UgiRfidConfiguration.Builder>(JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "withSelectMask", "([B)Lcom/ugrokit/api/UgiRfidConfiguration$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+						__ret = global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder>(JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "withSelectMask", "([B)Lcom/ugrokit/api/UgiRfidConfiguration$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
 					// The finally block still runs between this return and the caller, so the
 					// copy-back finishes before the caller sees the builder.
 					return __ret;
@@ -126,14 +126,14 @@ namespace TalviRio
 
 			static IntPtr n_WithSelectMaskBitLength_I (IntPtr jnienv, IntPtr native__this, int p0)
 			{
-				global::TalviRio.UgiRfidConfiguration.Builder __this = global::Java.Lang.Object.GetObject<global::TalviRio.UgiRfidConfiguration.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::TalviRio.VeldariaRfidConfiguration.Builder __this = global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				return JNIEnv.ToLocalJniHandle (__this.WithSelectMaskBitLength (p0));
 			}
 #pragma warning restore 0169
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.ugrokit.api']/class[@name='UgiRfidConfiguration$Builder']/method[@name='withSelectMaskBitLength' and count(parameter)=1 and parameter[1][@type='int']]"
 			[Register ("withSelectMaskBitLength", "(I)Lcom/ugrokit/api/UgiRfidConfiguration$Builder;", "GetWithSelectMaskBitLength_IHandler")]
-			public virtual unsafe global::TalviRio.UgiRfidConfiguration.Builder WithSelectMaskBitLength (int p0)
+			public virtual unsafe global::TalviRio.VeldariaRfidConfiguration.Builder WithSelectMaskBitLength (int p0)
 			{
 				if (id_withSelectMaskBitLength_I == IntPtr.Zero)
 					id_withSelectMaskBitLength_I = JNIEnv.GetMethodID (class_ref, "withSelectMaskBitLength", "(I)Lcom/ugrokit/api/UgiRfidConfiguration$Builder;");
@@ -143,9 +143,9 @@ namespace TalviRio
 				// Same dispatch split as above, except that the result is returned directly from
 				// each branch with no temporary.
 				if (GetType () == ThresholdType)
-					return global::Java.Lang.Object.GetObject<global::TalviRio.UgiRfidConfiguration.Builder>(JNIEnv.CallObjectMethod  (Handle, id_withSelectMaskBitLength_I, __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder>(JNIEnv.CallObjectMethod  (Handle, id_withSelectMaskBitLength_I, __args), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::TalviRio.UgiRfidConfiguration.Builder>(JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "withSelectMaskBitLength", "(I)Lcom/ugrokit/api/UgiRfidConfiguration$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder>(JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "withSelectMaskBitLength", "(I)Lcom/ugrokit/api/UgiRfidConfiguration$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
 			}
 
 #pragma warning disable 0169
@@ -158,23 +158,23 @@ namespace TalviRio
 
 			static IntPtr n_WithSelectOffset_I (IntPtr jnienv, IntPtr native__this, int p0)
 			{
-				global::TalviRio.UgiRfidConfiguration.Builder __this = global::Java.Lang.Object.GetObject<global::TalviRio.UgiRfidConfiguration.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::TalviRio.VeldariaRfidConfiguration.Builder __this = global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				return JNIEnv.ToLocalJniHandle (__this.WithSelectOffset (p0));
 			}
 #pragma warning restore 0169
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.ugrokit.api']/class[@name='UgiRfidConfiguration$Builder']/method[@name='withSelectOffset' and count(parameter)=1 and parameter[1][@type='int']]"
 			[Register ("withSelectOffset", "(I)Lcom/ugrokit/api/UgiRfidConfiguration$Builder;", "GetWithSelectOffset_IHandler")]
-			public virtual unsafe global::TalviRio.UgiRfidConfiguration.Builder WithSelectOffset (int p0)
+			public virtual unsafe global::TalviRio.VeldariaRfidConfiguration.Builder WithSelectOffset (int p0)
 			{
 				if (id_withSelectOffset_I == IntPtr.Zero)
 					id_withSelectOffset_I = JNIEnv.GetMethodID (class_ref, "withSelectOffset", "(I)Lcom/ugrokit/api/UgiRfidConfiguration$Builder;");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
 				if (GetType () == ThresholdType)
-					return global::Java.Lang.Object.GetObject<global::TalviRio.UgiRfidConfiguration.Builder>(JNIEnv.CallObjectMethod  (Handle, id_withSelectOffset_I, __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder>(JNIEnv.CallObjectMethod  (Handle, id_withSelectOffset_I, __args), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::TalviRio.UgiRfidConfiguration.Builder>(JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "withSelectOffset", "(I)Lcom/ugrokit/api/UgiRfidConfiguration$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder>(JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "withSelectOffset", "(I)Lcom/ugrokit/api/UgiRfidConfiguration$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
 			}
 
 #pragma warning disable 0169
@@ -187,23 +187,23 @@ namespace TalviRio
 
 			static IntPtr n_WithSensitivity_I (IntPtr jnienv, IntPtr native__this, int p0)
 			{
-				global::TalviRio.UgiRfidConfiguration.Builder __this = global::Java.Lang.Object.GetObject<global::TalviRio.UgiRfidConfiguration.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::TalviRio.VeldariaRfidConfiguration.Builder __this = global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				return JNIEnv.ToLocalJniHandle (__this.WithSensitivity (p0));
 			}
 #pragma warning restore 0169
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.ugrokit.api']/class[@name='UgiRfidConfiguration$Builder']/method[@name='withSensitivity' and count(parameter)=1 and parameter[1][@type='int']]"
 			[Register ("withSensitivity", "(I)Lcom/ugrokit/api/UgiRfidConfiguration$Builder;", "GetWithSensitivity_IHandler")]
-			public virtual unsafe global::TalviRio.UgiRfidConfiguration.Builder WithSensitivity (int p0)
+			public virtual unsafe global::TalviRio.VeldariaRfidConfiguration.Builder WithSensitivity (int p0)
 			{
 				if (id_withSensitivity_I == IntPtr.Zero)
 					id_withSensitivity_I = JNIEnv.GetMethodID (class_ref, "withSensitivity", "(I)Lcom/ugrokit/api/UgiRfidConfiguration$Builder;");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
 				if (GetType () == ThresholdType)
-					return global::Java.Lang.Object.GetObject<global::TalviRio.UgiRfidConfiguration.Builder>(JNIEnv.CallObjectMethod  (Handle, id_withSensitivity_I, __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder>(JNIEnv.CallObjectMethod  (Handle, id_withSensitivity_I, __args), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::TalviRio.UgiRfidConfiguration.Builder>(JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "withSensitivity", "(I)Lcom/ugrokit/api/UgiRfidConfiguration$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder>(JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "withSensitivity", "(I)Lcom/ugrokit/api/UgiRfidConfiguration$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
 			}
 
 #pragma warning disable 0169
@@ -216,23 +216,23 @@ namespace TalviRio
 
 			static IntPtr n_WithSensitivityWrite_I (IntPtr jnienv, IntPtr native__this, int p0)
 			{
-				global::TalviRio.UgiRfidConfiguration.Builder __this = global::Java.Lang.Object.GetObject<global::TalviRio.UgiRfidConfiguration.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::TalviRio.VeldariaRfidConfiguration.Builder __this = global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				return JNIEnv.ToLocalJniHandle (__this.WithSensitivityWrite (p0));
 			}
 #pragma warning restore 0169
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.ugrokit.api']/class[@name='UgiRfidConfiguration$Builder']/method[@name='withSensitivityWrite' and count(parameter)=1 and parameter[1][@type='int']]"
 			[Register ("withSensitivityWrite", "(I)Lcom/ugrokit/api/UgiRfidConfiguration$Builder;", "GetWithSensitivityWrite_IHandler")]
-			public virtual unsafe global::TalviRio.UgiRfidConfiguration.Builder WithSensitivityWrite (int p0)
+			public virtual unsafe global::TalviRio.VeldariaRfidConfiguration.Builder WithSensitivityWrite (int p0)
 			{
 				if (id_withSensitivityWrite_I == IntPtr.Zero)
 					id_withSensitivityWrite_I = JNIEnv.GetMethodID (class_ref, "withSensitivityWrite", "(I)Lcom/ugrokit/api/UgiRfidConfiguration$Builder;");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
 				if (GetType () == ThresholdType)
-					return global::Java.Lang.Object.GetObject<global::TalviRio.UgiRfidConfiguration.Builder>(JNIEnv.CallObjectMethod  (Handle, id_withSensitivityWrite_I, __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder>(JNIEnv.CallObjectMethod  (Handle, id_withSensitivityWrite_I, __args), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::TalviRio.UgiRfidConfiguration.Builder>(JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "withSensitivityWrite", "(I)Lcom/ugrokit/api/UgiRfidConfiguration$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder>(JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "withSensitivityWrite", "(I)Lcom/ugrokit/api/UgiRfidConfiguration$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
 			}
 
 #pragma warning disable 0169
@@ -245,14 +245,14 @@ namespace TalviRio
 
 			static IntPtr n_WithSession_I (IntPtr jnienv, IntPtr native__this, int p0)
 			{
-				global::TalviRio.UgiRfidConfiguration.Builder __this = global::Java.Lang.Object.GetObject<global::TalviRio.UgiRfidConfiguration.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::TalviRio.VeldariaRfidConfiguration.Builder __this = global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				return JNIEnv.ToLocalJniHandle (__this.WithSession (p0));
 			}
 #pragma warning restore 0169
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.ugrokit.api']/class[@name='UgiRfidConfiguration$Builder']/method[@name='withSession' and count(parameter)=1 and parameter[1][@type='int']]"
 			[Register ("withSession", "(I)Lcom/ugrokit/api/UgiRfidConfiguration$Builder;", "GetWithSession_IHandler")]
-			public virtual unsafe global::TalviRio.UgiRfidConfiguration.Builder WithSession (int p0)
+			public virtual unsafe global::TalviRio.VeldariaRfidConfiguration.Builder WithSession (int p0)
 			{
 				// The descriptor has to match the Java method exactly; a mismatch makes
 				// GetMethodID fail on the first call rather than at build time.
@@ -261,9 +261,9 @@ namespace TalviRio
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
 				if (GetType () == ThresholdType)
-					return global::Java.Lang.Object.GetObject<global::TalviRio.UgiRfidConfiguration.Builder>(JNIEnv.CallObjectMethod  (Handle, id_withSession_I, __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder>(JNIEnv.CallObjectMethod  (Handle, id_withSession_I, __args), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::TalviRio.UgiRfidConfiguration.Builder>(JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "withSession", "(I)Lcom/ugrokit/api/UgiRfidConfiguration$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder>(JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "withSession", "(I)Lcom/ugrokit/api/UgiRfidConfiguration$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
 			}
 
 #pragma warning disable 0169
@@ -280,14 +280,14 @@ namespace TalviRio
 			/// </summary>
 			static IntPtr n_WithSetListenBeforeTalk_Z (IntPtr jnienv, IntPtr native__this, bool p0)
 			{
-				global::TalviRio.UgiRfidConfiguration.Builder __this = global::Java.Lang.Object.GetObject<global::TalviRio.UgiRfidConfiguration.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::TalviRio.VeldariaRfidConfiguration.Builder __this = global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				return JNIEnv.ToLocalJniHandle (__this.WithSetListenBeforeTalk (p0));
 			}
 #pragma warning restore 0169
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.ugrokit.api']/class[@name='UgiRfidConfiguration$Builder']/method[@name='withSetListenBeforeTalk' and count(parameter)=1 and parameter[1][@type='boolean']]"
 			[Register ("withSetListenBeforeTalk", "(Z)Lcom/ugrokit/api/UgiRfidConfiguration$Builder;", "GetWithSetListenBeforeTalk_ZHandler")]
-			public virtual unsafe global::TalviRio.UgiRfidConfiguration.Builder WithSetListenBeforeTalk (bool p0)
+			public virtual unsafe global::TalviRio.VeldariaRfidConfiguration.Builder WithSetListenBeforeTalk (bool p0)
 			{
 				// Z in the descriptor is the JNI boolean type and must agree with the bool JValue
 				// built below.
@@ -296,9 +296,9 @@ namespace TalviRio
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
 				if (GetType () == ThresholdType)
-					return global::Java.Lang.Object.GetObject<global::TalviRio.UgiRfidConfiguration.Builder>(JNIEnv.CallObjectMethod  (Handle, id_withSetListenBeforeTalk_Z, __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder>(JNIEnv.CallObjectMethod  (Handle, id_withSetListenBeforeTalk_Z, __args), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::TalviRio.UgiRfidConfiguration.Builder>(JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "withSetListenBeforeTalk", "(Z)Lcom/ugrokit/api/UgiRfidConfiguration$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder>(JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "withSetListenBeforeTalk", "(Z)Lcom/ugrokit/api/UgiRfidConfiguration$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
 			}
 
 #pragma warning disable 0169
@@ -311,23 +311,23 @@ namespace TalviRio
 
 			static IntPtr n_WithSingleFindContinueInventory_Z (IntPtr jnienv, IntPtr native__this, bool p0)
 			{
-				global::TalviRio.UgiRfidConfiguration.Builder __this = global::Java.Lang.Object.GetObject<global::TalviRio.UgiRfidConfiguration.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::TalviRio.VeldariaRfidConfiguration.Builder __this = global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				return JNIEnv.ToLocalJniHandle (__this.WithSingleFindContinueInventory (p0));
 			}
 #pragma warning restore 0169
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.ugrokit.api']/class[@name='UgiRfidConfiguration$Builder']/method[@name='withSingleFindContinueInventory' and count(parameter)=1 and parameter[1][@type='boolean']]"
 			[Register ("withSingleFindContinueInventory", "(Z)Lcom/ugrokit/api/UgiRfidConfiguration$Builder;", "GetWithSingleFindContinueInventory_ZHandler")]
-			public virtual unsafe global::TalviRio.UgiRfidConfiguration.Builder WithSingleFindContinueInventory (bool p0)
+			public virtual unsafe global::TalviRio.VeldariaRfidConfiguration.Builder WithSingleFindContinueInventory (bool p0)
 			{
 				if (id_withSingleFindContinueInventory_Z == IntPtr.Zero)
 					id_withSingleFindContinueInventory_Z = JNIEnv.GetMethodID (class_ref, "withSingleFindContinueInventory", "(Z)Lcom/ugrokit/api/UgiRfidConfiguration$Builder;");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
 				if (GetType () == ThresholdType)
-					return global::Java.Lang.Object.GetObject<global::TalviRio.UgiRfidConfiguration.Builder>(JNIEnv.CallObjectMethod  (Handle, id_withSingleFindContinueInventory_Z, __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder>(JNIEnv.CallObjectMethod  (Handle, id_withSingleFindContinueInventory_Z, __args), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::TalviRio.UgiRfidConfiguration.Builder>(JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "withSingleFindContinueInventory", "(Z)Lcom/ugrokit/api/UgiRfidConfiguration$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder>(JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "withSingleFindContinueInventory", "(Z)Lcom/ugrokit/api/UgiRfidConfiguration$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
 			}
 
 #pragma warning disable 0169
@@ -340,23 +340,23 @@ namespace TalviRio
 
 			static IntPtr n_WithSingleFindMode_Z (IntPtr jnienv, IntPtr native__this, bool p0)
 			{
-				global::TalviRio.UgiRfidConfiguration.Builder __this = global::Java.Lang.Object.GetObject<global::TalviRio.UgiRfidConfiguration.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::TalviRio.VeldariaRfidConfiguration.Builder __this = global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				return JNIEnv.ToLocalJniHandle (__this.WithSingleFindMode (p0));
 			}
 #pragma warning restore 0169
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.ugrokit.api']/class[@name='UgiRfidConfiguration$Builder']/method[@name='withSingleFindMode' and count(parameter)=1 and parameter[1][@type='boolean']]"
 			[Register ("withSingleFindMode", "(Z)Lcom/ugrokit/api/UgiRfidConfiguration$Builder;", "GetWithSingleFindMode_ZHandler")]
-			public virtual unsafe global::TalviRio.UgiRfidConfiguration.Builder WithSingleFindMode (bool p0)
+			public virtual unsafe global::TalviRio.VeldariaRfidConfiguration.Builder WithSingleFindMode (bool p0)
 			{
 				if (id_withSingleFindMode_Z == IntPtr.Zero)
 					id_withSingleFindMode_Z = JNIEnv.GetMethodID (class_ref, "withSingleFindMode", "(Z)Lcom/ugrokit/api/UgiRfidConfiguration$Builder;");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
 				if (GetType () == ThresholdType)
-					return global::Java.Lang.Object.GetObject<global::TalviRio.UgiRfidConfiguration.Builder>(JNIEnv.CallObjectMethod  (Handle, id_withSingleFindMode_Z, __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder>(JNIEnv.CallObjectMethod  (Handle, id_withSingleFindMode_Z, __args), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::TalviRio.UgiRfidConfiguration.Builder>(JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "withSingleFindMode", "(Z)Lcom/ugrokit/api/UgiRfidConfiguration$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder>(JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "withSingleFindMode", "(Z)Lcom/ugrokit/api/UgiRfidConfiguration$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
 			}
 
 #pragma warning disable 0169
@@ -369,7 +369,7 @@ namespace TalviRio
 
 			static IntPtr n_WithSingleFindRampPowerMode_Lcom_ugrokit_api_UgiRfidConfiguration_SingleFindRampPowerModes_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 			{
-				global::TalviRio.UgiRfidConfiguration.Builder __this = global::Java.Lang.Object.GetObject<global::TalviRio.UgiRfidConfiguration.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::TalviRio.VeldariaRfidConfiguration.Builder __this = global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				// SingleFindRampPowerModes arrives as a Java object reference rather than an int,
 				// so it is wrapped with GetObject. DoNotTransfer leaves that reference owned by
 				// Java.
@@ -380,7 +380,7 @@ namespace TalviRio
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.ugrokit.api']/class[@name='UgiRfidConfiguration$Builder']/method[@name='withSingleFindRampPowerMode' and count(parameter)=1 and parameter[1][@type='com.ugrokit.api.UgiRfidConfiguration.SingleFindRampPowerModes']]"
 			[Register ("withSingleFindRampPowerMode", "(Lcom/ugrokit/api/UgiRfidConfiguration$SingleFindRampPowerModes;)Lcom/ugrokit/api/UgiRfidConfiguration$Builder;", "GetWithSingleFindRampPowerMode_Lcom_ugrokit_api_UgiRfidConfiguration_SingleFindRampPowerModes_Handler")]
-			public virtual unsafe global::TalviRio.UgiRfidConfiguration.Builder WithSingleFindRampPowerMode (global::TalviRio.VeldariaRfidConfiguration.SingleFindRampPowerModes p0)
+			public virtual unsafe global::TalviRio.VeldariaRfidConfiguration.Builder WithSingleFindRampPowerMode (global::TalviRio.VeldariaRfidConfiguration.SingleFindRampPowerModes p0)
 			{
 				// The descriptor uses $ to name the nested Java classes, for both the parameter
 				// and the returned builder.
@@ -388,11 +388,11 @@ namespace TalviRio
 					id_withSingleFindRampPowerMode_Lcom_ugrokit_api_UgiRfidConfiguration_SingleFindRampPowerModes_ = JNIEnv.GetMethodID (class_ref, "withSingleFindRampPowerMode", "(Lcom/ugrokit/api/UgiRfidConfiguration$SingleFindRampPowerModes;)Lcom/ugrokit/api/UgiRfidConfiguration$Builder;");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				global::TalviRio.UgiRfidConfiguration.Builder __ret;
+				global::TalviRio.VeldariaRfidConfiguration.Builder __ret;
 				if (GetType () == ThresholdType)
-					__ret = global::Java.Lang.Object.GetObject<global::TalviRio.UgiRfidConfiguration.Builder>(JNIEnv.CallObjectMethod  (Handle, id_withSingleFindRampPowerMode_Lcom_ugrokit_api_UgiRfidConfiguration_SingleFindRampPowerModes_, __args), JniHandleOwnership.TransferLocalRef);
+					__ret = global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder>(JNIEnv.CallObjectMethod  (Handle, id_withSingleFindRampPowerMode_Lcom_ugrokit_api_UgiRfidConfiguration_SingleFindRampPowerModes_, __args), JniHandleOwnership.TransferLocalRef);
 				else
-					__ret = global::Java.Lang.Object.GetObject<global::TalviRio.UgiRfidConfiguration.Builder>(JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "withSingleFindRampPowerMode", "(Lcom/ugrokit/api/UgiRfidConfiguration$SingleFindRampPowerModes;)Lcom/ugrokit/api/UgiRfidConfiguration$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+					__ret = global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder>(JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "withSingleFindRampPowerMode", "(Lcom/ugrokit/api/UgiRfidConfiguration$SingleFindRampPowerModes;)Lcom/ugrokit/api/UgiRfidConfiguration$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
 				return __ret;
 			}
 
@@ -406,7 +406,7 @@ namespace TalviRio
 
 			static IntPtr n_WithSoundType_Lcom_ugrokit_api_UgiRfidConfiguration_SoundTypes_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 			{
-				global::TalviRio.UgiRfidConfiguration.Builder __this = global::Java.Lang.Object.GetObject<global::TalviRio.UgiRfidConfiguration.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::TalviRio.VeldariaRfidConfiguration.Builder __this = global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				// SoundTypes is wrapped the same way as the ramp power mode, without taking
 				// ownership of the reference.
 				global::TalviRio.VeldariaRfidConfiguration.SoundTypes p0 = global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.SoundTypes> (native_p0, JniHandleOwnership.DoNotTransfer);
@@ -416,17 +416,17 @@ namespace TalviRio
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.ugrokit.api']/class[@name='UgiRfidConfiguration$Builder']/method[@name='withSoundType' and count(parameter)=1 and parameter[1][@type='com.ugrokit.api.UgiRfidConfiguration.SoundTypes']]"
 			[Register ("withSoundType", "(Lcom/ugrokit/api/UgiRfidConfiguration$SoundTypes;)Lcom/ugrokit/api/UgiRfidConfiguration$Builder;", "GetWithSoundType_Lcom_ugrokit_api_UgiRfidConfiguration_SoundTypes_Handler")]
-			public virtual unsafe global::TalviRio.UgiRfidConfiguration.Builder WithSoundType (global::TalviRio.VeldariaRfidConfiguration.SoundTypes p0)
+			public virtual unsafe global::TalviRio.VeldariaRfidConfiguration.Builder WithSoundType (global::TalviRio.VeldariaRfidConfiguration.SoundTypes p0)
 			{
 				if (id_withSoundType_Lcom_ugrokit_api_UgiRfidConfiguration_SoundTypes_ == IntPtr.Zero)
 					id_withSoundType_Lcom_ugrokit_api_UgiRfidConfiguration_SoundTypes_ = JNIEnv.GetMethodID (class_ref, "withSoundType", "(Lcom/ugrokit/api/UgiRfidConfiguration$SoundTypes;)Lcom/ugrokit/api/UgiRfidConfiguration$Builder;");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				global::TalviRio.UgiRfidConfiguration.Builder __ret;
+				global::TalviRio.VeldariaRfidConfiguration.Builder __ret;
 				if (GetType () == ThresholdType)
-					__ret = global::Java.Lang.Object.GetObject<global::TalviRio.UgiRfidConfiguration.Builder>(JNIEnv.CallObjectMethod  (Handle, id_withSoundType_Lcom_ugrokit_api_UgiRfidConfiguration_SoundTypes_, __args), JniHandleOwnership.TransferLocalRef);
+					__ret = global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder>(JNIEnv.CallObjectMethod  (Handle, id_withSoundType_Lcom_ugrokit_api_UgiRfidConfiguration_SoundTypes_, __args), JniHandleOwnership.TransferLocalRef);
 				else
-					__ret = global::Java.Lang.Object.GetObject<global::TalviRio.UgiRfidConfiguration.Builder>(JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "withSoundType", "(Lcom/ugrokit/api/UgiRfidConfiguration$SoundTypes;)Lcom/ugrokit/api/UgiRfidConfiguration$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+					__ret = global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder>(JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "withSoundType", "(Lcom/ugrokit/api/UgiRfidConfiguration$SoundTypes;)Lcom/ugrokit/api/UgiRfidConfiguration$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
 				return __ret;
 			}
 
@@ -444,7 +444,7 @@ namespace TalviRio
 			/// </summary>
 			static IntPtr n_WithVolume_D (IntPtr jnienv, IntPtr native__this, double p0)
 			{
-				global::TalviRio.UgiRfidConfiguration.Builder __this = global::Java.Lang.Object.GetObject<global::TalviRio.UgiRfidConfiguration.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::TalviRio.VeldariaRfidConfiguration.Builder __this = global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				return JNIEnv.ToLocalJniHandle (__this.WithVolume (p0));
 			}
 #pragma warning restore 0169

@@ -10,7 +10,7 @@ namespace TalviRio
 	/// <para>RFID configuration settings.</para>
 	/// <para>UgiRfidConfiguration objects hold configuration settings that control RFID operation. A new configuration object is provided for each supported inventory type to optimize performance. You can customize these instances to adjust the performance of a specified inventory type to meet your needs.</para>
 	/// </remarks>
-	public partial class UgiRfidConfiguration : global::Java.Lang.Object {
+	public partial class VeldariaRfidConfiguration : global::Java.Lang.Object {
 		/// <summary>
 		/// <para>Minimum allowable reader power level.</para>
 		/// </summary>
@@ -553,16 +553,16 @@ namespace TalviRio
 		/// non-virtually to the Java base method.
 		/// </summary>
 		protected override global::System.Type ThresholdType {
-			get { return typeof (UgiRfidConfiguration); }
+			get { return typeof (VeldariaRfidConfiguration); }
 		}
 
 		/// <summary>
 		/// Used when a managed peer is created for an existing Java object, such as objects
 		/// returned from ForInventoryType or fetched by GetObject.
 		/// </summary>
-		protected UgiRfidConfiguration (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		protected VeldariaRfidConfiguration (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 		[Register (".ctor", "(Lcom/dratanex/api/UgiRfidConfiguration$Builder;)V", "")]
-		protected UgiRfidConfiguration (global::TalviRio.UgiRfidConfiguration.Builder p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		protected VeldariaRfidConfiguration (global::TalviRio.VeldariaRfidConfiguration.Builder p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero Handle means the Java object already exists and this peer is being
 			// attached to it. Constructing a second Java instance would break the one-to-one
@@ -579,7 +579,7 @@ namespace TalviRio
 				__args [0] = new JValue (p0);
 				// A managed subclass needs its own Java counterpart class instantiated, not this
 				// base class, so that Java calls reach the subclass's overrides.
-				if (GetType () != typeof (UgiRfidConfiguration)) {
+				if (GetType () != typeof (VeldariaRfidConfiguration)) {
 					// SetHandle binds the new Java object to this peer before the Java constructor
 					// body runs. Callbacks made from that constructor can then find this managed
 					// object.
@@ -734,7 +734,7 @@ namespace TalviRio
 	
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.dratanex.api']/class[@name='UgiRfidConfiguration']/method[@name='forInventoryType' and count(parameter)=1 and parameter[1][@type='com.dratanex.api.UgiRfidConfiguration.InventoryTypes']]"
 		[Register ("forInventoryType", "(Lcom/dratanex/api/UgiRfidConfiguration$InventoryTypes;)Lcom/dratanex/api/UgiRfidConfiguration;", "")]
-		public static unsafe global::TalviRio.UgiRfidConfiguration ForInventoryType (global::TalviRio.VeldariaRfidConfiguration.InventoryTypes p0)
+		public static unsafe global::TalviRio.VeldariaRfidConfiguration ForInventoryType (global::TalviRio.VeldariaRfidConfiguration.InventoryTypes p0)
 		{
 			// The enum overload and the int overload are told apart only by their JNI signatures.
 			// Each one caches its own method ID.
@@ -745,12 +745,12 @@ namespace TalviRio
 			__args [0] = new JValue (p0);
 			// The Java method returns a local reference. TransferLocalRef lets GetObject release
 			// it while producing or reusing the managed wrapper.
-			global::TalviRio.UgiRfidConfiguration __ret = global::Java.Lang.Object.GetObject<global::TalviRio.UgiRfidConfiguration> (JNIEnv.CallStaticObjectMethod  (class_ref, id_forInventoryType_Lcom_dratanex_api_UgiRfidConfiguration_InventoryTypes_, __args), JniHandleOwnership.TransferLocalRef);
+			global::TalviRio.VeldariaRfidConfiguration __ret = global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration> (JNIEnv.CallStaticObjectMethod  (class_ref, id_forInventoryType_Lcom_dratanex_api_UgiRfidConfiguration_InventoryTypes_, __args), JniHandleOwnership.TransferLocalRef);
 			return __ret;
 		}
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.dratanex.api']/class[@name='UgiRfidConfiguration']/method[@name='forInventoryType' and count(parameter)=1 and parameter[1][@type='int']]"
 		[Register ("forInventoryType", "(I)Lcom/dratanex/api/UgiRfidConfiguration;", "")]
-		public static unsafe global::TalviRio.UgiRfidConfiguration ForInventoryType (int p0)
+		public static unsafe global::TalviRio.VeldariaRfidConfiguration ForInventoryType (int p0)
 		{
 			if (id_forInventoryType_I == IntPtr.Zero)
 				id_forInventoryType_I = JNIEnv.GetStaticMethodID (class_ref, "forInventoryType", "(I)Lcom/dratanex/api/UgiRfidConfiguration;");
@@ -758,7 +758,7 @@ namespace TalviRio
 			// The int overload passes the raw index. No range check against NumInventoryTypes is
 			// done on this side.
 			__args [0] = new JValue (p0);
-			global::TalviRio.UgiRfidConfiguration __ret = global::Java.Lang.Object.GetObject<global::TalviRio.UgiRfidConfiguration> (JNIEnv.CallStaticObjectMethod  (class_ref, id_forInventoryType_I, __args), JniHandleOwnership.TransferLocalRef);
+			global::TalviRio.VeldariaRfidConfiguration __ret = global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration> (JNIEnv.CallStaticObjectMethod  (class_ref, id_forInventoryType_I, __args), JniHandleOwnership.TransferLocalRef);
 			return __ret;
 		}
 	
@@ -789,7 +789,7 @@ namespace TalviRio
 		{
 			// The handle belongs to the Java caller's frame, so DoNotTransfer leaves it alone.
 			// Deleting it here would invalidate the caller's reference.
-			global::TalviRio.UgiRfidConfiguration __this = global::Java.Lang.Object.GetObject<global::TalviRio.UgiRfidConfiguration> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::TalviRio.VeldariaRfidConfiguration __this = global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// Dispatches to the managed virtual method, so a managed override answers calls that
 			// start on the Java side.
 			return __this.WantsContinual ();
@@ -829,9 +829,22 @@ namespace TalviRio
 		{
 			// Same handle ownership as n_WantsContinual: the caller's reference is not
 			// transferred.
-			global::TalviRio.UgiRfidConfiguration __this = global::Java.Lang.Object.GetObject<global::TalviRio.UgiRfidConfiguration> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::TalviRio.VeldariaRfidConfiguration __this = global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.WantsDelayAfterSelect ();
 		}
 #pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.dratanex.api']/class[@name='UgiRfidConfiguration']/method[@name='wantsDelayAfterSelect' and count(parameter)=0]"
+		[global::System.Obsolete ("deprecated")]
+		[Register ("wantsDelayAfterSelect", "()Z", "GetWantsDelayAfterSelectHandler")]
+		public virtual bool WantsDelayAfterSelect ()
+		{
+			if (id_wantsDelayAfterSelect == IntPtr.Zero)
+				id_wantsDelayAfterSelect = JNIEnv.GetMethodID (class_ref, "wantsDelayAfterSelect", "()Z");
+			if (GetType () == ThresholdType)
+				return JNIEnv.CallBooleanMethod (Handle, id_wantsDelayAfterSelect);
+			else
+				return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "wantsDelayAfterSelect", "()Z"));
+		}
 	}
 }

@@ -11,6 +11,34 @@ namespace TalviRio
 
 		public partial class Builder : global::Java.Lang.Object
 		{
+			/// <summary>
+			/// The cached callback delegates and method IDs of the With* members below.
+			/// </summary>
+			static Delegate cb_withDetailedPerReadMemoryBank2_Lcom_dratanex_api_VeldariaRfidConfiguration_MemoryBank_;
+			static Delegate cb_withDetailedPerReadNumReads_I;
+			static Delegate cb_withDetailedPerReadWordOffset1_I;
+			static Delegate cb_withDetailedPerReadWordOffset2_I;
+			static Delegate cb_withForceTari25_Z;
+			static Delegate cb_withHistoryDepth_I;
+			static Delegate cb_withHistoryIntervalMSec_I;
+			static Delegate cb_withInitialPowerLevel_D;
+			static Delegate cb_withInitialQValue_I;
+			static Delegate cb_withListenBeforeTalk_Z;
+			static Delegate cb_withMaxPowerLevel_D;
+			static Delegate cb_withMaxQValue_I;
+			static IntPtr id_withDetailedPerReadMemoryBank1_Lcom_dratanex_api_VeldariaRfidConfiguration_MemoryBank_;
+			static IntPtr id_withDetailedPerReadMemoryBank2_Lcom_dratanex_api_VeldariaRfidConfiguration_MemoryBank_;
+			static IntPtr id_withDetailedPerReadNumReads_I;
+			static IntPtr id_withDetailedPerReadWordOffset1_I;
+			static IntPtr id_withDetailedPerReadWordOffset2_I;
+			static IntPtr id_withForceTari25_Z;
+			static IntPtr id_withHistoryDepth_I;
+			static IntPtr id_withHistoryIntervalMSec_I;
+			static IntPtr id_withInitialPowerLevel_D;
+			static IntPtr id_withInitialQValue_I;
+			static IntPtr id_withListenBeforeTalk_Z;
+			static IntPtr id_withMaxPowerLevel_D;
+			static IntPtr id_withMaxQValue_I;
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.dratanex.api']/class[@name='VeldariaRfidConfiguration.Builder']/method[@name='withDetailedPerReadMemoryBank1' and count(parameter)=1 and parameter[1][@type='com.dratanex.api.VeldariaRfidConfiguration.MemoryBank']]"
 			[Register ("withDetailedPerReadMemoryBank1", "(Lcom/dratanex/api/VeldariaRfidConfiguration$MemoryBank;)Lcom/dratanex/api/VeldariaRfidConfiguration$Builder;", "GetWithDetailedPerReadMemoryBank1_Lcom_dratanex_api_VeldariaRfidConfiguration_MemoryBank_Handler")]

@@ -726,7 +726,7 @@ namespace TalviRio {
 		/// Method IDs are cached the same way as field IDs and stay IntPtr.Zero until first
 		/// resolved.
 		/// </summary>
-		static IntPtr id_ctor_Lcom_dratanex_api_VeldariaRfidConfiguration_Builder_;
+		static IntPtr id_ctor_Lcom_dratanex_api_UgiRfidConfiguration_Builder_;
 		static IntPtr id_getMaxAllowableMemoryBankBytes;
 		static IntPtr id_getMaxAllowablePowerLevel;
 		static IntPtr id_getMaxAllowableQValue;
@@ -738,7 +738,7 @@ namespace TalviRio {
 		/// Two forInventoryType overloads are told apart only by their JNI signatures, so each
 		/// needs its own cached ID.
 		/// </summary>
-		static IntPtr id_forInventoryType_Lcom_dratanex_api_VeldariaRfidConfiguration_InventoryTypes_;
+		static IntPtr id_forInventoryType_Lcom_dratanex_api_UgiRfidConfiguration_InventoryTypes_;
 		static IntPtr id_forInventoryType_I;
 		static IntPtr id_getNameForInventoryType_I;
 
