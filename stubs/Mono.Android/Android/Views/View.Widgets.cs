@@ -1,6 +1,6 @@
 // Stands in for the android.view.View and ViewGroup members that custom views and renderers of the
 // control library use: the events a native view has (touch, click, long click), its background,
-// its place in the view tree, and the children of a group.
+// its place in the view tree, and the children of a group. A tap on it is a click.
 using System;
 using Android.Graphics.Drawables;
 
@@ -46,6 +46,18 @@ namespace Android.Views
 				View root = RootView;
 				return root.viewTreeObserver ?? (root.viewTreeObserver = new ViewTreeObserver());
 			}
+		}
+
+		/// <summary>
+		/// A tap on the view (the device's screen taps native views through it): raises Click on
+		/// an enabled view; true when something handled it.
+		/// </summary>
+		internal virtual bool PerformClick()
+		{
+			if (!Enabled || Click == null)
+				return false;
+			Click(this, EventArgs.Empty);
+			return true;
 		}
 
 		public virtual void SetFitsSystemWindows(bool fitSystemWindows)

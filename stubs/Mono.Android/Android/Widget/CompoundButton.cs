@@ -1,5 +1,5 @@
 // Stands in for android.widget.CompoundButton: a button that is checked or not; a change of the
-// checked state raises CheckedChange.
+// checked state raises CheckedChange. A click toggles it.
 using System;
 using Android.Content;
 using Android.Graphics.Drawables;
@@ -28,6 +28,20 @@ namespace Android.Widget
 				isChecked = value;
 				CheckedChange?.Invoke(this, new CheckedChangeEventArgs(value));
 			}
+		}
+
+		internal virtual void Toggle()
+		{
+			Checked = !Checked;
+		}
+
+		internal override bool PerformClick()
+		{
+			if (!Enabled)
+				return false;
+			Toggle();
+			base.PerformClick();
+			return true;
 		}
 
 		public virtual void SetButtonDrawable(Drawable drawable)

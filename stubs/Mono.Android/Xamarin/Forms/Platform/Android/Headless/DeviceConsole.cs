@@ -259,6 +259,9 @@ namespace Xamarin.Forms.Platform.Android
 			}
 			if (item.List != null && item.Row >= 0)
 				return TapRow(item.List, item.Group, item.Row, item.Cell);
+			if (item.Native != null)
+				return !item.Native.Enabled ? item.Kind + " " + item.Number + " is disabled"
+					: item.Native.PerformClick() ? null : "nothing happens on tapping " + item.Kind + " " + item.Number;
 			var element = item.Element;
 			if (element is VisualElement visual && !visual.IsEnabled)
 				return item.Kind + " " + item.Number + " is disabled";

@@ -1,6 +1,7 @@
 // Part of the headless Forms platform of the stand-in device: renders what the phone shows as
 // text. Each visible element gets a number in a depth-first walk; the device console's commands
-// name elements by these numbers.
+// name elements by these numbers. Inside a view drawn by a custom renderer, the native texts,
+// buttons and radio buttons it holds are numbered too.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -13,7 +14,8 @@ using Android.Runtime;
 namespace Xamarin.Forms.Platform.Android
 {
 	/// <summary>
-	/// One numbered thing on the screen: an element, a list row, a toolbar item or a tab.
+	/// One numbered thing on the screen: an element, a list row, a toolbar item, a tab or a native
+	/// view that a custom renderer drew.
 	/// </summary>
 	sealed class ScreenItem
 	{
@@ -29,6 +31,7 @@ namespace Xamarin.Forms.Platform.Android
 		internal ToolbarItem Toolbar;
 		internal Page Tab;
 		internal FlyoutPage Flyout;
+		internal global::Android.Views.View Native;
 	}
 
 	sealed class ScreenText
@@ -227,8 +230,11 @@ namespace Xamarin.Forms.Platform.Android
 			var children = Children(element).ToList();
 			if (element is View && !(element is Layout) && !(element is BoxView) && children.Count == 0)
 			{
-				// A view the screen knows no better, such as a camera scanner view.
+				// A view the screen knows no better, such as a camera scanner view, with what its
+				// renderer drew.
 				Item(depth, item, "view", element.GetType().Name + tap);
+				if (HeadlessPlatform.GetRenderer((VisualElement)element)?.View is global::Android.Views.ViewGroup drawn)
+					Native(drawn, depth + 1);
 				return;
 			}
 			if (tap.Length > 0)
@@ -238,6 +244,30 @@ namespace Xamarin.Forms.Platform.Android
 			}
 			foreach (var child in children)
 				Walk(child, depth, cell);
+		}
+
+		void Native(global::Android.Views.ViewGroup group, int depth)
+		{
+			foreach (var view in group.Children)
+			{
+				var item = new ScreenItem { Native = view, Text = (view as global::Android.Widget.TextView)?.Text };
+				string state = view.Enabled ? "" : " [disabled]";
+				switch (view)
+				{
+					case global::Android.Widget.RadioButton radio:
+						Item(depth, item, "radio", Quote(item.Text) + (radio.Checked ? " [checked]" : "") + state);
+						break;
+					case global::Android.Widget.Button _:
+						Item(depth, item, "button", Quote(item.Text) + state);
+						break;
+					case global::Android.Widget.TextView _:
+						Item(depth, item, "label", Quote(item.Text));
+						break;
+					case global::Android.Views.ViewGroup inner:
+						Native(inner, depth);
+						break;
+				}
+			}
 		}
 
 		static IEnumerable<Element> Children(Element element)
