@@ -50,11 +50,12 @@ public class ReaderTests
     }
 
     [Fact]
-    public void ControlLibraryExampleShowsItsControls()
+    public void ControlLibraryExampleIsWorkedThroughItsControls()
     {
         using var phone = new Phone(Build.Output("005_DalveNix/example", "DalveNixExample.dll"));
-        Assert.Contains("VeldariaFormsTitleBar", phone.Screen);
-        Assert.Contains("UgiFormsFooter", phone.Screen);
-        Assert.Contains("readerLabel: \"Reader: Closed\"", phone.Do("tap Check reader"));
+        Assert.Contains("  label: \"Reader\"", phone.Screen);
+        Assert.Contains("modeLabel: \"Mode: Locate\"", phone.Do("tap Locate"));
+        Assert.Contains("radio: \"Inventory\" [checked]", phone.Do("tap Inventory"));
+        Assert.Contains("readerLabel: \"Reader: Closed\"", phone.Do("tap Check"));
     }
 }

@@ -1,6 +1,7 @@
 // Stands in for Android.Runtime.JNIEnv of Mono.Android: the JNI calls of the bindings, as they
 // call them. They reach the device's Java side (JavaHeap), not a JVM: objects, strings, arrays
-// and fields are kept; methods run no Java code and return Java's defaults.
+// and fields are kept; methods run no Java code and return Java's defaults, but for the Java code
+// the device has (JavaHeap.RunVoid).
 using System;
 
 namespace Android.Runtime
@@ -194,7 +195,8 @@ namespace Android.Runtime
 			return JavaHeap.ObjectField(JavaHeap.GetStaticField(JavaHeap.ClassOf(jclass), JavaHeap.FieldKey(jfieldID)));
 		}
 
-		// Methods: no Java code runs; each call answers Java's default for its return type.
+		// Methods: each call answers Java's default for its return type; of Java code, only what
+		// the device has for void methods runs.
 
 		static void Call(IntPtr jobject, IntPtr jmethod)
 		{
@@ -208,9 +210,16 @@ namespace Android.Runtime
 			return JavaHeap.ReturnObject(jobject, JavaHeap.MethodName(jmethod), JavaHeap.ReturnSignature(jmethod));
 		}
 
+		// The Java code the device has for a void method (JavaHeap.RunVoid) runs with the arguments.
+		static void CallVoid(IntPtr jobject, IntPtr jmethod, JValue* parms)
+		{
+			Call(jobject, jmethod);
+			JavaHeap.RunVoid(jobject, jmethod, parms);
+		}
+
 		public static void CallVoidMethod(IntPtr jobject, IntPtr jmethod) => Call(jobject, jmethod);
 
-		public static void CallVoidMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => Call(jobject, jmethod);
+		public static void CallVoidMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => CallVoid(jobject, jmethod, parms);
 
 		public static void CallVoidMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) => Call(jobject, jmethod);
 
@@ -254,7 +263,7 @@ namespace Android.Runtime
 
 		public static void CallNonvirtualVoidMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) => Call(jobject, jmethod);
 
-		public static void CallNonvirtualVoidMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => Call(jobject, jmethod);
+		public static void CallNonvirtualVoidMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => CallVoid(jobject, jmethod, parms);
 
 		public static void CallNonvirtualVoidMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => Call(jobject, jmethod);
 

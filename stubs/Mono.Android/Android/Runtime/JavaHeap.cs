@@ -1,10 +1,11 @@
 // The Java side of the stand-in device (no Android type stands behind it). No JVM exists here, so
 // this keeps what a JVM would hold for the JNI calls of the bindings: classes by name, method and
 // field ids, objects by handle (the managed peer bound to each, or the Java string, array or
-// collection it holds) and the values of their fields. No Java code runs: a method call answers
-// what the device, with no reader attached, answers: Java's default for the return type (0,
-// false, null), a new empty collection where a java.util collection is returned, and toString()
-// as java.lang.Object implements it.
+// collection it holds) and the values of their fields. Of Java code only the reader SDK's title
+// bar and footer views run (JavaViews.cs); any other method call answers what the device, with
+// no reader attached, answers: Java's default for the return type (0, false, null), a new empty
+// collection where a java.util collection is returned, and toString() as java.lang.Object
+// implements it.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -359,6 +360,15 @@ namespace Android.Runtime
 		internal static string ReturnType(string signature)
 		{
 			return signature.Substring(signature.LastIndexOf(')') + 1);
+		}
+
+		/// <summary>
+		/// Runs the Java code the device has for a void method: that of the reader SDK's views.
+		/// </summary>
+		internal static unsafe void RunVoid(IntPtr self, IntPtr methodId, JValue* args)
+		{
+			var member = MemberOf(methodId);
+			JavaViews.Run(Managed(self), member.Class.Name, member.Name, args);
 		}
 
 		static readonly string[] CollectionTypes =
