@@ -1,5 +1,6 @@
 // Stands in for the JNIEnv overloads that call a static int or double Java method with
-// arguments. As for every JNI call here, no Java code runs: the answer is Java's default, 0.
+// arguments. As for every JNI call here, the Java code the device has runs, else the answer is
+// Java's default, 0.
 using System;
 
 namespace Android.Runtime
@@ -8,11 +9,15 @@ namespace Android.Runtime
 	{
 		extension(JNIEnv)
 		{
-			public static int CallStaticIntMethod(IntPtr jclass, IntPtr jmethod, JValue* parms) => JNIEnv.CallStaticIntMethod(jclass, jmethod);
+			public static int CallStaticIntMethod(IntPtr jclass, IntPtr jmethod, JValue* parms) => JNIEnv.CallStatic<int>(jclass, jmethod, parms);
 
-			public static double CallStaticDoubleMethod(IntPtr jclass, IntPtr jmethod, JValue* parms) => JNIEnv.CallStaticDoubleMethod(jclass, jmethod);
+			public static double CallStaticDoubleMethod(IntPtr jclass, IntPtr jmethod, JValue* parms) => JNIEnv.CallStatic<double>(jclass, jmethod, parms);
 
-			public static double CallStaticDoubleMethod(IntPtr jclass, IntPtr jmethod, params JValue[] parms) => JNIEnv.CallStaticDoubleMethod(jclass, jmethod);
+			public static double CallStaticDoubleMethod(IntPtr jclass, IntPtr jmethod, params JValue[] parms)
+			{
+				fixed (JValue* p = parms)
+					return JNIEnv.CallStatic<double>(jclass, jmethod, p);
+			}
 		}
 	}
 }

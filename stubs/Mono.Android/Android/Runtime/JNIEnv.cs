@@ -1,6 +1,7 @@
 // Stands in for Android.Runtime.JNIEnv of Mono.Android: the JNI calls of the bindings, as they
 // call them. They reach the device's Java side (JavaHeap), not a JVM: objects, strings, arrays
-// and fields are kept; methods run no Java code and return Java's defaults.
+// and fields are kept; methods run the Java code the device has (JavaCode), else return Java's
+// defaults.
 using System;
 
 namespace Android.Runtime
@@ -194,123 +195,130 @@ namespace Android.Runtime
 			return JavaHeap.ObjectField(JavaHeap.GetStaticField(JavaHeap.ClassOf(jclass), JavaHeap.FieldKey(jfieldID)));
 		}
 
-		// Methods: no Java code runs; each call answers Java's default for its return type.
+		// Methods: the Java code the device has for a method runs (JavaCode: the reader SDKs); any
+		// other method answers Java's default for its return type.
 
-		static void Call(IntPtr jobject, IntPtr jmethod)
+		static object Call(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms)
 		{
-			if (JavaHeap.Get(jobject) == null)
-				throw new Java.Lang.NullPointerException("Attempt to invoke a method on a null object reference");
+			var instance = JavaHeap.Get(jobject) ?? throw new Java.Lang.NullPointerException("Attempt to invoke a method on a null object reference");
+			return JavaCode.Run(jobject, jclass == IntPtr.Zero ? instance.Class.Name : JavaHeap.ClassOf(jclass).Name, JavaHeap.MethodKey(jmethod), (long*)parms);
 		}
 
-		static IntPtr CallObject(IntPtr jobject, IntPtr jmethod)
+		static IntPtr CallObject(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms)
 		{
-			Call(jobject, jmethod);
-			return JavaHeap.ReturnObject(jobject, JavaHeap.MethodName(jmethod), JavaHeap.ReturnSignature(jmethod));
+			object result = Call(jobject, jclass, jmethod, parms);
+			return result == JavaCode.None ? JavaHeap.ReturnObject(jobject, JavaHeap.MethodName(jmethod), JavaHeap.ReturnSignature(jmethod)) : JavaCode.Reference(result);
 		}
 
-		public static void CallVoidMethod(IntPtr jobject, IntPtr jmethod) => Call(jobject, jmethod);
-
-		public static void CallVoidMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => Call(jobject, jmethod);
-
-		public static void CallVoidMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) => Call(jobject, jmethod);
-
-		public static IntPtr CallObjectMethod(IntPtr jobject, IntPtr jmethod) => CallObject(jobject, jmethod);
-
-		public static IntPtr CallObjectMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => CallObject(jobject, jmethod);
-
-		public static IntPtr CallObjectMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) => CallObject(jobject, jmethod);
-
-		public static bool CallBooleanMethod(IntPtr jobject, IntPtr jmethod)
+		static T Call<T>(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) where T : struct
 		{
-			Call(jobject, jmethod);
-			return false;
+			return Call(jobject, jclass, jmethod, parms) is T value ? value : default;
 		}
 
-		public static bool CallBooleanMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => CallBooleanMethod(jobject, jmethod);
+		public static void CallVoidMethod(IntPtr jobject, IntPtr jmethod) => Call(jobject, IntPtr.Zero, jmethod, null);
 
-		public static int CallIntMethod(IntPtr jobject, IntPtr jmethod)
+		public static void CallVoidMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => Call(jobject, IntPtr.Zero, jmethod, parms);
+
+		public static void CallVoidMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms)
 		{
-			Call(jobject, jmethod);
-			return 0;
+			fixed (JValue* p = parms)
+				Call(jobject, IntPtr.Zero, jmethod, p);
 		}
 
-		public static long CallLongMethod(IntPtr jobject, IntPtr jmethod)
+		public static IntPtr CallObjectMethod(IntPtr jobject, IntPtr jmethod) => CallObject(jobject, IntPtr.Zero, jmethod, null);
+
+		public static IntPtr CallObjectMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => CallObject(jobject, IntPtr.Zero, jmethod, parms);
+
+		public static IntPtr CallObjectMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms)
 		{
-			Call(jobject, jmethod);
-			return 0;
+			fixed (JValue* p = parms)
+				return CallObject(jobject, IntPtr.Zero, jmethod, p);
 		}
 
-		public static float CallFloatMethod(IntPtr jobject, IntPtr jmethod)
+		public static bool CallBooleanMethod(IntPtr jobject, IntPtr jmethod) => Call<bool>(jobject, IntPtr.Zero, jmethod, null);
+
+		public static bool CallBooleanMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => Call<bool>(jobject, IntPtr.Zero, jmethod, parms);
+
+		public static int CallIntMethod(IntPtr jobject, IntPtr jmethod) => Call<int>(jobject, IntPtr.Zero, jmethod, null);
+
+		public static long CallLongMethod(IntPtr jobject, IntPtr jmethod) => Call<long>(jobject, IntPtr.Zero, jmethod, null);
+
+		public static float CallFloatMethod(IntPtr jobject, IntPtr jmethod) => Call<float>(jobject, IntPtr.Zero, jmethod, null);
+
+		public static double CallDoubleMethod(IntPtr jobject, IntPtr jmethod) => Call<double>(jobject, IntPtr.Zero, jmethod, null);
+
+		public static void CallNonvirtualVoidMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) => Call(jobject, jclass, jmethod, null);
+
+		public static void CallNonvirtualVoidMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => Call(jobject, jclass, jmethod, parms);
+
+		public static void CallNonvirtualVoidMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms)
 		{
-			Call(jobject, jmethod);
-			return 0;
+			fixed (JValue* p = parms)
+				Call(jobject, jclass, jmethod, p);
 		}
 
-		public static double CallDoubleMethod(IntPtr jobject, IntPtr jmethod)
+		public static IntPtr CallNonvirtualObjectMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) => CallObject(jobject, jclass, jmethod, null);
+
+		public static IntPtr CallNonvirtualObjectMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => CallObject(jobject, jclass, jmethod, parms);
+
+		public static IntPtr CallNonvirtualObjectMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms)
 		{
-			Call(jobject, jmethod);
-			return 0;
+			fixed (JValue* p = parms)
+				return CallObject(jobject, jclass, jmethod, p);
 		}
 
-		public static void CallNonvirtualVoidMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) => Call(jobject, jmethod);
+		public static bool CallNonvirtualBooleanMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) => Call<bool>(jobject, jclass, jmethod, null);
 
-		public static void CallNonvirtualVoidMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => Call(jobject, jmethod);
+		public static bool CallNonvirtualBooleanMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => Call<bool>(jobject, jclass, jmethod, parms);
 
-		public static void CallNonvirtualVoidMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => Call(jobject, jmethod);
+		public static int CallNonvirtualIntMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) => Call<int>(jobject, jclass, jmethod, null);
 
-		public static IntPtr CallNonvirtualObjectMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) => CallObject(jobject, jmethod);
+		public static float CallNonvirtualFloatMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) => Call<float>(jobject, jclass, jmethod, null);
 
-		public static IntPtr CallNonvirtualObjectMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => CallObject(jobject, jmethod);
+		public static double CallNonvirtualDoubleMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) => Call<double>(jobject, jclass, jmethod, null);
 
-		public static IntPtr CallNonvirtualObjectMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => CallObject(jobject, jmethod);
-
-		public static bool CallNonvirtualBooleanMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) => CallBooleanMethod(jobject, jmethod);
-
-		public static bool CallNonvirtualBooleanMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => CallBooleanMethod(jobject, jmethod);
-
-		public static int CallNonvirtualIntMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) => CallIntMethod(jobject, jmethod);
-
-		public static float CallNonvirtualFloatMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) => CallFloatMethod(jobject, jmethod);
-
-		public static double CallNonvirtualDoubleMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) => CallDoubleMethod(jobject, jmethod);
-
-		static void CallStatic(IntPtr jclass, IntPtr jmethod)
+		static object CallStatic(IntPtr jclass, IntPtr jmethod, JValue* parms)
 		{
-			JavaHeap.ClassOf(jclass);
+			return JavaCode.Run(IntPtr.Zero, JavaHeap.ClassOf(jclass).Name, JavaHeap.MethodKey(jmethod), (long*)parms);
 		}
 
-		public static void CallStaticVoidMethod(IntPtr jclass, IntPtr jmethod) => CallStatic(jclass, jmethod);
-
-		public static void CallStaticVoidMethod(IntPtr jclass, IntPtr jmethod, JValue* parms) => CallStatic(jclass, jmethod);
-
-		public static IntPtr CallStaticObjectMethod(IntPtr jclass, IntPtr jmethod)
+		internal static T CallStatic<T>(IntPtr jclass, IntPtr jmethod, JValue* parms) where T : struct
 		{
-			CallStatic(jclass, jmethod);
-			return JavaHeap.ReturnObject(IntPtr.Zero, JavaHeap.MethodName(jmethod), JavaHeap.ReturnSignature(jmethod));
+			return CallStatic(jclass, jmethod, parms) is T value ? value : default;
 		}
 
-		public static IntPtr CallStaticObjectMethod(IntPtr jclass, IntPtr jmethod, JValue* parms) => CallStaticObjectMethod(jclass, jmethod);
+		public static void CallStaticVoidMethod(IntPtr jclass, IntPtr jmethod) => CallStatic(jclass, jmethod, null);
 
-		public static IntPtr CallStaticObjectMethod(IntPtr jclass, IntPtr jmethod, params JValue[] parms) => CallStaticObjectMethod(jclass, jmethod);
+		public static void CallStaticVoidMethod(IntPtr jclass, IntPtr jmethod, JValue* parms) => CallStatic(jclass, jmethod, parms);
+
+		public static IntPtr CallStaticObjectMethod(IntPtr jclass, IntPtr jmethod) => CallStaticObjectMethod(jclass, jmethod, (JValue*)null);
+
+		public static IntPtr CallStaticObjectMethod(IntPtr jclass, IntPtr jmethod, JValue* parms)
+		{
+			object result = CallStatic(jclass, jmethod, parms);
+			return result == JavaCode.None ? JavaHeap.ReturnObject(IntPtr.Zero, JavaHeap.MethodName(jmethod), JavaHeap.ReturnSignature(jmethod)) : JavaCode.Reference(result);
+		}
+
+		public static IntPtr CallStaticObjectMethod(IntPtr jclass, IntPtr jmethod, params JValue[] parms)
+		{
+			fixed (JValue* p = parms)
+				return CallStaticObjectMethod(jclass, jmethod, p);
+		}
 
 		public static bool CallStaticBooleanMethod(IntPtr jclass, IntPtr jmethod, params JValue[] parms)
 		{
-			CallStatic(jclass, jmethod);
-			return false;
+			fixed (JValue* p = parms)
+				return CallStatic<bool>(jclass, jmethod, p);
 		}
 
-		public static int CallStaticIntMethod(IntPtr jclass, IntPtr jmethod)
+		public static int CallStaticIntMethod(IntPtr jclass, IntPtr jmethod) => CallStatic<int>(jclass, jmethod, null);
+
+		public static int CallStaticIntMethod(IntPtr jclass, IntPtr jmethod, params JValue[] parms)
 		{
-			CallStatic(jclass, jmethod);
-			return 0;
+			fixed (JValue* p = parms)
+				return CallStatic<int>(jclass, jmethod, p);
 		}
 
-		public static int CallStaticIntMethod(IntPtr jclass, IntPtr jmethod, params JValue[] parms) => CallStaticIntMethod(jclass, jmethod);
-
-		public static double CallStaticDoubleMethod(IntPtr jclass, IntPtr jmethod)
-		{
-			CallStatic(jclass, jmethod);
-			return 0;
-		}
+		public static double CallStaticDoubleMethod(IntPtr jclass, IntPtr jmethod) => CallStatic<double>(jclass, jmethod, null);
 	}
 }

@@ -1,7 +1,7 @@
 // Stands in for Android.Runtime.JavaCollection and JavaCollection<T>: the bridge between .NET
 // collections and java.util.Collection objects on the device's Java side. A collection read from
-// Java is handed out as a copy of its elements; one passed to Java becomes a new
-// java.util.ArrayList.
+// Java is handed out as a copy of its elements (the Java objects the Java code put in it as their
+// peers); one passed to Java becomes a new java.util.ArrayList.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -22,7 +22,8 @@ namespace Android.Runtime
 				return null;
 			var items = new List<T>(source.Count);
 			foreach (object item in source)
-				items.Add(item == null ? default : (T)item);
+				items.Add(item is JavaHeap.JavaInstance java ? (T)(object)Java.Lang.Object.GetObject(JavaHeap.NewRef(java), JniHandleOwnership.TransferLocalRef, typeof(T))
+					: item == null ? default : (T)item);
 			JavaHeap.Release(handle, transfer);
 			return items;
 		}

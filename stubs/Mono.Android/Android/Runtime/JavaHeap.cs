@@ -1,10 +1,10 @@
 // The Java side of the stand-in device (no Android type stands behind it). No JVM exists here, so
 // this keeps what a JVM would hold for the JNI calls of the bindings: classes by name, method and
 // field ids, objects by handle (the managed peer bound to each, or the Java string, array or
-// collection it holds) and the values of their fields. No Java code runs: a method call answers
-// what the device, with no reader attached, answers: Java's default for the return type (0,
-// false, null), a new empty collection where a java.util collection is returned, and toString()
-// as java.lang.Object implements it.
+// collection it holds) and the values of their fields. The Java code of the reader SDKs runs from
+// JavaCode (a class found is initialised there); any other method call answers Java's default for
+// the return type (0, false, null), a new empty collection where a java.util collection is
+// returned, and toString() as java.lang.Object implements it.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -25,7 +25,8 @@ namespace Android.Runtime
 		internal sealed class JavaInstance
 		{
 			public JavaClass Class;
-			// The Java string, array (managed values) or collection (List<object>) held, if any.
+			// The Java string, array (managed values) or collection (List<object>) held, or the
+			// state the Java code keeps for it (JavaCode), if any.
 			public object Value;
 			public WeakReference<object> Peer;
 			// The handle the bound peer (or, for a class, the runtime) keeps; never deleted by
@@ -141,6 +142,7 @@ namespace Android.Runtime
 					handles.Add(javaClass.Handle, instance);
 					classes.Add(name, javaClass);
 					instance.Class = name == "java/lang/Class" ? javaClass : FindClass("java/lang/Class");
+					JavaCode.Initialize(javaClass);
 				}
 				return javaClass;
 			}
@@ -345,6 +347,8 @@ namespace Android.Runtime
 			var member = MemberOf(fieldId);
 			return member.Name + "." + member.Signature;
 		}
+
+		internal static string MethodKey(IntPtr methodId) => FieldKey(methodId);
 
 		internal static string MethodName(IntPtr methodId)
 		{

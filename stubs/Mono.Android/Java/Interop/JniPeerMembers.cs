@@ -1,7 +1,7 @@
 // Stands in for Java.Interop.JniPeerMembers: the member table through which a binding calls its
 // Java type. Members are named "name.signature" ("getId.()J", "mContext.Landroid/content/Context;").
-// Calls reach the device's Java side, not a JVM: objects and fields are kept, methods run no Java
-// code and return Java's defaults.
+// Calls reach the device's Java side, not a JVM: objects and fields are kept, methods run the Java
+// code the device has (JavaCode), else return Java's defaults.
 using System;
 using Android.Runtime;
 
@@ -57,6 +57,17 @@ namespace Java.Interop
 
 		JavaHeap.JavaClass PeerClass => JavaHeap.ClassOf(JniPeerType.PeerReference.Handle);
 
+		static unsafe object Run(IJavaPeerable self, string encodedMember, JniArgumentValue* parameters)
+		{
+			IntPtr handle = Self(self);
+			return JavaCode.Run(handle, JavaHeap.Get(handle).Class.Name, encodedMember, (long*)parameters);
+		}
+
+		static IntPtr Reference(object result, IntPtr self, string encodedMember)
+		{
+			return result == JavaCode.None ? Returned(self, encodedMember).Handle : JavaCode.Reference(result);
+		}
+
 		public sealed unsafe class JniInstanceMethods
 		{
 			readonly JniPeerMembers members;
@@ -79,40 +90,37 @@ namespace Java.Interop
 
 			public void InvokeVirtualVoidMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
 			{
-				Self(self);
+				Run(self, encodedMember, parameters);
 			}
 
 			public bool InvokeVirtualBooleanMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
 			{
-				Self(self);
-				return false;
+				return Run(self, encodedMember, parameters) is bool value && value;
 			}
 
 			public int InvokeVirtualInt32Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
 			{
-				Self(self);
-				return 0;
+				return Run(self, encodedMember, parameters) is int value ? value : 0;
 			}
 
 			public long InvokeVirtualInt64Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
 			{
-				Self(self);
-				return 0;
+				return Run(self, encodedMember, parameters) is long value ? value : 0;
 			}
 
 			public JniObjectReference InvokeVirtualObjectMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
 			{
-				return Returned(Self(self), encodedMember);
+				return Local(Reference(Run(self, encodedMember, parameters), Self(self), encodedMember));
 			}
 
 			public void InvokeAbstractVoidMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
 			{
-				Self(self);
+				Run(self, encodedMember, parameters);
 			}
 
 			public JniObjectReference InvokeAbstractObjectMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
 			{
-				return Returned(Self(self), encodedMember);
+				return Local(Reference(Run(self, encodedMember, parameters), Self(self), encodedMember));
 			}
 		}
 
@@ -127,19 +135,22 @@ namespace Java.Interop
 
 			public void InvokeVoidMethod(string encodedMember, JniArgumentValue* parameters)
 			{
-				_ = members.PeerClass;
+				Run(encodedMember, parameters);
 			}
 
 			public bool InvokeBooleanMethod(string encodedMember, JniArgumentValue* parameters)
 			{
-				_ = members.PeerClass;
-				return false;
+				return Run(encodedMember, parameters) is bool value && value;
 			}
 
 			public JniObjectReference InvokeObjectMethod(string encodedMember, JniArgumentValue* parameters)
 			{
-				_ = members.PeerClass;
-				return Returned(IntPtr.Zero, encodedMember);
+				return Local(Reference(Run(encodedMember, parameters), IntPtr.Zero, encodedMember));
+			}
+
+			object Run(string encodedMember, JniArgumentValue* parameters)
+			{
+				return JavaCode.Run(IntPtr.Zero, members.PeerClass.Name, encodedMember, (long*)parameters);
 			}
 		}
 

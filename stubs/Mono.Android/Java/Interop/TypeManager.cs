@@ -1,5 +1,6 @@
 // Stands in for Java.Interop.TypeManager: the table from Java class names to managed types that
-// each binding assembly fills through its __TypeRegistrations.
+// each binding assembly fills through its __TypeRegistrations, and, for the classes none names,
+// the runtime's type map of the bound types (their [Register] names).
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -72,7 +73,7 @@ namespace Java.Interop
 			lock (packages)
 			{
 				if (!packages.TryGetValue(javaClass.Substring(0, slash), out lookups))
-					return null;
+					return BoundType(javaClass);
 				lookups = new List<Converter<string, Type>>(lookups);
 			}
 			foreach (var lookup in lookups)
@@ -81,7 +82,30 @@ namespace Java.Interop
 				if (type != null)
 					return type;
 			}
-			return null;
+			return BoundType(javaClass);
+		}
+
+		static readonly Dictionary<string, Type> bound = new Dictionary<string, Type>();
+
+		/// <summary>
+		/// The bound type (of an assembly built against Mono.Android) whose [Register] names the Java
+		/// class, not one marked obsolete, as the runtime's type map has it; null if none.
+		/// </summary>
+		static Type BoundType(string javaClass)
+		{
+			lock (bound)
+			{
+				if (bound.TryGetValue(javaClass, out var known))
+					return known;
+				Type found = null;
+				foreach (var assembly in AppDomain.CurrentDomain.GetAssemblies())
+					if (found == null && !assembly.IsDynamic && (assembly == typeof(TypeManager).Assembly
+						|| Array.Exists(assembly.GetReferencedAssemblies(), a => a.Name == "Mono.Android")))
+						found = Array.Find(assembly.GetTypes(), t => t.GetCustomAttribute<Android.Runtime.RegisterAttribute>(false)?.Name == javaClass
+							&& t.GetCustomAttribute<ObsoleteAttribute>(false) == null);
+				bound.Add(javaClass, found);
+				return found;
+			}
 		}
 	}
 }

@@ -96,9 +96,15 @@ namespace Java.Lang
 			return type.Assembly.GetType(name);
 		}
 
+		/// <summary>
+		/// The Java object's toString().
+		/// </summary>
 		public override string ToString()
 		{
-			return GetType().FullName + "@" + GetHashCode().ToString("x");
+			if (handle == IntPtr.Zero)
+				return GetType().FullName + "@" + GetHashCode().ToString("x");
+			IntPtr toString = JNIEnv.GetMethodID(JNIEnv.FindClass("java/lang/Object"), "toString", "()Ljava/lang/String;");
+			return JNIEnv.GetString(JNIEnv.CallObjectMethod(handle, toString), JniHandleOwnership.TransferLocalRef);
 		}
 
 		public void Dispose()
