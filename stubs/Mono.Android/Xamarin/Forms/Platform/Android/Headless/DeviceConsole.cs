@@ -1,6 +1,7 @@
 // Part of the headless Forms platform of the stand-in device: the console through which a person
 // or a test uses the phone. It takes one command a line (touches, typing, keys, and device events
-// such as BLE advertisements, camera pictures, network and shakes) and answers with the screen.
+// such as BLE advertisements, camera pictures, RFID readers and their tags, network and shakes)
+// and answers with the screen.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -17,6 +18,8 @@ namespace Xamarin.Forms.Platform.Android
 			"commands: show | tap N | type N TEXT | enter N | pick N ROW | answer BUTTON | back | scroll N | pull N\n" +
 			"          wait MS | waitfor TEXT | ble ADDRESS RSSI HEXBYTES | camera IMAGEFILE | network on|off\n" +
 			"          bluetooth on|off | shake | home | open | skip MS | help | quit\n" +
+			"          grokker on [SERIAL [FIRMWARE [BATTERY]]] | grokker off | grokker tag EPC RSSI\n" +
+			"          empower on|off | empower tag DATA RSSI | empower barcode TEXT\n" +
 			"          (N: the number, x:Name or text of an element)";
 
 		/// <summary>
@@ -146,6 +149,10 @@ namespace Xamarin.Forms.Platform.Android
 					return Ble(rest);
 				case "camera":
 					return Camera(Unquote(rest));
+				case "grokker":
+					return Grokker(rest.Split(' ', StringSplitOptions.RemoveEmptyEntries));
+				case "empower":
+					return Empower(rest);
 				case "network":
 					AndroidDevice.SetNetwork(OnOff(rest));
 					return null;
@@ -471,6 +478,56 @@ namespace Xamarin.Forms.Platform.Android
 			if (!AndroidDevice.BluetoothEnabled)
 				return "Bluetooth is off";
 			return AndroidDevice.DeliverBleAdvertisement(parts[0], rssi, record) == 0 ? "no BLE scan is running" : null;
+		}
+
+		/// <summary>
+		/// The Grokker RFID reader: attached (with its serial number, firmware MAJOR.MINOR.BUILD and
+		/// battery percentage), detached, or a tag (EPC in hex) held to it at an RSSI in dBm.
+		/// </summary>
+		static string Grokker(string[] parts)
+		{
+			switch (parts.Length > 0 ? parts[0].ToLowerInvariant() : "")
+			{
+				case "on" when parts.Length <= 4:
+					return JavaGrokker.Attach(parts.Length > 1 ? parts[1] : "GK100001", parts.Length > 2 ? parts[2] : "1.0.0",
+						parts.Length > 3 ? int.Parse(parts[3], CultureInfo.InvariantCulture) : 100);
+				case "off" when parts.Length == 1:
+					return JavaGrokker.Detach();
+				case "tag" when parts.Length == 3:
+					return JavaGrokker.Hold(Hex(parts[1]), double.Parse(parts[2], CultureInfo.InvariantCulture));
+				default:
+					return "grokker on [SERIAL [FIRMWARE [BATTERY]]] | grokker off | grokker tag EPC RSSI";
+			}
+		}
+
+		/// <summary>
+		/// The Empower sled: attached, detached, a tag (its data in hex) held to its RFID reader at an
+		/// RSSI, or a text shown to its barcode scanner.
+		/// </summary>
+		static string Empower(string arguments)
+		{
+			var (verb, rest) = Split(arguments);
+			string[] parts = rest.Split(' ', StringSplitOptions.RemoveEmptyEntries);
+			switch (verb.ToLowerInvariant())
+			{
+				case "on" when rest.Length == 0:
+					return JavaEmpower.Attach();
+				case "off" when rest.Length == 0:
+					return JavaEmpower.Detach();
+				case "tag" when parts.Length == 2:
+					return JavaEmpower.HoldTag(Hex(parts[0]), int.Parse(parts[1], CultureInfo.InvariantCulture));
+				case "barcode" when rest.Length > 0:
+					return JavaEmpower.ReadBarcode(rest);
+				default:
+					return "empower on|off | empower tag DATA RSSI | empower barcode TEXT";
+			}
+		}
+
+		static string Hex(string text)
+		{
+			string hex = text.StartsWith("0x", StringComparison.OrdinalIgnoreCase) ? text.Substring(2) : text;
+			Convert.FromHexString(hex);
+			return hex.ToUpperInvariant();
 		}
 
 		static string Camera(string file)
