@@ -14,7 +14,8 @@ namespace pridetro.Droid
 {
     /// <summary>
     /// Hosts the Forms application. SplashActivity starts it; it registers the platform
-    /// implementations that carry no Dependency attribute and loads App.
+    /// implementations that carry no Dependency attribute, creates the reader singleton and loads
+    /// App.
     /// </summary>
     [Activity(Label = "PrideTro"
          , Icon = "@drawable/ic_app"
@@ -51,6 +52,7 @@ namespace pridetro.Droid
             DependencyService.Register<IQRCodeScanner, QRCodeScanner>();
             DependencyService.Register<IRFIDEmpower, Dependency_Service.RFIDEmpower>();
             DependencyService.Register<IRFIDConnectivity, RfidScanManager>();
+            PrivoTia.Ugi.CreateSingleton();
 
             LoadApplication(new App());
         }
