@@ -139,6 +139,8 @@ public class ReaderTests
         Assert.Contains("modeLabel: \"Mode: Locate\"", phone.Do("tap Locate"));
         Assert.Contains("radio: \"Inventory\" [checked]", phone.Do("tap Inventory"));
         Assert.Contains("readerLabel: \"Reader: Closed\"", phone.Do("tap Check"));
+        phone.Do("grokker on");
+        Assert.Contains("readerLabel: \"Reader: Configured\"", phone.Do("home"));
     }
 }
 
