@@ -180,11 +180,17 @@ public class AttendanceTests
         Assert.Null(server.Received("S12", "sensor events"));
 
         phone.Do("answer OK");
+        phone.Do("tap scanBtn");
+        phone.Ble("0x0100B2D0");
+        phone.Do("tap submitBtn");
+        Assert.Equal(2, phone.Rows("SaveAttendance"));
+
+        phone.Do("answer OK");
         screen = phone.Do("network on");
         Assert.Contains("btnLabel: \"SUBMIT\"", screen);
         Assert.Equal(0, phone.Rows("SaveAttendance"));
-        var sent = server.Received("S12", "sensor events")["m"]["p"]["e"].Single();
-        Assert.Equal("0x0100B2CD", (string)sent["td"]);
+        var sent = server.State("S12")["received"].Where(r => (string)r["what"] == "sensor events").Select(r => (string)r["body"]["m"]["p"]["e"].Single()["td"]);
+        Assert.Equal(new[] { "0x0100B2CD", "0x0100B2D0" }, sent);
         Assert.Equal("offsite", (string)server.Today("P1001")["records"][0]["last_zone"]);
     }
 

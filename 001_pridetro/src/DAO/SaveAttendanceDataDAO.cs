@@ -13,7 +13,7 @@ namespace pridetro.DAO
                 if (!string.IsNullOrEmpty(AttendanceData))
                 {
                     SaveAttendance saveAttendance = new SaveAttendance { AttendanceData = AttendanceData };
-                    await DBHandler.Instance.GetDataBase().InsertOrReplaceAsync(saveAttendance);
+                    await DBHandler.Instance.GetDataBase().InsertAsync(saveAttendance);
                 }
             }
             catch (Exception ex)
