@@ -358,6 +358,8 @@ namespace pridetro
             zoneName.IsVisible = false;
             selectWorker.Text = UIConstants.selectWorker;
             selectZone.Text = UIConstants.selectZone;
+            currentWorker = null;
+            zoneID = null;
             submitButton.IsEnabled = false;
         }
         async void displayAlertOnTagUpload(bool isSuccessful, string displayString)

@@ -126,6 +126,11 @@ public class AttendanceTests
         Assert.Equal(new[] { "0x0100B2CD", "0x0110B2F6" }, manual.Select(e => (string)e["tag"]).OrderBy(t => t));
         Assert.All(manual, e => Assert.Equal("S12.zone.gate", (string)e["zone"]));
         Assert.Equal("S12.zone.gate", (string)server.Today("P1001")["records"][0]["last_zone"]);
+
+        // Bob may enter the gate too, but the submit cleared the zone with its label.
+        phone.Do("answer OK");
+        phone.PickWorker("Bob J Martinez");
+        Assert.Contains("submitButton: \"SUBMIT\" [disabled]", phone.Screen);
     }
 
     [Fact]
