@@ -11,9 +11,9 @@ namespace pridetro
     public class TimerUtil
     {
         /// <summary>
-        /// Starts false, so no refresh runs until a foreground event has been raised at least once.
+        /// Starts true: the dashboard makes its timer only while the app is in the foreground.
         /// </summary>
-        private bool onForeGround;
+        private bool onForeGround = true;
 
         /// <summary>
         /// The event handlers are never unsubscribed, so each instance stays referenced by the

@@ -172,10 +172,8 @@ public class SessionJobsTests
         phone.SignInToDashboard(server, "admin", "admin123");
         server.Admin("event", "S12", new { @object = "P1004", zone = "S12.zone.site", minutes_ago = 1 });
 
-        phone.Do("home");
-        phone.Do("open");
         phone.Do("skip 300000");
-        Assert.Contains("attendanceText: \"" + (int)server.State("S12")["head_count"] + "\"", phone.WaitFor("attendanceText: \"4\""));
+        Assert.Contains("label attendanceText: \"" + (int)server.State("S12")["head_count"] + "\"", phone.WaitFor("attendanceText: \"4\""));
     }
 
     [Fact]
