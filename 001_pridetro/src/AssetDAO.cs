@@ -19,7 +19,7 @@ namespace pridetro
                 addAssets((List<Worker>)values);
             }
         }
-        public async void addAssets(List <Worker> assets)
+        public async Task addAssets(List <Worker> assets)
         {
             try
             {

@@ -21,7 +21,7 @@ namespace pridetro
         /// empty one clears them. Delete and insert share one transaction, so the DBO write and the
         /// controller's write of the same fetch cannot interleave into duplicate rows.
         /// </summary>
-        public async void addCompanyList(List<CompanyDetails> companyList)
+        public async Task addCompanyList(List<CompanyDetails> companyList)
         {
             try
             {

@@ -317,7 +317,7 @@ namespace pridetro
         /// later companies in the list overwrite earlier matches. The Select/ToList is used only
         /// for its side effect.
         /// </summary>
-        private async void AssignCompanyToWorker(List<CompanyDetails> allCompanies)
+        private async Task AssignCompanyToWorker(List<CompanyDetails> allCompanies)
         {
             List<Worker> allworkers = await new WorkerDAO().getAllWorkers();
             foreach (CompanyDetails companydetails in allCompanies)
@@ -328,7 +328,7 @@ namespace pridetro
                     x.company_name = companydetails.name; return x;
                 }).ToList();
             }
-            new WorkerDAO().updateWorkers(allworkers);
+            await new WorkerDAO().updateWorkers(allworkers);
         }
 
         public async Task<List<TradeDetailObject>> getTradeDetails()
@@ -406,14 +406,14 @@ namespace pridetro
                                 if (ZoneList != null)
                                 {
                                     //To ensure Zone is inserted after only custom field.
-                                    new WorkerDAO().updateWorkers(workers);
-                                    new AssetDAO().addAssets(assets);
-                                    new CompanyDAO().addCompanyList(companyList);
-                                    AssignCompanyToWorker(companyList);
-                                    new CustomFieldDAO().addCustomFieldDetails(customFields);
+                                    await new WorkerDAO().updateWorkers(workers);
+                                    await new AssetDAO().addAssets(assets);
+                                    await new CompanyDAO().addCompanyList(companyList);
+                                    await AssignCompanyToWorker(companyList);
+                                    await new CustomFieldDAO().addCustomFieldDetails(customFields);
                                     if (ZoneList.m != null && ZoneList.m.p != null && ZoneList.m.p.Count > 0)
                                     {
-                                        new ZoneDetailsDAO().addZoneDetails(ZoneList);
+                                        await new ZoneDetailsDAO().addZoneDetails(ZoneList);
                                     }
                                     isSuccessful = true;
                                     DependencyService.Get<IUserDefaults>().setWorkerListLastRefreshedTime(DateTime.Now);

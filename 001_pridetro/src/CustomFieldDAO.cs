@@ -21,7 +21,7 @@ namespace pridetro
         /// Replaces the stored fields with the list in one transaction; a null list leaves them
         /// untouched. A repeated id keeps the last entry.
         /// </summary>
-        public async void addCustomFieldDetails(List<CustomFieldObject> customFieldList)
+        public async Task addCustomFieldDetails(List<CustomFieldObject> customFieldList)
         {
             try
             {

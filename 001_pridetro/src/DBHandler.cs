@@ -25,7 +25,8 @@ namespace pridetro {
         public SQLiteAsyncConnection GetDataBase() {
             if (_dataBase == null) {
                 String databaseFilePath = DependencyService.Get<IDatabaseHelper>().createDirectory();
-                _dataBase = new SQLiteAsyncConnection(databaseFilePath.ToString(), true);
+                // Without FullMutex sqlite-net locks the shared connection itself, so concurrent writes queue.
+                _dataBase = new SQLiteAsyncConnection(databaseFilePath.ToString(), SQLiteOpenFlags.ReadWrite | SQLiteOpenFlags.Create, true);
                 // CreateDatabaseSchema is async void and not awaited, so this returns before the
                 // tables exist.
                 CreateDatabaseSchema();

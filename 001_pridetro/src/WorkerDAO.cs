@@ -34,7 +34,7 @@ namespace pridetro
             }
         }
 
-        public async void updateWorkers(List<Worker> workers)
+        public async Task updateWorkers(List<Worker> workers)
         {
             try {
                 await DBHandler.Instance.GetDataBase().DeleteAllAsync<Worker>();

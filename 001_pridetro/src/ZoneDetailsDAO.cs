@@ -17,7 +17,7 @@ namespace pridetro
 			}
 		}
 
-		public async void addZoneDetails(Models.ZoneDetails.ZoneDetails zoneDetails)
+		public async Task addZoneDetails(Models.ZoneDetails.ZoneDetails zoneDetails)
 		{
             try{
                 List<ZoneDetailObject> zoneDetailList = null;

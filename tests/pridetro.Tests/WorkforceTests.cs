@@ -45,6 +45,24 @@ public class WorkforceTests
     }
 
     [Fact]
+    public void PullToRefreshFetchesTheWorkforceAgain()
+    {
+        using var server = new Server();
+        using var phone = new Phone();
+        phone.SignInToDashboard(server, "admin", "admin123");
+        phone.Do("tap workforceBtn");
+        server.Admin("person", "S12", new { first_name = "Zoe", last_name = "Quinn", company = "C3", trade = "Carpentry" });
+
+        // Every pull stores what it fetched before the list reloads.
+        for (int i = 0; i < 3; i++)
+        {
+            phone.Do("pull GroupedView");
+            Assert.Equal(new[] { "Acme Steel: Ann  Lee, Carla  Nguyen", "Bolt Electric: Bob J Martinez, Eve  Ross", "Crane and Co: Dev  Patel, Zoe  Quinn" },
+                Workforce.Groups(phone.WaitFor("Zoe  Quinn")));
+        }
+    }
+
+    [Fact]
     public void WorkerDetailShowsTheWorkerOpensTheLicencePdfAndCallsAndTexts()
     {
         using var server = new Server();
