@@ -1,8 +1,5 @@
-using System.IO.Compression;
 using System.Text.RegularExpressions;
 using Newtonsoft.Json.Linq;
-using ZXing;
-using ZXing.Common;
 
 namespace pridetro.Tests;
 
@@ -31,7 +28,7 @@ public class AttendanceTests
         string scan = phone.WaitFor("AttendanceScanPage");
         Assert.Contains("channelLabel: \"Roof area\"", scan);
         Assert.Contains("scanBtn: \"TAP TO OPEN QR READER\"", scan);
-        Assert.Equal(channels.Count, phone.Rows("ChannelDetailObject"));
+        Assert.Equal(channels.Count, int.Parse(phone.Sql("select count(*) from ChannelDetailObject")));
     }
 
     [Fact]
@@ -181,19 +178,19 @@ public class AttendanceTests
         phone.Do("network off");
         string screen = phone.Do("tap submitBtn");
         Assert.Contains("btnLabel: \"BUFFER\"", screen);
-        Assert.Equal(1, phone.Rows("SaveAttendance"));
+        Assert.Equal(1, int.Parse(phone.Sql("select count(*) from SaveAttendance")));
         Assert.Null(server.Received("S12", "sensor events"));
 
         phone.Do("answer OK");
         phone.Do("tap scanBtn");
         phone.Ble("0x0100B2D0");
         phone.Do("tap submitBtn");
-        Assert.Equal(2, phone.Rows("SaveAttendance"));
+        Assert.Equal(2, int.Parse(phone.Sql("select count(*) from SaveAttendance")));
 
         phone.Do("answer OK");
         screen = phone.Do("network on");
         Assert.Contains("btnLabel: \"SUBMIT\"", screen);
-        Assert.Equal(0, phone.Rows("SaveAttendance"));
+        Assert.Equal(0, int.Parse(phone.Sql("select count(*) from SaveAttendance")));
         var sent = server.State("S12")["received"].Where(r => (string)r["what"] == "sensor events").Select(r => (string)r["body"]["m"]["p"]["e"].Single()["td"]);
         Assert.Equal(new[] { "0x0100B2CD", "0x0100B2D0" }, sent);
         Assert.Equal("offsite", (string)server.Today("P1001")["records"][0]["last_zone"]);
@@ -220,10 +217,10 @@ public class AttendanceTests
         Assert.Contains("stream=content://com.brimeto.pridetro.provider/external_files/com.brimeto.pridetro/ExcelFiles/WorkerReport.csv", screen);
 
         var lines = File.ReadAllLines(file);
-        var fields = phone.CustomFields().Where(f => f.Type != "boolean_group").ToList();
+        var fields = phone.Sql("select group_concat(id) from (select id from CustomFieldObject where field_type != ? order by rowid)", "boolean_group").Split(',').ToList();
         Assert.Equal("Tags,Name,Total Time spent on site (Hr),Title,First Name,Middle Name,Last Name,DOB,Company Name,Trade,Email,"
             + "Mobile Phone,Home Phone,Emergency Phone,Zipcode,Valid From,Valid To,Enable Auto Exit,Last Zone"
-            + string.Concat(fields.Select(f => "," + f.Id.Replace("person_", "Custom ").Replace("_", " "))), lines[0]);
+            + string.Concat(fields.Select(f => "," + f.Replace("person_", "Custom ").Replace("_", " "))), lines[0]);
         // Ann's row: her badges (one quoted field), then name, total time, title, first, middle and
         // last name, date of birth, ..., her custom fields last.
         string badges = "\"0x0100B2CD,0x0110B2F6\",";
@@ -231,8 +228,8 @@ public class AttendanceTests
         var ann = lines[1].Substring(badges.Length).Split(',');
         Assert.Equal(new[] { "Ann  Lee", "", "", "Ann", "", "Lee", "1985-04-12" }, ann.Take(7));
         var custom = ann.Skip(ann.Length - fields.Count).ToArray();
-        Assert.Equal("LIC-4471", custom[fields.FindIndex(f => f.Id == "person_Licence_Number")]);
-        Assert.Equal("Yes", custom[fields.FindIndex(f => f.Id == "person_First_Aid_Trained")]);
+        Assert.Equal("LIC-4471", custom[fields.IndexOf("person_Licence_Number")]);
+        Assert.Equal("Yes", custom[fields.IndexOf("person_First_Aid_Trained")]);
         Assert.Equal("0x99999999", lines[2]);
         Assert.Equal(3, lines.Length);
     }
@@ -368,7 +365,7 @@ public class AttendanceUpdateTests
         Assert.DoesNotContain("Tap to Update", list);
         Assert.Contains("list channelListView: 2 rows", list);
         Assert.DoesNotContain("Main gate exit", list);
-        Assert.Equal(2, phone.Rows("ChannelDetailObject"));
+        Assert.Equal(2, int.Parse(phone.Sql("select count(*) from ChannelDetailObject")));
     }
 }
 
@@ -433,20 +430,6 @@ static class Attendance
         return Regex.Match(screen, @"label: """ + Regex.Escape(caption) + @"""\n(?:.*\n)??\s*\d+\s+label: ""([^""]*)""").Groups[1].Value;
     }
 
-    /// <summary>As Flows.SignInToDashboard, but waits for the EULA or the site list, whichever the sign-in leads to.</summary>
-    public static List<(string Id, string Type)> CustomFields(this Phone phone)
-    {
-        string file = Directory.GetFiles(phone.DataDirectory, "PrideTro.db", SearchOption.AllDirectories).Single();
-        using var db = new SQLite.SQLiteConnection(file, SQLite.SQLiteOpenFlags.ReadOnly);
-        return db.Query<CustomFieldRow>("select id, field_type from CustomFieldObject").Select(r => (r.id, r.field_type)).ToList();
-    }
-
-    sealed class CustomFieldRow
-    {
-        public string id { get; set; }
-        public string field_type { get; set; }
-    }
-
     /// <summary>The last request of the kind the server received for the site, or null.</summary>
     public static JToken Received(this Server server, string site, string kind)
     {
@@ -463,83 +446,5 @@ static class Attendance
     {
         using var http = new HttpClient();
         http.DeleteAsync($"{server.Url}/_admin/{kind}?entity_id={site}&id={id}").Result.EnsureSuccessStatusCode();
-    }
-}
-
-/// <summary>QR codes as PNG files, drawn with ZXing.Net and written by a minimal PNG encoder.</summary>
-static class Qr
-{
-    static readonly string Folder = Directory.CreateTempSubdirectory("pridetro-qr-").FullName;
-
-    public static string Png(string text)
-    {
-        string file = Path.Combine(Folder, Convert.ToHexString(System.Text.Encoding.UTF8.GetBytes(text)) + ".png");
-        if (File.Exists(file))
-            return file;
-        var writer = new BarcodeWriterPixelData { Format = BarcodeFormat.QR_CODE, Options = new EncodingOptions { Width = 200, Height = 200, Margin = 2 } };
-        var image = writer.Write(text);
-        File.WriteAllBytes(file, Encode(image.Pixels, image.Width, image.Height));
-        return file;
-    }
-
-    /// <summary>8-bit RGB, no interlace, every row unfiltered, one zlib IDAT chunk.</summary>
-    static byte[] Encode(byte[] bgra, int width, int height)
-    {
-        var raw = new MemoryStream();
-        for (int y = 0; y < height; y++)
-        {
-            raw.WriteByte(0);
-            for (int x = 0; x < width; x++)
-            {
-                int i = (y * width + x) * 4;
-                raw.Write(new[] { bgra[i + 2], bgra[i + 1], bgra[i] });
-            }
-        }
-        var data = new MemoryStream();
-        using (var zlib = new ZLibStream(data, CompressionLevel.Optimal, true))
-            raw.WriteTo(zlib);
-        var header = new byte[13];
-        BigEndian(header, 0, (uint)width);
-        BigEndian(header, 4, (uint)height);
-        header[8] = 8;
-        header[9] = 2;
-        var png = new MemoryStream();
-        png.Write(new byte[] { 137, 80, 78, 71, 13, 10, 26, 10 });
-        Chunk(png, "IHDR", header);
-        Chunk(png, "IDAT", data.ToArray());
-        Chunk(png, "IEND", Array.Empty<byte>());
-        return png.ToArray();
-    }
-
-    static void Chunk(Stream png, string type, byte[] data)
-    {
-        var length = new byte[4];
-        BigEndian(length, 0, (uint)data.Length);
-        png.Write(length);
-        var body = System.Text.Encoding.ASCII.GetBytes(type).Concat(data).ToArray();
-        png.Write(body);
-        var crc = new byte[4];
-        BigEndian(crc, 0, Crc32(body));
-        png.Write(crc);
-    }
-
-    static uint Crc32(byte[] bytes)
-    {
-        uint crc = 0xFFFFFFFF;
-        foreach (byte b in bytes)
-        {
-            crc ^= b;
-            for (int k = 0; k < 8; k++)
-                crc = (crc & 1) != 0 ? 0xEDB88320 ^ (crc >> 1) : crc >> 1;
-        }
-        return ~crc;
-    }
-
-    static void BigEndian(byte[] buffer, int offset, uint value)
-    {
-        buffer[offset] = (byte)(value >> 24);
-        buffer[offset + 1] = (byte)(value >> 16);
-        buffer[offset + 2] = (byte)(value >> 8);
-        buffer[offset + 3] = (byte)value;
     }
 }

@@ -1,8 +1,12 @@
 global using Xunit;
 using System.Diagnostics;
+using System.IO.Compression;
 using System.Net.Http;
 using System.Text;
+using System.Xml.Linq;
 using Newtonsoft.Json.Linq;
+using ZXing;
+using ZXing.Common;
 
 namespace pridetro.Tests;
 
@@ -165,11 +169,97 @@ static class Flows
         return phone.WaitFor("Onsite Workers");
     }
 
-    /// <summary>Counts the rows of a table in the app's SQLite database on the device.</summary>
-    public static int Rows(this Phone phone, string table)
+    /// <summary>The first column of the first row of a query on the app's SQLite database, its values given as parameters; null when none.</summary>
+    public static string Sql(this Phone phone, string query, params object[] args)
     {
         string file = Directory.GetFiles(phone.DataDirectory, "PrideTro.db", SearchOption.AllDirectories).Single();
         using var db = new SQLite.SQLiteConnection(file, SQLite.SQLiteOpenFlags.ReadOnly);
-        return db.ExecuteScalar<int>("select count(*) from " + table);
+        return db.ExecuteScalar<string>(query, args);
+    }
+
+    /// <summary>A value of the app's shared preferences, as text; null when not set.</summary>
+    public static string Pref(this Phone phone, string key)
+    {
+        string file = Directory.GetFiles(phone.DataDirectory, "*.xml", SearchOption.AllDirectories).Single(f => f.Contains("shared_prefs"));
+        var entry = XDocument.Load(file).Root.Elements().FirstOrDefault(e => (string)e.Attribute("name") == key);
+        return entry == null ? null : (string)entry.Attribute("value") ?? entry.Value;
+    }
+}
+
+/// <summary>QR codes as PNG files, drawn with ZXing.Net and written by a minimal PNG encoder.</summary>
+static class Qr
+{
+    static readonly string Folder = Directory.CreateTempSubdirectory("pridetro-qr-").FullName;
+
+    public static string Png(string text)
+    {
+        string file = Path.Combine(Folder, Convert.ToHexString(System.Text.Encoding.UTF8.GetBytes(text)) + ".png");
+        if (File.Exists(file))
+            return file;
+        var writer = new BarcodeWriterPixelData { Format = BarcodeFormat.QR_CODE, Options = new EncodingOptions { Width = 200, Height = 200, Margin = 2 } };
+        var image = writer.Write(text);
+        File.WriteAllBytes(file, Encode(image.Pixels, image.Width, image.Height));
+        return file;
+    }
+
+    /// <summary>8-bit RGB, no interlace, every row unfiltered, one zlib IDAT chunk.</summary>
+    static byte[] Encode(byte[] bgra, int width, int height)
+    {
+        var raw = new MemoryStream();
+        for (int y = 0; y < height; y++)
+        {
+            raw.WriteByte(0);
+            for (int x = 0; x < width; x++)
+            {
+                int i = (y * width + x) * 4;
+                raw.Write(new[] { bgra[i + 2], bgra[i + 1], bgra[i] });
+            }
+        }
+        var data = new MemoryStream();
+        using (var zlib = new ZLibStream(data, CompressionLevel.Optimal, true))
+            raw.WriteTo(zlib);
+        var header = new byte[13];
+        BigEndian(header, 0, (uint)width);
+        BigEndian(header, 4, (uint)height);
+        header[8] = 8;
+        header[9] = 2;
+        var png = new MemoryStream();
+        png.Write(new byte[] { 137, 80, 78, 71, 13, 10, 26, 10 });
+        Chunk(png, "IHDR", header);
+        Chunk(png, "IDAT", data.ToArray());
+        Chunk(png, "IEND", Array.Empty<byte>());
+        return png.ToArray();
+    }
+
+    static void Chunk(Stream png, string type, byte[] data)
+    {
+        var length = new byte[4];
+        BigEndian(length, 0, (uint)data.Length);
+        png.Write(length);
+        var body = System.Text.Encoding.ASCII.GetBytes(type).Concat(data).ToArray();
+        png.Write(body);
+        var crc = new byte[4];
+        BigEndian(crc, 0, Crc32(body));
+        png.Write(crc);
+    }
+
+    static uint Crc32(byte[] bytes)
+    {
+        uint crc = 0xFFFFFFFF;
+        foreach (byte b in bytes)
+        {
+            crc ^= b;
+            for (int k = 0; k < 8; k++)
+                crc = (crc & 1) != 0 ? 0xEDB88320 ^ (crc >> 1) : crc >> 1;
+        }
+        return ~crc;
+    }
+
+    static void BigEndian(byte[] buffer, int offset, uint value)
+    {
+        buffer[offset] = (byte)(value >> 24);
+        buffer[offset + 1] = (byte)(value >> 16);
+        buffer[offset + 2] = (byte)(value >> 8);
+        buffer[offset + 3] = (byte)value;
     }
 }

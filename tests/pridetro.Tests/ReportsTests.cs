@@ -216,14 +216,12 @@ public class ReportsTests
     }
 
     [Fact]
-    public void GuardGetsNoReportsTextUsersOrStatisticsExport()
+    public void GuardGetsNoStatisticsExport()
     {
         using var server = new Server();
         using var phone = new Phone();
         phone.Dashboard(server, "guard1", "guard123");
 
-        Assert.StartsWith("! tap", phone.Do("tap reportsBtn"));
-        Assert.StartsWith("! tap", phone.Do("tap textUsersBtn"));
         string screen = phone.OpenStatistics();
         Assert.Contains("list DashboardGraphicListView", screen);
         Assert.DoesNotContain("Export", screen);

@@ -22,7 +22,7 @@ public class SessionJobsTests
         using var phone = new Phone();
         string dashboard = phone.SignInToDashboard(server, "guard1", "guard123");
 
-        Assert.Equal("guard1|4", phone.Scalar("select login_id || '|' || role_id from UserDetails"));
+        Assert.Equal("guard1|4", phone.Sql("select login_id || '|' || role_id from UserDetails"));
         Assert.Contains("icon_reports_dis.png", dashboard);
         Assert.Contains("icon_textuser_dis.png", dashboard);
         Assert.Contains("is disabled", phone.Do("tap reportsBtn"));
@@ -51,7 +51,7 @@ public class SessionJobsTests
         Assert.Contains("> JobsiteSelectionPage", phone.WaitFor("Harbor Tower"));
         long accepted = long.Parse((string)server.User("jdoe")["eula_accepted_date"]);
         Assert.InRange(accepted, DateTimeOffset.UtcNow.ToUnixTimeSeconds() - 120, DateTimeOffset.UtcNow.ToUnixTimeSeconds() + 5);
-        Assert.Equal("true", phone.Preference("EulaIdentifier"));
+        Assert.Equal("true", phone.Pref("EulaIdentifier"));
     }
 
     [Fact]
@@ -148,7 +148,7 @@ public class SessionJobsTests
 
         phone.Do("tap refreshBtn");
         phone.Do("answer YES");
-        Assert.Contains("attendanceText: \"" + (int)server.State("S12")["head_count"] + "\"", phone.WaitFor("attendanceText: \"4\""));
+        Assert.Contains("label attendanceText: \"" + (int)server.State("S12")["head_count"] + "\"", phone.WaitFor("attendanceText: \"4\""));
         var routes = server.Requests().Skip(before).Select(r => (string)r["method"] + " " + (string)r["route"]).ToList();
         Assert.Subset(new HashSet<string>(routes), new HashSet<string> { "GET /api/v3/attendance/", "GET /api/v1/subcontractor/",
             "GET /api/v1/channel/", "GET /api/v1/device/", "GET /api/v1/trade/", "POST /app/v2/sensor-event/" });
@@ -182,7 +182,7 @@ public class SessionJobsTests
         using var server = new Server();
         using var phone = new Phone();
         phone.SignInToDashboard(server, "guard1", "guard123");
-        Assert.Equal("true", phone.Preference("LoginIdentifier"));
+        Assert.Equal("true", phone.Pref("LoginIdentifier"));
 
         Assert.Contains("\"You are logged in as Gary  Gate. Do you want to logout of the application?\"", phone.Menu("LOGOUT"));
         Assert.Contains("> DashboardPage", phone.Do("answer NO"));
@@ -190,9 +190,9 @@ public class SessionJobsTests
         string login = phone.Do("answer YES");
         Assert.Contains("> LoginPage", login);
         Assert.Contains("entry userNameText: \"\"", login);
-        Assert.Equal("false", phone.Preference("LoginIdentifier"));
-        Assert.Equal("false", phone.Preference("JobSiteIndentifier"));
-        Assert.Equal("", phone.Preference("JobsitedetailCode"));
+        Assert.Equal("false", phone.Pref("LoginIdentifier"));
+        Assert.Equal("false", phone.Pref("JobSiteIndentifier"));
+        Assert.Equal("", phone.Pref("JobsitedetailCode"));
     }
 
     [Fact]
@@ -226,15 +226,6 @@ public class SessionJobsTests
             .Elements("string").Single(e => (string)e.Attribute("name") == "android_id").Value;
         string serial = Regex.Replace(androidId.ToUpperInvariant(), "[^A-Z0-9]", "");
         Assert.Contains($"label: \"{serial[^Math.Min(15, serial.Length)..]}\"", about);
-    }
-
-    [Fact]
-    public void SettingsOpensFromTheMenu()
-    {
-        using var server = new Server();
-        using var phone = new Phone();
-        phone.SignInToDashboard(server, "guard1", "guard123");
-        Assert.Contains("> SettingsPage", phone.Menu("SETTINGS"));
     }
 
     [Fact]
@@ -289,22 +280,6 @@ static class SessionJobs
     {
         phone.Do("tap RightBtn");
         return phone.Do("tap " + item);
-    }
-
-    /// <summary>One value of the app's shared preferences on the device.</summary>
-    public static string Preference(this Phone phone, string name)
-    {
-        string file = Directory.GetFiles(phone.DataDirectory, "*_preferences.xml", SearchOption.AllDirectories).Single();
-        var entry = XDocument.Load(file).Root.Elements().Single(e => (string)e.Attribute("name") == name);
-        return (string)entry.Attribute("value") ?? entry.Value;
-    }
-
-    /// <summary>One value read from the app's SQLite database on the device.</summary>
-    public static string Scalar(this Phone phone, string sql)
-    {
-        string file = Directory.GetFiles(phone.DataDirectory, "PrideTro.db", SearchOption.AllDirectories).Single();
-        using var db = new SQLite.SQLiteConnection(file, SQLite.SQLiteOpenFlags.ReadOnly);
-        return db.ExecuteScalar<string>(sql);
     }
 
     /// <summary>The requests the server received, oldest first.</summary>

@@ -37,9 +37,9 @@ public class SessionTests
         var state = server.State("S12");
         Assert.Contains("Title: \"Harbor Tower\"", dashboard);
         Assert.Contains($"attendanceText: \"{(int)state["head_count"]}\"", dashboard);
-        Assert.Equal(((Newtonsoft.Json.Linq.JArray)state["persons"]).Count + ((Newtonsoft.Json.Linq.JArray)state["assets"]).Count, phone.Rows("Worker"));
-        Assert.Equal(((Newtonsoft.Json.Linq.JArray)state["companies"]).Count, phone.Rows("CompanyDetails"));
-        Assert.Equal(((Newtonsoft.Json.Linq.JArray)state["zones"]).Count, phone.Rows("ZoneDetailObject"));
-        Assert.True(phone.Rows("CustomFieldObject") > 0);
+        Assert.Equal(((Newtonsoft.Json.Linq.JArray)state["persons"]).Count + ((Newtonsoft.Json.Linq.JArray)state["assets"]).Count, int.Parse(phone.Sql("select count(*) from Worker")));
+        Assert.Equal(((Newtonsoft.Json.Linq.JArray)state["companies"]).Count, int.Parse(phone.Sql("select count(*) from CompanyDetails")));
+        Assert.Equal(((Newtonsoft.Json.Linq.JArray)state["zones"]).Count, int.Parse(phone.Sql("select count(*) from ZoneDetailObject")));
+        Assert.True(int.Parse(phone.Sql("select count(*) from CustomFieldObject")) > 0);
     }
 }

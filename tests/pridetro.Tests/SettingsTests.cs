@@ -179,12 +179,12 @@ public class SettingsTests
         var sent = JObject.Parse((string)beat["body"])["m"]["p"]["e"][0];
         Assert.Equal("Pridetro Mobile version " + phone.AppVersion(), (string)sent["vfw"]);
         Assert.Equal(phone.SerialNumber(), (string)sent["sn"]);
-        Assert.True(phone.Eventually(() => phone.Sql($"select first_name from Worker where id = '{worker}'") == "Zed"
-            && phone.Sql("select channel_id from ChannelDetailObject where channel_id = '7'") == "7"
-            && phone.Sql("select allowedChannel from TagChannel where tagID = '0x0100FE01'") != null
+        Assert.True(phone.Eventually(() => phone.Sql("select first_name from Worker where id = ?", worker) == "Zed"
+            && phone.Sql("select channel_id from ChannelDetailObject where channel_id = ?", "7") == "7"
+            && phone.Sql("select allowedChannel from TagChannel where tagID = ?", "0x0100FE01") != null
             && phone.Pref("WhiteListHashKey") == (string)state["wlh"]));
-        Assert.Equal("Roof Deck", phone.Sql("select group_concat(name) from ZoneDetailObject where id = 'S12.zone.roof'"));
-        Assert.Equal("Basement", phone.Sql($"select name from ZoneDetailObject where id = '{zone}'"));
+        Assert.Equal("Roof Deck", phone.Sql("select group_concat(name) from ZoneDetailObject where id = ?", "S12.zone.roof"));
+        Assert.Equal("Basement", phone.Sql("select name from ZoneDetailObject where id = ?", zone));
         Assert.Equal((string)state["info_hash"], phone.Pref("InfoHashKey"));
         string updated = phone.Do("tap \"Tap to Update\"");
         Assert.Contains("\"Zed  Quill | Forklifting\"", updated);
@@ -197,7 +197,7 @@ public class SettingsTests
         using var server = new Server();
         using var phone = new Phone();
         phone.SignIn(server);
-        Assert.NotNull(phone.Sql("select tagID from TagChannel where tagID = '0x0100B2D0'"));
+        Assert.NotNull(phone.Sql("select tagID from TagChannel where tagID = ?", "0x0100B2D0"));
 
         server.Remove("person", "S12", "P1002");
         server.Remove("zone", "S12", "S12.zone.roof");
@@ -205,10 +205,10 @@ public class SettingsTests
         phone.Do("skip 60000");
 
         string wlh = (string)server.State("S12")["wlh"];
-        Assert.True(phone.Eventually(() => phone.Sql("select count(*) from Worker where id = 'P1002'") == "0"
-            && phone.Sql("select count(*) from TagChannel where tagID = '0x0100B2D0'") == "0"
+        Assert.True(phone.Eventually(() => phone.Sql("select count(*) from Worker where id = ?", "P1002") == "0"
+            && phone.Sql("select count(*) from TagChannel where tagID = ?", "0x0100B2D0") == "0"
             && phone.Pref("WhiteListHashKey") == wlh));
-        Assert.Equal("0|0", phone.Sql("select (select count(*) from ZoneDetailObject where id = 'S12.zone.roof') || '|' || (select count(*) from ChannelDetailObject where channel_id = '3')"));
+        Assert.Equal("0|0", phone.Sql("select (select count(*) from ZoneDetailObject where id = ?) || '|' || (select count(*) from ChannelDetailObject where channel_id = ?)", "S12.zone.roof", "3"));
     }
 
     [Fact]
@@ -287,22 +287,6 @@ static class SettingsFlows
         phone.Do("tap RightBtn");
         string screen = phone.Do("tap SETTINGS");
         return tab == null ? screen : phone.Do("tap " + tab);
-    }
-
-    /// <summary>A value of the app's shared preferences, as text; null when not set.</summary>
-    public static string Pref(this Phone phone, string key)
-    {
-        string file = Directory.GetFiles(phone.DataDirectory, "*.xml", SearchOption.AllDirectories).Single(f => f.Contains("shared_prefs"));
-        var entry = XDocument.Load(file).Root.Elements().FirstOrDefault(e => (string)e.Attribute("name") == key);
-        return entry == null ? null : (string)entry.Attribute("value") ?? entry.Value;
-    }
-
-    /// <summary>The first column of the first row of a query on the app's SQLite database; null when none.</summary>
-    public static string Sql(this Phone phone, string query)
-    {
-        string file = Directory.GetFiles(phone.DataDirectory, "PrideTro.db", SearchOption.AllDirectories).Single();
-        using var db = new SQLite.SQLiteConnection(file, SQLite.SQLiteOpenFlags.ReadOnly);
-        return db.ExecuteScalar<string>(query);
     }
 
     /// <summary>Database writes run off the main thread after the device settled: waits up to 5 s for them.</summary>

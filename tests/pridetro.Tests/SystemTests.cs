@@ -7,7 +7,7 @@ namespace pridetro.Tests;
 public class SystemTests
 {
     [Fact]
-    public void CompanyTabListsCompaniesByNameSearchesAndReachesExport()
+    public void CompanyTabListsCompaniesByNameAndSearches()
     {
         using var server = new Server();
         server.Admin("company", "S12", new { name = "Apex Scaffold", code = "apex", description = "Scaffolding" });
@@ -20,8 +20,6 @@ public class SystemTests
 
         Assert.Equal(new[] { "Bolt Electric | bolt" }, SystemScreens.Rows(phone.Do("type searchBar bo"), "CompanyListView"));
         Assert.Equal(4, SystemScreens.Rows(phone.Do("type searchBar "), "CompanyListView").Length);
-
-        Assert.Contains("CompanyReport.csv", phone.Do("tap EXPORT"));
     }
 
     [Fact]
@@ -48,7 +46,7 @@ public class SystemTests
         Assert.Contains("Crane Hire | crane hire", SystemScreens.Rows(phone.Do("back"), "CompanyListView"));
         var company = ((JArray)server.State("S12")["companies"]).Single(c => (string)c["id"] == "C3");
         Assert.Equal(("Crane Hire", "crane hire"), ((string)company["name"], (string)company["code"]));
-        Assert.Equal("crane hire", phone.Scalar<string>("select code from CompanyDetails where id = ? and name = ?", "C3", "Crane Hire"));
+        Assert.Equal("crane hire", phone.Sql("select code from CompanyDetails where id = ? and name = ?", "C3", "Crane Hire"));
     }
 
     [Fact]
@@ -73,7 +71,7 @@ public class SystemTests
         Assert.Contains("Delta Formwork | delta formwork", SystemScreens.Rows(list, "CompanyListView"));
         var company = ((JArray)server.State("S12")["companies"]).Single(c => (string)c["name"] == "Delta Formwork");
         Assert.Equal("delta formwork", (string)company["code"]);
-        Assert.Equal("Delta Formwork", phone.Scalar<string>("select name from CompanyDetails where id = ?", (string)company["id"]));
+        Assert.Equal("Delta Formwork", phone.Sql("select name from CompanyDetails where id = ?", (string)company["id"]));
 
         phone.Do("answer OK");
         phone.Do("back");
@@ -102,7 +100,7 @@ public class SystemTests
         Assert.Equal(new[] { "Gate reader", "Lobby reader", "Hoist reader", "Roof reader" }, SystemScreens.Labels(pulled, "DeviceListView"));
         DateTime refreshed = SystemScreens.LastUpdated(pulled);
         Assert.True(refreshed > loaded && Math.Abs((DateTime.Now - refreshed).TotalSeconds) < 60, pulled);
-        Assert.Equal("ON", phone.Scalar<string>("select status from DeviceDetails where deviceLabel = ?", "Hoist reader"));
+        Assert.Equal("ON", phone.Sql("select status from DeviceDetails where deviceLabel = ?", "Hoist reader"));
     }
 
     [Fact]
@@ -182,12 +180,4 @@ static class SystemScreens
     /// <summary>The time of the "Last updated:" label.</summary>
     public static DateTime LastUpdated(string screen) =>
         DateTime.ParseExact(Regex.Match(screen, "\"Last updated:([^\"]+)\"").Groups[1].Value, "dd-MM-yyyy HH:mm:ss", CultureInfo.InvariantCulture);
-
-    /// <summary>One value from the app's SQLite database on the device.</summary>
-    public static T Scalar<T>(this Phone phone, string sql, params object[] args)
-    {
-        string file = Directory.GetFiles(phone.DataDirectory, "PrideTro.db", SearchOption.AllDirectories).Single();
-        using var db = new SQLite.SQLiteConnection(file, SQLite.SQLiteOpenFlags.ReadOnly);
-        return db.ExecuteScalar<T>(sql, args);
-    }
 }

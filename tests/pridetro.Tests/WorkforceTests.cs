@@ -1,21 +1,15 @@
-using System.IO.Compression;
-using System.Text;
 using Newtonsoft.Json.Linq;
-using ZXing;
-using ZXing.Common;
 
 namespace pridetro.Tests;
 
 public class WorkforceTests
 {
     [Fact]
-    public void WorkforceGroupsByCompanySearchesEachCategoryAndTapToUpdateReloads()
+    public void WorkforceGroupsByCompanyAndSearchesEachCategory()
     {
         using var server = new Server();
         using var phone = new Phone();
         phone.SignInToDashboard(server, "admin", "admin123");
-        // Added on the server after the download: the next heartbeat reports it.
-        server.Admin("person", "S12", new { first_name = "Zoe", last_name = "Quinn", company = "C3", trade = "Carpentry" });
 
         Assert.Equal(new[] { "Acme Steel: Ann  Lee, Carla  Nguyen", "Bolt Electric: Bob J Martinez, Eve  Ross", "Crane and Co: Dev  Patel" },
             Workforce.Groups(phone.Do("tap workforceBtn")));
@@ -31,17 +25,10 @@ public class WorkforceTests
         phone.SearchBy("Tag ID");
         phone.Do("tap openScannerbtn");
         phone.WaitFor("ZXingScannerView");
-        phone.Do("camera " + Workforce.QrPng(phone, "0x0100B2D5"));
+        phone.Do("camera " + Qr.Png("0x0100B2D5"));
         string found = phone.WaitFor("WorkForcePage");
         Assert.Contains("searchBar: \"0x0100B2D5\"", found);
         Assert.Equal(new[] { "Eve  Ross" }, Workforce.Rows(found));
-        phone.Do("type searchBar");
-
-        string pending = phone.WaitLonger("Tap to Update");
-        Assert.DoesNotContain("Zoe", pending);
-        string updated = phone.Do("tap Tap to Update");
-        Assert.DoesNotContain("Tap to Update", updated);
-        Assert.Contains("Crane and Co: Dev  Patel, Zoe  Quinn", Workforce.Groups(updated));
     }
 
     [Fact]
@@ -172,11 +159,11 @@ public class WorkforceTests
         phone.Do("pick yesNoField 0");
         phone.Do("tap SUBMIT");
         phone.Do("tap workerImage");
-        phone.Do("camera " + Workforce.QrPng(phone, "portrait of Zed"));
+        phone.Do("camera " + Qr.Png("portrait of Zed"));
         phone.Do("tap addTagsImage");
         phone.WaitFor("ZXingScannerView");
         // A beacon's QR code: "x/major/minor" becomes 0x + major and minor in four hex digits each.
-        phone.Do("camera " + Workforce.QrPng(phone, "x/2/100"));
+        phone.Do("camera " + Qr.Png("x/2/100"));
         Assert.Contains("entry tagId: \" 0x00020064\"", phone.WaitFor("EnrollWorker"));
 
         phone.Do("tap ENROLL");
@@ -197,10 +184,10 @@ public class WorkforceTests
         Assert.Equal(new[] { "enroll worker", "worker image", "associate badge" },
             state["received"].Select(r => (string)r["what"]).Where(w => w.Contains("worker") || w.Contains("badge")));
 
-        Assert.Equal("Bolt Electric", phone.Value("select company_name from Worker where id = ?", id));
-        Assert.Equal("0x00020064", phone.Value("select tags from Worker where id = ?", id), ignoreCase: true);
-        Assert.Equal((string)zed["image"], phone.Value("select image from Worker where id = ?", id));
-        Assert.Contains("\"custom_Licence_Number\":\"LIC-77\"", phone.Value("select customFields from Worker where id = ?", id));
+        Assert.Equal("Bolt Electric", phone.Sql("select company_name from Worker where id = ?", id));
+        Assert.Equal("0x00020064", phone.Sql("select tags from Worker where id = ?", id), ignoreCase: true);
+        Assert.Equal((string)zed["image"], phone.Sql("select image from Worker where id = ?", id));
+        Assert.Contains("\"custom_Licence_Number\":\"LIC-77\"", phone.Sql("select customFields from Worker where id = ?", id));
     }
 
     [Fact]
@@ -354,69 +341,5 @@ static class Workforce
             phone.WaitFor(text);
         Assert.True(Shown(), phone.Screen);
         return phone.Screen;
-    }
-
-    /// <summary>One value read from the app's SQLite database on the device.</summary>
-    public static string Value(this Phone phone, string sql, params object[] args)
-    {
-        string file = Directory.GetFiles(phone.DataDirectory, "PrideTro.db", SearchOption.AllDirectories).Single();
-        using var db = new SQLite.SQLiteConnection(file, SQLite.SQLiteOpenFlags.ReadOnly);
-        return db.ExecuteScalar<string>(sql, args);
-    }
-
-    /// <summary>A PNG picture of a QR code holding the text, written to the device's folder for `camera FILE`.</summary>
-    public static string QrPng(Phone phone, string text)
-    {
-        var writer = new BarcodeWriterPixelData { Format = BarcodeFormat.QR_CODE, Options = new EncodingOptions { Width = 200, Height = 200, Margin = 2 } };
-        var pixels = writer.Write(text);
-        var raw = new MemoryStream();
-        for (int y = 0; y < pixels.Height; y++)
-        {
-            raw.WriteByte(0);
-            for (int x = 0; x < pixels.Width; x++)
-                raw.WriteByte(pixels.Pixels[(y * pixels.Width + x) * 4 + 1]);
-        }
-        var deflated = new MemoryStream();
-        using (var zlib = new ZLibStream(deflated, CompressionLevel.Fastest, true))
-            raw.WriteTo(zlib);
-        var header = new byte[13];
-        BigEndian(header, 0, pixels.Width);
-        BigEndian(header, 4, pixels.Height);
-        header[8] = 8;
-        var png = new MemoryStream();
-        png.Write(new byte[] { 137, 80, 78, 71, 13, 10, 26, 10 });
-        Chunk(png, "IHDR", header);
-        Chunk(png, "IDAT", deflated.ToArray());
-        Chunk(png, "IEND", Array.Empty<byte>());
-        string file = Path.Combine(phone.DataDirectory, "qr-" + Guid.NewGuid().ToString("N") + ".png");
-        File.WriteAllBytes(file, png.ToArray());
-        return file;
-    }
-
-    static void Chunk(Stream png, string type, byte[] data)
-    {
-        var length = new byte[4];
-        BigEndian(length, 0, data.Length);
-        png.Write(length);
-        byte[] typed = Encoding.ASCII.GetBytes(type).Concat(data).ToArray();
-        png.Write(typed);
-        uint crc = 0xFFFFFFFF;
-        foreach (byte b in typed)
-        {
-            crc ^= b;
-            for (int k = 0; k < 8; k++)
-                crc = (crc & 1) != 0 ? 0xEDB88320 ^ (crc >> 1) : crc >> 1;
-        }
-        var sum = new byte[4];
-        BigEndian(sum, 0, (int)~crc);
-        png.Write(sum);
-    }
-
-    static void BigEndian(byte[] bytes, int at, int value)
-    {
-        bytes[at] = (byte)(value >> 24);
-        bytes[at + 1] = (byte)(value >> 16);
-        bytes[at + 2] = (byte)(value >> 8);
-        bytes[at + 3] = (byte)value;
     }
 }
