@@ -1,7 +1,7 @@
 // Stands in for Android.Runtime.JNIEnv of Mono.Android: the JNI calls of the bindings, as they
 // call them. They reach the device's Java side (JavaHeap), not a JVM: objects, strings, arrays
-// and fields are kept; methods run the Java code the device has (JavaCode, JavaHeap.RunVoid), else
-// return Java's defaults.
+// and fields are kept; methods run the Java code the device has (JavaCode), else return Java's
+// defaults.
 using System;
 
 namespace Android.Runtime
@@ -195,16 +195,13 @@ namespace Android.Runtime
 			return JavaHeap.ObjectField(JavaHeap.GetStaticField(JavaHeap.ClassOf(jclass), JavaHeap.FieldKey(jfieldID)));
 		}
 
-		// Methods: the Java code the device has for a method runs (JavaCode: the reader SDKs; JavaHeap.RunVoid:
-		// their views); any other method answers Java's default for its return type.
+		// Methods: the Java code the device has for a method runs (JavaCode: the reader SDKs); any
+		// other method answers Java's default for its return type.
 
 		static object Call(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms)
 		{
 			var instance = JavaHeap.Get(jobject) ?? throw new Java.Lang.NullPointerException("Attempt to invoke a method on a null object reference");
-			object result = JavaCode.Run(jobject, jclass == IntPtr.Zero ? instance.Class.Name : JavaHeap.ClassOf(jclass).Name, JavaHeap.MethodKey(jmethod), (long*)parms);
-			if (result == JavaCode.None && parms != null)
-				JavaHeap.RunVoid(jobject, jmethod, parms);
-			return result;
+			return JavaCode.Run(jobject, jclass == IntPtr.Zero ? instance.Class.Name : JavaHeap.ClassOf(jclass).Name, JavaHeap.MethodKey(jmethod), (long*)parms);
 		}
 
 		static IntPtr CallObject(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms)

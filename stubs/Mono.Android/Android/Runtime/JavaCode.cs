@@ -1,6 +1,7 @@
 // The Java code of the stand-in device's Java side (no Android type stands behind it): the methods
 // of the Java classes whose behaviour the device keeps, the members of the two reader SDKs that the
-// app calls (JavaGrokker.cs, JavaEmpower.cs). A class gets its static fields when it is first
+// app calls (JavaGrokker.cs, JavaEmpower.cs) and the title bar and footer views of the first
+// (JavaViews.cs). A class gets its static fields when it is first
 // found, as a JVM initialises a class; its methods run when the bindings call them through JNIEnv
 // or JniPeerMembers. Every other Java method answers Java's default (JavaHeap). The Java code calls
 // back into the app's objects (delegates, callbacks) on the main thread, through the managed
@@ -38,6 +39,7 @@ namespace Android.Runtime
 		{
 			JavaGrokker.Define();
 			JavaEmpower.Define();
+			JavaViews.Define();
 		}
 
 		/// <summary>

@@ -2,10 +2,9 @@
 // this keeps what a JVM would hold for the JNI calls of the bindings: classes by name, method and
 // field ids, objects by handle (the managed peer bound to each, or the Java string, array or
 // collection it holds) and the values of their fields. The Java code of the reader SDKs runs from
-// JavaCode (a class found is initialised there), that of their title bar and footer views from
-// JavaViews; any other method call answers Java's default for the return type (0, false, null), a
-// new empty collection where a java.util collection is returned, and toString() as
-// java.lang.Object implements it.
+// JavaCode (a class found is initialised there); any other method call answers Java's default for
+// the return type (0, false, null), a new empty collection where a java.util collection is
+// returned, and toString() as java.lang.Object implements it.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -364,15 +363,6 @@ namespace Android.Runtime
 		internal static string ReturnType(string signature)
 		{
 			return signature.Substring(signature.LastIndexOf(')') + 1);
-		}
-
-		/// <summary>
-		/// Runs the Java code the device has for a void method: that of the reader SDK's views.
-		/// </summary>
-		internal static unsafe void RunVoid(IntPtr self, IntPtr methodId, JValue* args)
-		{
-			var member = MemberOf(methodId);
-			JavaViews.Run(Managed(self), member.Class.Name, member.Name, args);
 		}
 
 		static readonly string[] CollectionTypes =

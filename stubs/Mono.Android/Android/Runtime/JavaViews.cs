@@ -3,14 +3,13 @@
 // only. As those views do, they keep the title and the footer's left, centre and right button
 // titles and actions set on them and show them as child views: the title as a text view, each
 // footer button that has a title as a button whose click runs the Runnable handed over.
-using System;
 using System.Runtime.CompilerServices;
 using Android.Views;
 using Android.Widget;
 
 namespace Android.Runtime
 {
-	internal static unsafe class JavaViews
+	internal static class JavaViews
 	{
 		sealed class Footer
 		{
@@ -23,38 +22,26 @@ namespace Android.Runtime
 		static readonly ConditionalWeakTable<ViewGroup, Footer> footers = new ConditionalWeakTable<ViewGroup, Footer>();
 
 		/// <summary>
-		/// Runs the view's Java method; self is the view's managed peer.
+		/// Gives JavaCode the views' methods; self's managed peer is the view.
 		/// </summary>
-		internal static void Run(object self, string className, string name, JValue* args)
+		internal static void Define()
 		{
-			if (!(self is ViewGroup view))
-				return;
-			switch (className + "." + name)
-			{
-				case "com/dratanex/api/VeldariaTitleView.setTheTitle":
-					SetTitle(view, (string)Argument(args, 0));
-					break;
-				case "com/dratanex/api/VeldariaFooterView.setLeft":
-					SetButton(view, 0, (string)Argument(args, 0), Argument(args, 1) as Java.Lang.IRunnable);
-					break;
-				case "com/dratanex/api/VeldariaFooterView.setCenter":
-					SetButton(view, 1, (string)Argument(args, 0), Argument(args, 1) as Java.Lang.IRunnable);
-					break;
-				case "com/dratanex/api/VeldariaFooterView.setRight":
-					SetButton(view, 2, (string)Argument(args, 0), Argument(args, 1) as Java.Lang.IRunnable);
-					break;
-			}
+			const string TitleAndAction = "(Ljava/lang/String;Ljava/lang/Runnable;)V";
+			JavaCode.Define("com/dratanex/api/VeldariaTitleView", null, null,
+				("setTheTitle.(Ljava/lang/String;)V", (self, args) => SetTitle(View(self), Text(args[0]))));
+			JavaCode.Define("com/dratanex/api/VeldariaFooterView", null, null,
+				("setLeft." + TitleAndAction, (self, args) => SetButton(View(self), 0, Text(args[0]), Action(args[1]))),
+				("setCenter." + TitleAndAction, (self, args) => SetButton(View(self), 1, Text(args[0]), Action(args[1]))),
+				("setRight." + TitleAndAction, (self, args) => SetButton(View(self), 2, Text(args[0]), Action(args[1]))));
 		}
 
-		/// <summary>
-		/// What an object argument stands for: the Java string, or the peer of the object.
-		/// </summary>
-		static object Argument(JValue* args, int index)
-		{
-			return JavaHeap.Managed(*(IntPtr*)(args + index));
-		}
+		static ViewGroup View(JavaHeap.JavaInstance self) => (ViewGroup)JavaCode.Peer(self);
 
-		static void SetTitle(ViewGroup view, string title)
+		static string Text(object argument) => (string)JavaCode.Peer((JavaHeap.JavaInstance)argument);
+
+		static Java.Lang.IRunnable Action(object argument) => JavaCode.Peer((JavaHeap.JavaInstance)argument) as Java.Lang.IRunnable;
+
+		static object SetTitle(ViewGroup view, string title)
 		{
 			if (!titles.TryGetValue(view, out var text))
 			{
@@ -62,9 +49,10 @@ namespace Android.Runtime
 				view.AddView(text);
 			}
 			text.Text = title;
+			return null;
 		}
 
-		static void SetButton(ViewGroup view, int slot, string title, Java.Lang.IRunnable action)
+		static object SetButton(ViewGroup view, int slot, string title, Java.Lang.IRunnable action)
 		{
 			var footer = footers.GetValue(view, _ => new Footer());
 			footer.Actions[slot] = action;
@@ -79,6 +67,7 @@ namespace Android.Runtime
 			foreach (var button in footer.Buttons)
 				if (button?.Text != null)
 					view.AddView(button);
+			return null;
 		}
 	}
 }
