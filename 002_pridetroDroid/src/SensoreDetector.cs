@@ -22,7 +22,8 @@ namespace pridetro.Droid
         const int ShakeDetectionTimeLapse = 200;
         const double ShakeThreshold = 500;
         bool isLoggerOpened;
-        bool isInForeground;
+        // Starts true: the detector is made only for a page being shown.
+        bool isInForeground = true;
 
         private static SensoreDetector sensorDetector;
         private double continuousShakeTime = 4;

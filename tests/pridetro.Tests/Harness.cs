@@ -74,7 +74,8 @@ sealed class Server : IDisposable
 /// </summary>
 sealed class Phone : IDisposable
 {
-    readonly Process process;
+    Process process;
+    readonly string app;
     public string DataDirectory { get; }
     public string Screen { get; private set; }
 
@@ -82,6 +83,21 @@ sealed class Phone : IDisposable
     public Phone(string app = null)
     {
         DataDirectory = Directory.CreateTempSubdirectory("pridetro-device-").FullName;
+        this.app = app;
+        Boot();
+    }
+
+    /// <summary>Ends the device and boots it again on the same data folder.</summary>
+    public void Restart()
+    {
+        Do("quit");
+        process.WaitForExit();
+        process.Dispose();
+        Boot();
+    }
+
+    void Boot()
+    {
         var info = new ProcessStartInfo("dotnet")
         {
             RedirectStandardInput = true, RedirectStandardOutput = true, RedirectStandardError = true, UseShellExecute = false,

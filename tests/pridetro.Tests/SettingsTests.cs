@@ -264,6 +264,18 @@ public class SettingsTests
         string shaken = phone.Do("shake");
         Assert.Matches("\\[intent chooser \"Send e-mail\": android.intent.action.SEND text/plain subject=\"PrideTro Mobile Log Files\".* stream=content://com.brimeto.pridetro.provider/.*/Logs/application.log", shaken);
     }
+
+    [Fact]
+    public void ShakingMailsTheLogFileWhenTheAppStartsSignedIn()
+    {
+        using var server = new Server();
+        using var phone = new Phone();
+        phone.SignIn(server);
+
+        phone.Restart();
+        Assert.Contains("DashboardPage", phone.WaitFor("Onsite Workers"));
+        Assert.Contains("[intent chooser \"Send e-mail\"", phone.Do("shake"));
+    }
 }
 
 /// <summary>Settings, profile and heartbeat steps and what the device and server hold.</summary>
