@@ -41,7 +41,7 @@ namespace pridetro
         }
 
         /// <summary>
-        /// Caller cannot await this; insert failures are only logged.
+        /// Insert failures are only logged.
         /// </summary>
         public async Task addCompany(CompanyDetails company)
         {
