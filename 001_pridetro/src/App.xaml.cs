@@ -33,6 +33,7 @@ namespace pridetro
         public static bool IsTagSubmittedWithoutInternet { get; set; }
         public static CrewScanAPIManager CrewScanManager { get; set; }
         public static App ApplicationInstance { get; private set; }
+        private static bool isSubmittingKioskOfflineData;
 
 
 
@@ -238,7 +239,19 @@ namespace pridetro
                 {
                     CheckAPIData(kioskLocalDB);
                 }
-                await SubmitKioskOfflineData(kioskLocalDB);
+                // Only one submission of the stored tags runs at a time; later polls skip it.
+                if (!isSubmittingKioskOfflineData)
+                {
+                    isSubmittingKioskOfflineData = true;
+                    try
+                    {
+                        await SubmitKioskOfflineData(kioskLocalDB);
+                    }
+                    finally
+                    {
+                        isSubmittingKioskOfflineData = false;
+                    }
+                }
             }
         }
 
