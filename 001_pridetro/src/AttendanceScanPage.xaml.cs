@@ -52,21 +52,7 @@ namespace pridetro
             scanBtnTap.Tapped += (sender, e) => OnScanClicked();
             scanBtn.GestureRecognizers.Add(scanBtnTap);
 
-            // These handlers are attached on every construction and never detached, so each page
-            // instance stays subscribed to the App events.
-            App.IsInbackground += (sender, e) =>
-            {
-                // The flag suppresses the "ScanDisconnected" alert while the app is in the
-                // background, and scanning is stopped so it does not continue unseen.
-                IsAppBackground = true;
-                viewModel.StopScanning();
-
-            };
-
-            App.IsInforeground += (sender, e) =>
-            {
-                IsAppBackground = false;
-            };
+            // The App event handlers are attached in OnAppearing and detached in OnDisappearing.
 
             // The stored mode is parsed by enum name. A null value or a name that fails to parse
             // leaves selectedScanMode at the enum default, and that default is passed to
@@ -94,6 +80,19 @@ namespace pridetro
             {
                 submitBtn.btnLabel.Text = UIConstants.submitBtnText;
             });
+        }
+
+        private void OnAppInBackground(object sender, EventArgs e)
+        {
+            // The flag suppresses the "ScanDisconnected" alert while the app is in the
+            // background, and scanning is stopped so it does not continue unseen.
+            IsAppBackground = true;
+            viewModel.StopScanning();
+        }
+
+        private void OnAppInForeground(object sender, EventArgs e)
+        {
+            IsAppBackground = false;
         }
 
         public void HandleShowBtnClick(object sender, EventArgs e)
@@ -467,6 +466,8 @@ namespace pridetro
         protected override void OnAppearing()
         {
             base.OnAppearing();
+            App.IsInbackground += OnAppInBackground;
+            App.IsInforeground += OnAppInForeground;
             DependencyService.Get<IAudio>().init();
             MessagingCenter.Subscribe<App>(this, Constants.OFFLINE_ONLINE, (args) =>
             {
@@ -562,6 +563,8 @@ namespace pridetro
         protected override void OnDisappearing()
         {
             base.OnDisappearing();
+            App.IsInbackground -= OnAppInBackground;
+            App.IsInforeground -= OnAppInForeground;
             MessagingCenter.Unsubscribe<CustomScannedDeviceCell, string>(this, "DeleteScannedItem");
             MessagingCenter.Unsubscribe<AttendanceScanViewModel>(this, "ScanDisconnected");
             MessagingCenter.Unsubscribe<ScanManager>(this, "OpenPageForAttendance");
