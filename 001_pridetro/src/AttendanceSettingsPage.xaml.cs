@@ -18,6 +18,7 @@ namespace pridetro
         string defaultScanTime;
         bool shouldLimitScanningRange;
         bool isRegistered;
+        bool batteryTimerPending;
         /// <summary>
         /// Seconds between battery refreshes: 10 while no usable reading has arrived, 60 once a
         /// positive level is received.
@@ -62,8 +63,8 @@ namespace pridetro
         }
 
         /// <summary>
-        /// Schedules one refresh after the current interval. The timer callback returns true, so
-        /// Device.StartTimer keeps firing it; later ticks do nothing once the stopwatch is stopped.
+        /// Schedules one refresh after the current interval. The timer callback returns false, so
+        /// Device.StartTimer fires it once; it does nothing if the stopwatch is stopped by then.
         /// </summary>
         private void GetBatteryInfo()
         {
@@ -71,10 +72,12 @@ namespace pridetro
             {
                 stopWatch.Start();
             }
+            batteryTimerPending = true;
             Device.StartTimer(TimeSpan.FromSeconds(BATTERY_UPDATE_INTERVAL), () =>
             {
+                batteryTimerPending = false;
                 StartBatteryTimer();
-                return true;
+                return false;
             });
         }
 
@@ -159,6 +162,10 @@ namespace pridetro
             {
                 RFIDManager.getRfidManager().rfidConnectivity.OnBatteryInformationReceived += (OnBatteryInfoReceived);
                 isRegistered = true;
+                if (!batteryTimerPending)
+                {
+                    RFIDManager.getRfidManager().rfidConnectivity.GetBatteryDetails();
+                }
             }
             // Restarting the stopwatch lets pending timer ticks request battery details again.
             if (!stopWatch.IsRunning)
@@ -177,8 +184,8 @@ namespace pridetro
         {
             base.OnDisappearing();
             scanTimeText.TextChanged -= EntryPropertyChanged;
-            // Stopping the stopwatch halts refresh requests while the page is hidden; the timer
-            // itself keeps ticking.
+            // Stopping the stopwatch halts refresh requests while the page is hidden; a pending
+            // timer still fires once.
             if (isRegistered)
             {
                 RFIDManager.getRfidManager().rfidConnectivity.OnBatteryInformationReceived -= (OnBatteryInfoReceived);
