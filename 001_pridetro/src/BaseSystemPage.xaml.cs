@@ -120,9 +120,10 @@ namespace pridetro
         /// </summary>
         protected override void OnDiffInfoUpdate()
         {
+            isUpdateAvailable = true;
             if (currentSelectedTab == companyTabBtn)
             {
-                viewModel.IsPullToRefreshLabelsVisible = isUpdateAvailable = true;
+                viewModel.IsPullToRefreshLabelsVisible = true;
                 viewModel.SetRefreshLabelsForSelectedTab();
             }
         }
@@ -311,8 +312,9 @@ namespace pridetro
             viewModel.SetRefreshLabelsForSelectedTab();
             if (viewModel.IsCompanyTabSelected)
             {                
-                // The tap-to-update gesture only works on the company tab; adding the same
-                // recognizer again on repeated company selections can attach it more than once.
+                // The tap-to-update gesture only works on the company tab; it is removed first so
+                // repeated company selections attach it only once.
+                refreshLabels.GestureRecognizers.Remove(updateTapGesture);
                 refreshLabels.GestureRecognizers.Add(updateTapGesture);
             }
             else
