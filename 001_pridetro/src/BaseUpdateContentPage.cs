@@ -30,9 +30,19 @@ namespace pridetro
                     progressDialog.Show();
                     
 
-                    await Task.Delay(100);
-                    await Refresh();
-                    progressDialog.Hide();
+                    try
+                    {
+                        await Task.Delay(100);
+                        await Refresh();
+                    }
+                    catch (Exception ex)
+                    {
+                        System.Diagnostics.Debug.WriteLine(ex);
+                    }
+                    finally
+                    {
+                        progressDialog.Hide();
+                    }
                 };
             });
         }
