@@ -367,7 +367,7 @@ namespace pridetro
             // True only when the tag entry holds real input. A null entry or the tap-to-enter
             // placeholder always means false. An empty entry means false only when enrolling, so
             // an edit that clears every tag still sends its DELETE requests.
-            hasBadgeBeenScanned = !IsUpdate && string.IsNullOrEmpty(tagId.Text) ? false : tagId.Text == null ? false : tagId.Text.Equals(Constants.tapToEnter) ? false : true;
+            hasBadgeBeenScanned = TagList.Any() && (!IsUpdate && string.IsNullOrEmpty(tagId.Text) ? false : tagId.Text == null ? false : tagId.Text.Equals(Constants.tapToEnter) ? false : true);
 
             if (hasBadgeBeenScanned)
             {
