@@ -4,6 +4,7 @@ using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using System.Text.RegularExpressions;
+using System.Threading.Tasks;
 
 namespace pridetro
 {
@@ -87,12 +88,25 @@ namespace pridetro
 
 
 
-            UpdateKIOSKPIN(encryptedPIN.ToString());
+            try
+            {
+                await UpdateKIOSKPINAsync(encryptedPIN.ToString());
+            }
+            catch (Exception ex)
+            {
+                Error.Text = ex.Message;
+                return;
+            }
             Error.Text = string.Empty;
             await DisplayAlert(UIConstants.success, UIConstants.KioskPINChangedSuccessMsg, UIConstants.OK);
             await Navigation.PopAsync();
         }
         public async void UpdateKIOSKPIN(string encryptedPIN)
+        {
+            await UpdateKIOSKPINAsync(encryptedPIN);
+        }
+
+        private async Task UpdateKIOSKPINAsync(string encryptedPIN)
         {
             KIOSKSettingsDAO kioskSettingDAO = new KIOSKSettingsDAO();
            KIOSKSettings kioskSetting = await kioskSettingDAO.GetKIOSKSettings();
