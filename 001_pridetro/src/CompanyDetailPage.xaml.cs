@@ -136,7 +136,7 @@ namespace pridetro
         }
 
         /// <summary>
-        /// The model is changed before the request, so a failed update still leaves the new values
+        /// The model is changed before the request; a failed update restores the previous values
         /// in currentCompany.
         /// </summary>
         public async void onUpdateCompany(object sender, EventArgs e)
@@ -145,13 +145,24 @@ namespace pridetro
             if (areFieldsValid())
             {
                 /* update company request to backend */
+                String oldName = currentCompany.name;
+                String oldCode = currentCompany.code;
+                String oldDescription = currentCompany.description;
                 currentCompany.name = editCompanyText.Text;
                 currentCompany.code = string.IsNullOrEmpty(editCodeText.Text) ? editCompanyText.Text.ToLower() : editCodeText.Text;
                 currentCompany.description = editDescriptionText.Text;
                 IProgressDialog dialog = DependencyService.Get<IProgressDialog>();
                 dialog.Init(Constants.updating, false);
                 dialog.Show();
-                bool isCompanyUpdated = await CrewScanController.getInstance().updateCompany(currentCompany);
+                bool isCompanyUpdated;
+                try
+                {
+                    isCompanyUpdated = await CrewScanController.getInstance().updateCompany(currentCompany);
+                }
+                catch (Exception)
+                {
+                    isCompanyUpdated = false;
+                }
                 dialog.Hide();
                 if (isCompanyUpdated)
                 {
@@ -170,6 +181,22 @@ namespace pridetro
                     viewModel.setCompanyDetails(currentCompany);
                     // Lets other pages refresh after a successful update.
                     MessagingCenter.Send<CompanyDetailPage>(this, "Company Updated");
+                }
+                else
+                {
+                    currentCompany.name = oldName;
+                    currentCompany.code = oldCode;
+                    currentCompany.description = oldDescription;
+                    if (Device.RuntimePlatform == "UWP")
+                    {
+                        await Task.Delay(500);
+                        var message = DependencyService.Get<pridetro.IMessagingService>();
+                        message.ShowDialog(UIConstants.error, UIConstants.UpdateCompanyFailed, UIConstants.OK);
+                    }
+                    else
+                    {
+                        Acr.UserDialogs.UserDialogs.Instance.Alert(UIConstants.UpdateCompanyFailed, UIConstants.error, UIConstants.OK);
+                    }
                 }
             }
             else
