@@ -28,7 +28,7 @@ namespace pridetro
         {
             List<CompanyDetails> companyList = await CrewScanController.getInstance().getCompanyList();
 
-            setValidityOfState(companyList);
+            await setValidityOfState(companyList);
         }
         public override FetchAPIState GetNextState()
         {
@@ -36,7 +36,7 @@ namespace pridetro
         }
 
         //encapsulation
-        private async void setValidityOfState(List<CompanyDetails> companyList)
+        private async Task setValidityOfState(List<CompanyDetails> companyList)
         {
             bool result = companyList != null ? true : false;
             await ApiTracker.SetStateChangeEvent(this,result);
