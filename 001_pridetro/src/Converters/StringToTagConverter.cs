@@ -11,8 +11,8 @@ namespace pridetro.Converters
     {
         public Object Convert(Object value, Type targetType, Object parameter, CultureInfo culture)
         {
-            // A null value throws here.
-            var tagString = value.ToString();
+            // A null value is shown as an empty string.
+            var tagString = value?.ToString() ?? string.Empty;
 
             // The padding restores the original length, so "ABCDEFGHIJ" shows as "XXCDEFGHIJ";
             // strings of 8 or fewer characters are shown unchanged.
