@@ -5,6 +5,7 @@ using System.Net.Http;
 using Newtonsoft.Json;
 using pridetro.Models.BadgeHeader;
 using System.Collections.Generic;
+using System.Linq;
 
 using pridetro.Models.BLE;
 
@@ -121,10 +122,10 @@ namespace pridetro
             DeviceAuthentication deviceAuthentication = await restService.GetDeviceIdPwd();
             if (deviceAuthentication != null)
             {
-                DependencyService.Get<IUserDefaults>().SetDeviceID(deviceAuthentication?.m?.p?[0]?.device_id);
-                DependencyService.Get<IUserDefaults>().SetDeviceType(deviceAuthentication?.m?.p?[0]?.device_type);
+                DependencyService.Get<IUserDefaults>().SetDeviceID(deviceAuthentication?.m?.p?.FirstOrDefault()?.device_id);
+                DependencyService.Get<IUserDefaults>().SetDeviceType(deviceAuthentication?.m?.p?.FirstOrDefault()?.device_type);
             }
-            return deviceAuthentication?.m?.p?[0]?.device_id != null && deviceAuthentication?.m?.p?[0]?.device_type != null;
+            return deviceAuthentication?.m?.p?.FirstOrDefault()?.device_id != null && deviceAuthentication?.m?.p?.FirstOrDefault()?.device_type != null;
         }
         public Task<List<AttendanceDetails>> GetCustomAttendanceAsync(DateTime startDate, DateTime endDate)
         {
