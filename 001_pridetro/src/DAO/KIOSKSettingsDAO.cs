@@ -9,7 +9,7 @@ namespace pridetro.DAO
     {
         public async Task UpdateKIOSKSettings(KIOSKSettings kIOSKSettings)
         {
-            DeleteKIOSKSettings();
+            await DBHandler.Instance.GetDataBase().DeleteAllAsync<KIOSKSettings>();
             await DBHandler.Instance.GetDataBase().InsertOrReplaceAsync(kIOSKSettings);
         }
 
