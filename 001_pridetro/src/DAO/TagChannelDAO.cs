@@ -72,7 +72,8 @@ namespace pridetro.DAO
                             // Matching is a case-insensitive substring test, so a short id can
                             // match a longer stored id; only the first match is removed.
                             TagChannel _tagChannelInfo =  await DBHandler.Instance.GetDataBase().Table<TagChannel>().Where(x => x.tagID.ToLower().Contains(_whiteItem.tagID.ToLower())).FirstOrDefaultAsync();
-                            await DBHandler.Instance.GetDataBase().DeleteAsync(_tagChannelInfo);
+                            if (_tagChannelInfo != null)
+                                await DBHandler.Instance.GetDataBase().DeleteAsync(_tagChannelInfo);
                         }
                         else
                         {
