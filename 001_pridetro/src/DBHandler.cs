@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Threading.Tasks;
 using SQLite;
 using Xamarin.Forms;
 using Xamarin.Forms.PlatformConfiguration;
@@ -27,9 +28,9 @@ namespace pridetro {
                 String databaseFilePath = DependencyService.Get<IDatabaseHelper>().createDirectory();
                 // Without FullMutex sqlite-net locks the shared connection itself, so concurrent writes queue.
                 _dataBase = new SQLiteAsyncConnection(databaseFilePath.ToString(), SQLiteOpenFlags.ReadWrite | SQLiteOpenFlags.Create, true);
-                // CreateDatabaseSchema is async void and not awaited, so this returns before the
-                // tables exist.
-                CreateDatabaseSchema();
+                // The schema is created on a pool thread and waited for, so the tables exist
+                // before this returns.
+                Task.Run(() => CreateDatabaseSchema()).GetAwaiter().GetResult();
             }
             return _dataBase;
         }
@@ -67,7 +68,7 @@ namespace pridetro {
         /// CreateTableAsync adds a missing table or missing columns, so running this against an
         /// existing file keeps its data.
         /// </summary>
-        async void CreateDatabaseSchema() {
+        async Task CreateDatabaseSchema() {
             await this._dataBase.CreateTableAsync<Worker>();
             await this._dataBase.CreateTableAsync<TagContract>();
             await this._dataBase.CreateTableAsync<UserDetails>();
