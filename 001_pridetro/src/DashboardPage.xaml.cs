@@ -190,16 +190,32 @@ namespace pridetro
             var progessDialog = DependencyService.Get<IProgressDialog>();
             progessDialog.Init("Fetching Updated values", false);
             progessDialog.Show();                        
-            await CrewScanController.getInstance().FetchUpdates();
-            progessDialog.Hide();
+            try
+            {
+                await CrewScanController.getInstance().FetchUpdates();
+            }
+            finally
+            {
+                progessDialog.Hide();
+            }
         }
 
         public async void OnTapToRefreshButtonTapped(object sender = null, EventArgs e = null)
         {
             if (TapLockExtensions.AcquireAwaitTapLock(this))
             {
-                await RefreshAttendance();
-                TapLockExtensions.ReleaseTapLock(this);
+                try
+                {
+                    await RefreshAttendance();
+                }
+                catch (Exception ex)
+                {
+                    ex.ToString();
+                }
+                finally
+                {
+                    TapLockExtensions.ReleaseTapLock(this);
+                }
             }
         }
 
@@ -355,12 +371,14 @@ namespace pridetro
         {
             base.OnAppearing();
             // Subscriptions are made on every appearance, but OnDisappearing removes only four of
-            // them; the online/offline and channel-creation ones stay from the first appearance.
+            // them; the online/offline and channel-creation ones are replaced here instead.
+            MessagingCenter.Unsubscribe<App>(this, Constants.OFFLINE_ONLINE);
             MessagingCenter.Subscribe<App>(this, Constants.OFFLINE_ONLINE, (args) =>
             {
                 NavigationBar.RightToolBarInternet.ImageSource = ImageSource.FromFile(ImageConstants.InternetConnection);
             });
 
+            MessagingCenter.Unsubscribe<RestService, string>(this, Constants.ChannelCreation);
             MessagingCenter.Subscribe<RestService, string>(this, Constants.ChannelCreation, (sender, value) =>
             {
                 MainThread.InvokeOnMainThreadAsync(async () =>
@@ -370,6 +388,7 @@ namespace pridetro
 
             });
 
+            MessagingCenter.Unsubscribe<BaseContentPage, string>(this, Constants.ChannelCreationDialog);
             MessagingCenter.Subscribe<BaseContentPage, string>(this, Constants.ChannelCreationDialog, (sender, value) =>
              {
                  LoaderLabel.Text = value;
@@ -643,6 +662,8 @@ namespace pridetro
             // a count tap while another tap holds the lock is dropped.
             if (TapLockExtensions.AcquireTapLock(this))
             {
+                try
+                {
                 attendanceCount = await viewModel.getAttendance();
                 // A count of zero shows an alert and stays on this page; any other value,
                 // including -1, goes on to the graphical dashboard.
@@ -676,7 +697,11 @@ namespace pridetro
                                             
                     await Navigation.PushAsync(new GraphicalDashboardPage(graphicalViewModel));
                 }
+                }
+                finally
+                {
                 TapLockExtensions.ReleaseTapLock(this);
+                }
             }
         }
 
