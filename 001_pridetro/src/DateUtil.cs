@@ -113,7 +113,7 @@ namespace pridetro
             if ((zone = getDestinationTimeZone(timeZone)) != null)
             {
                 DateTime localTime = Instant.FromDateTimeUtc(givenDateTime).InZone(zone).ToDateTimeUnspecified();
-                ZonedDateTime valueInUtcTime = new LocalDateTime(localTime.Year, localTime.Month, localTime.Day, localTime.Hour, localTime.Minute, localTime.Second).InZoneLeniently(zone);
+                ZonedDateTime valueInUtcTime = new LocalDateTime(localTime.Year, localTime.Month, localTime.Day, 0, 0, 0).InZoneLeniently(zone);
                 dateTime = valueInUtcTime.ToDateTimeUtc();
             }
             return dateTime;
