@@ -80,24 +80,26 @@ namespace pridetro
         }
 
         /// <summary>
-        /// Asks before leaving only when the mode or URL differs from what is stored; the page is
-        /// popped whichever answer is given.
+        /// Asks before leaving only when the mode or URL differs from what is stored; answering yes
+        /// saves (which pops the page on success), answering no pops the page.
         /// </summary>
         private async void handleBackPress()
         {
-            // The indexer throws KeyNotFoundException if no "BaseURL" was ever saved, even though
-            // the constructor tolerates that case.
-            var oldURLText = devPreferenceDict["BaseURL"];
+            // Falls back to the built-in base URL when no "BaseURL" was ever saved, as the
+            // constructor does.
+            var oldURLText = devPreferenceDict.ContainsKey("BaseURL") ? devPreferenceDict["BaseURL"] : Constants.BaseUrl;
             if (App.IsDevelopersModeOn != IsDevModeOn || !oldURLText.Equals(platformURLText.Text))
             {
                 var userResponse  = await DisplayAlert(UIConstants.alert, UIConstants.changesUnsavedAlert, UIConstants.Yes, UIConstants.No);
                 if (userResponse)
                 {
-                    // Saving pops the page on success, so the PopAsync that follows can pop a
-                    // second page.
+                    // Saving pops the page on success and keeps it open on invalid input.
                     onSettingsSaved(this, EventArgs.Empty);
                 }
-                await Navigation.PopAsync();
+                else
+                {
+                    await Navigation.PopAsync();
+                }
             }
             else
             {
