@@ -5,6 +5,7 @@ using pridetro.Models.TradeDetails;
 using pridetro.Models.CustomField;
 using Newtonsoft.Json.Linq;
 using System.Threading;
+using System.Threading.Tasks;
 using System.Collections.Generic;
 using System.Linq;
 using pridetro.Models.ChannelDetails;
@@ -30,7 +31,7 @@ namespace pridetro
                 diffInfoObject.ChannelLists = ChannelDetails.ParseChannelDetailsFromDiffInfo(jsonObject, cancellationToken);
                 diffInfoObject.CustomFieldLists = CustomFieldObject.ParsePersonCustomFieldFromDiffInfo(jsonObject, cancellationToken);
                 //Assigning Company For workers updated
-                AssignCompanyToWorkersUpdated(diffInfoObject.WorkerLists);
+                Task.Run(() => AssignCompanyToWorkersUpdated(diffInfoObject.WorkerLists)).GetAwaiter().GetResult();
                 //Fetching new Trade
                 CheckAndFetchForNewTrade(diffInfoObject.WorkerLists);
             }
@@ -42,7 +43,7 @@ namespace pridetro
         /// 1) id is missing from the local company table, the whole company list is refetched.
         /// Otherwise the stored companies are attached to the workers.
         /// </summary>
-        static async void AssignCompanyToWorkersUpdated(UpdateDeleteLists<ResourcesWithTagDetails> WorkerLists)
+        static async Task AssignCompanyToWorkersUpdated(UpdateDeleteLists<ResourcesWithTagDetails> WorkerLists)
         {
             if (WorkerLists?.listToUpdate?.First().resourceList != null)
             {
