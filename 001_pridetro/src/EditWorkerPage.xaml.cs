@@ -160,10 +160,9 @@ namespace pridetro
                     var oldZoneList = currentWorker.GetAllZones();
                     foreach (var item in zoneList)
                     {
-                        // Contains is a substring match, so one zone id that contains another
-                        // counts as already present.
+                        // A zone counts as already present only when its id matches exactly.
                         var x = from zoneOldList in oldZoneList
-                                where zoneOldList.zone.Contains(item.zone)
+                                where zoneOldList.zone.Equals(item.zone)
                                 select zoneOldList;
                         if (x.FirstOrDefault() == null)
                         {
@@ -190,7 +189,7 @@ namespace pridetro
                 {
                     // Tags count as unchanged when both the new and the stored tags are empty (""
                     // versus "[]"), or when the strings are equal.
-                    ifTagChanged = (newTags.Equals(string.Empty) && currentWorker.tags.Equals("[]")) || (currentWorker.tags.Equals(newTags)) ? false : true;
+                    ifTagChanged = (newTags.Equals(string.Empty) && "[]".Equals(currentWorker.tags)) || (newTags.Equals(currentWorker.tags)) ? false : true;
                 }
                 else
                 {
@@ -225,7 +224,8 @@ namespace pridetro
                     }
                     catch (Exception ex)
                     {
-
+                        dialog.Hide();
+                        displayUploadResultAndRedirect(workerID, imageID, "ERROR");
                     }
                 }
                 else
