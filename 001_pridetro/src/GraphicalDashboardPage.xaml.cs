@@ -209,9 +209,12 @@ namespace pridetro
             if (this.AcquireAwaitTapLock())
             {
                 StatisticsData data = e.SelectedItem as StatisticsData;
-                // Returning here leaves the tap lock held, so later taps on this list are ignored.
+                // The tap lock is released before returning, so later taps on this list still work.
                 if (data == null)
+                {
+                    this.ReleaseTapLock();
                     return;
+                }
                 IProgressDialog dialog = DependencyService.Get<IProgressDialog>();
                 dialog.Init(Constants.fetchingWorkers);
                 dialog.Show();
@@ -241,7 +244,10 @@ namespace pridetro
                 // This checks the raw selection, not the cast result, so a non-Worker item passes
                 // through with selection set to null.
                 if (e.SelectedItem == null)
+                {
+                    this.ReleaseTapLock();
                     return;
+                }
                 IProgressDialog dialog = DependencyService.Get<IProgressDialog>();
                 dialog.Init(Constants.fetchingWorkers);
                 dialog.Show();
