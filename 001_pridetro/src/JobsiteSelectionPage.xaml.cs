@@ -73,11 +73,11 @@ namespace pridetro
                 }
 
                 // Non-short-circuit &: the null check and the flag are both evaluated. If the list
-                // was empty, listSource is still null and the lookup below would throw.
+                // was empty, listSource is still null and the lookup below yields null.
                 if (DataManager.getDataManager().currentJobSiteDetail != null & jobsiteSelected)
                 {
                     currentJobsiteCode = DataManager.getDataManager().currentJobSiteDetail.code;
-                    JobsiteListItem selectedJobsiteItem = listSource.FirstOrDefault(x => x.Code.Equals(currentJobsiteCode));
+                    JobsiteListItem selectedJobsiteItem = listSource?.FirstOrDefault(x => x.Code.Equals(currentJobsiteCode));
 
                     if(selectedJobsiteItem != null)
                     {
@@ -98,8 +98,8 @@ namespace pridetro
             APITracker.FetchingAPIEvent += (sender, e) => customprogressbar.UpdateProgressBarLabel(e);
             APITracker.UpdateAPIEvent += (sender, e) => customprogressbar.UpdateProgressBarStatus(e);
             WhiteListDAO.UpdateAPIEvent += (sender, e) => customprogressbar.UpdateProgressBarStatus(e);
-            // Subscribed in the constructor but unsubscribed in OnDisappearing and never re-added,
-            // so returning to this page no longer receives refresh results.
+            // Subscribed in the constructor, unsubscribed in OnDisappearing and re-added in
+            // OnAppearing, so returning to this page still receives refresh results.
             MessagingCenter.Subscribe<APITracker, bool>(this, Constants.RefreshStatus, (sender, values) => OnRefreshCompleted(values));
 
             menuPopUpVM.SettingMenuItemSelectedEvent += async (s, e) =>
@@ -188,6 +188,9 @@ namespace pridetro
                 NavigationBar.RightToolBarInternet.ImageSource = ImageSource.FromFile(ImageConstants.InternetConnection);
             });
 
+            MessagingCenter.Unsubscribe<APITracker, bool>(this, Constants.RefreshStatus);
+            MessagingCenter.Subscribe<APITracker, bool>(this, Constants.RefreshStatus, (sender, values) => OnRefreshCompleted(values));
+
             // Reset on each appearance; setUISelection sets it again.
             hasJobsiteChanged = false;
 
@@ -265,8 +268,9 @@ namespace pridetro
                         JobSiteDetails jobSiteDetails = new JobSiteDetails(selectedJobsite.code, selectedJobsite.name, selectedJobsite.timezone, selectedJobsite.image, selectedJobsite.features);
                         this.prevFetchedJobSite = previousSelectedJobsite;
                         // DataManager is pointed at the new site before the fetch, which
-                        // presumably reads it. currentJobsiteCode is not updated here.
+                        // presumably reads it. currentJobsiteCode is updated to match.
                         DataManager.getDataManager().currentJobSiteDetail = jobSiteDetails;
+                        currentJobsiteCode = jobSiteDetails.code;
                         // Not awaited (async void); the method returns at once and the refresh
                         // outcome arrives through RefreshStatus.
                         fetchData(jobSiteDetails);
