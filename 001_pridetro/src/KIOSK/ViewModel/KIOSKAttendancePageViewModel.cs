@@ -358,11 +358,11 @@ namespace pridetro.KIOSK.ViewModel
             {
                 if (time < 0)
                 {
-                    OnTimerCompleted();
+                    if (isZoneNotTapped)
+                        OnTimerCompleted();
                     TimerValue = string.Empty;
-                    // If no zone was tapped, this returns false and the timer stops after raising
-                    // TimerCompleted.
-                    return isZoneNotTapped ? false : true;
+                    // The timer stops here. TimerCompleted is raised only if no zone was tapped.
+                    return false;
                 }
                 // The post-decrement shows the current value before lowering it. The fixed
                 // "00:00:0" prefix only formats single-digit values.
