@@ -212,8 +212,7 @@ namespace pridetro
 
             NetworkImage.Source = ImageSource.FromFile(ImageConstants.InternetConnection);
               
-            // Subscriptions are added on every OnAppearing, and nothing here unsubscribes in
-            // OnDisappearing.
+            // Subscriptions are added on every OnAppearing and removed in OnDisappearing.
             MessagingCenter.Subscribe<App>(this, Constants.OFFLINE_ONLINE, (args) =>
             {
                 NetworkImage.Source = ImageSource.FromFile(ImageConstants.InternetConnection);
@@ -276,6 +275,11 @@ namespace pridetro
 
             string zoneFromId = settings?.ZoneFromId;
             string zoneToId = settings?.ZoneToId;
+            if (string.IsNullOrEmpty(zoneFromId) || string.IsNullOrEmpty(zoneToId))
+            {
+                IsTagScanned = false;
+                return;
+            }
             // Scanning is stopped while one tag is handled. It restarts only through OnAppearing,
             // the CheckEmpower message, or the popup timer completing.
             DependencyService.Get<IRFIDConnectivity>().StopScanningForDevices();
@@ -295,8 +299,7 @@ namespace pridetro
             var imageURL = await KioskServiceHelper.Instance.KioskLocalDatabase.GetKioskWorkerImage(tagpin);
 
             KioskWorkerDetail FetchedData = new KioskWorkerDetail();
-            // zoneFromId and zoneToId are lowercased here without a null check, so a missing zone
-            // id in the settings throws at this point.
+            // zoneFromId and zoneToId were checked above, so both are present here.
             List<KioskMasterChannelData> AllowedChannelsFromDb = await new KioskLocalDB().GetZoneChannels(zoneFromId.ToLower(), zoneToId.ToLower(), settings.IsTouchFreeMode);
             var AccessZoneFrom = StringConstants.KioskDenied;
             var AccessZoneTo = StringConstants.KioskDenied;
@@ -390,6 +393,9 @@ namespace pridetro
         protected override void OnDisappearing()
         {
             base.OnDisappearing();
+            MessagingCenter.Unsubscribe<App>(this, Constants.OFFLINE_ONLINE);
+            MessagingCenter.Unsubscribe<App>(this, Constants.GetKioskData);
+            MessagingCenter.Unsubscribe<App>(this, Constants.CheckEmpower);
         }
         /// <summary>
         /// Runs on a thread-pool timer every second. The label binding is updated on the UI thread.
