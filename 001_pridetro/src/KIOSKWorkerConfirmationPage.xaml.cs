@@ -23,8 +23,8 @@ namespace pridetro
             SetBatteryLevel();
 
             // Fires on a thread-pool thread every 1000 ms, first after 1 s, so the clock label
-            // stays empty for the first second. It runs until the page is collected; nothing here
-            // disposes it.
+            // stays empty for the first second. It is disposed when the page disappears and created
+            // again when the page reappears.
             timer = new Timer(DateTimeUpdater, null, 1000, 1000);
 
             viewmodel = new KIOSKWorkerConfirmationPageViewModel(kioskWorkerDetail, zone);
@@ -78,6 +78,10 @@ namespace pridetro
         protected override void OnAppearing()
         {
             base.OnAppearing();
+            if (timer == null)
+            {
+                timer = new Timer(DateTimeUpdater, null, 1000, 1000);
+            }
             NetworkImage.Source = ImageSource.FromFile(ImageConstants.InternetConnection);
             // Subscribed on every appearance with no matching unsubscribe, so later appearances
             // add handlers. Both paths set the same image regardless of connectivity.
@@ -85,6 +89,13 @@ namespace pridetro
             {
                 NetworkImage.Source = ImageSource.FromFile(ImageConstants.InternetConnection);
             });
+        }
+
+        protected override void OnDisappearing()
+        {
+            base.OnDisappearing();
+            timer?.Dispose();
+            timer = null;
         }
 
         /// <summary>
