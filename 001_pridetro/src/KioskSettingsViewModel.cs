@@ -62,11 +62,11 @@ namespace pridetro
 		{
             zoneList = new List<ZoneDetailObject>();
 
-			// Sets the field directly, so no change notification is raised; the ZoneList binding
-			// keeps the empty list unless something notifies it later.
+			// Sets the property, so a change notification is raised and the ZoneList binding
+			// shows the loaded zones.
 			Device.BeginInvokeOnMainThread(async () =>
             {
-                zoneList = await new ZoneDetailsDAO().getZoneDetails();
+                ZoneList = await new ZoneDetailsDAO().getZoneDetails();
             }); 
 		}
     }
