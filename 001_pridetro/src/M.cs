@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
+using System.Text.RegularExpressions;
 
 namespace pridetro
 {
@@ -84,7 +85,8 @@ namespace pridetro
             JObject jsonObject = (JObject)JToken.FromObject(this);
             var json = jsonObject.ToString();
             json = json.Replace("\"person_id\": null,", "")
-                .Replace("\"company_id\": null,", "").Replace("\"trade_id\": null", "");
+                .Replace("\"company_id\": null,", "");
+            json = Regex.Replace(json, ",\\s*\"trade_id\": null", "");
             return json;
         }
     }
