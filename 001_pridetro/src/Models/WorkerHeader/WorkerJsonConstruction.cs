@@ -143,7 +143,7 @@ namespace pridetro.Models.WorkerHeader
                 s = s.Replace(str,"");
             }
             //putting allowed zones if not null and zone section visited since the caller function will take care of string ifVisited
-            if(m.p[0].zones_allowed!=null && m.p[0].ifCustomFieldPageVisited){
+            if(m.p[0].zones_allowed!=null && m.p[0].ifCustomFieldPageVisited && m.p[0].customfieldVal!=null){
                 s = s.Replace("\"zoneobjecttype\": null,","\"bulk_update_zones\":"+m.p[0].zones_allowed+",");
             }
             else if(m.p[0].zones_allowed!=null){
