@@ -63,11 +63,11 @@ namespace pridetro
 
         public override void setSelectionInUI(string selectedItems)
         {
-            // Names must match exactly; when several rows share the name, SingleOrDefault throws.
+            // Names must match exactly; when several rows share the name, the first one is used.
             if (!string.IsNullOrEmpty(selectedItems) && vmPopupListSource.Any(x => x.Name.Equals(selectedItems)))
             {
-                vmPopupListSource.Where(x => x.Name.Equals(selectedItems)).Select(y => y.IsSelected = true).ToList();
-                SelectedListItem = vmPopupListSource.SingleOrDefault(x => x.Name.Equals(selectedItems));
+                vmPopupListSource.Where(x => x.Name.Equals(selectedItems)).Take(1).Select(y => y.IsSelected = true).ToList();
+                SelectedListItem = vmPopupListSource.FirstOrDefault(x => x.Name.Equals(selectedItems));
                 // Remembers the committed choice so Cancel can restore it.
                 _currentSelectedItem = SelectedListItem;
             }
@@ -98,13 +98,20 @@ namespace pridetro
 
         protected override void OnCancelClicked()
         {
-            // Cancel reverts to the last saved or preset item and passes null to listeners to show
+            // Cancel reverts to the last saved or preset item, or to none, and passes null to listeners to show
             // nothing was chosen.
             if (SelectedListItem != null && _currentSelectedItem != null)
             {
                 SelectedListItem.IsSelected = false;
                 SelectedListItem = _currentSelectedItem;
                 prevSelectedObject = _currentSelectedItem;
+            }
+            else if (SelectedListItem != null)
+            {
+                SelectedListItem.IsSelected = false;
+                _selectedListItem = null;
+                prevSelectedObject = null;
+                OnPropertyChanged(nameof(SelectedListItem));
             }
             raiseEvent(null);
         }
