@@ -83,8 +83,8 @@ namespace pridetro
                 var cameraOption = await DBHandler.Instance.GetDataBase().Table<ScanCameraOption>().FirstOrDefaultAsync();
                 // Camera choice applies only when the stored scan option is exactly "Camera";
                 // otherwise the scanner keeps its current setting. If the table has no row,
-                // FirstOrDefaultAsync returns null and this line throws.
-                if (cameraOption.SelectedScanOption == "Camera")
+                // FirstOrDefaultAsync returns null and the current setting is kept.
+                if (cameraOption?.SelectedScanOption == "Camera")
                 {
                     if (cameraOption.SelectedCameraOption == "Front")
                     {
