@@ -74,6 +74,10 @@ namespace pridetro
             {
                 Worker worker = await new WorkerDAO().getWorkerByTag(tagInformat);
 
+                // Checked again after the lookup, since an earlier scan of the same tag may have
+                // been listed while this one was awaiting.
+                isScannedWorker = isScannedWorker || IsTagAlreadyScanned(tagScanned);
+
                 ScannedObject scannedObject = null;
 
                 if (worker != null)
