@@ -19,11 +19,12 @@ namespace pridetro
 
         public void StartTimer()
         {
+            var cancellation = _timerCancellation;
             Device.StartTimer(_timespan, () =>
             {
-                // Checks the token captured when the tick fires, so a StopTimer call made earlier
+                // Checks the token captured when the timer starts, so a StopTimer call made earlier
                 // suppresses the callback.
-                if (!_timerCancellation.IsCancellationRequested)
+                if (!cancellation.IsCancellationRequested)
                 {
                     _stopScanCallback.Invoke();
                 }
