@@ -34,6 +34,7 @@ namespace pridetro
         static Stopwatch stopWatch = new Stopwatch();
         public bool IsDevModeOn { get; set; }
         double BATTERY_UPDATE_INTERVAL = 10;
+        bool isBatteryTimerPending;
         #endregion
 
         #region Beacon Settings
@@ -264,12 +265,17 @@ namespace pridetro
             {
                 stopWatch.Start();
             }
-            // The callback returns true, so every call adds another repeating timer. The flag
-            // above keeps the extra timers from sending requests until the next reply arrives.
+            // The callback returns false, so each timer fires once, and only one is pending at a time.
+            if (isBatteryTimerPending)
+            {
+                return;
+            }
+            isBatteryTimerPending = true;
             Device.StartTimer(TimeSpan.FromSeconds(BATTERY_UPDATE_INTERVAL), () =>
             {
+                isBatteryTimerPending = false;
                 StartBatteryTimer();
-                return true;
+                return false;
             });
         }
 
@@ -354,11 +360,13 @@ namespace pridetro
             }
             scanTimeText.TextChanged += EntryPropertyChanged;
             // Subscribes again when the page comes back after OnDisappearing cleared isRegistered,
-            // but only in RFID scan mode. isRegistered is not set to true here, so a later
-            // OnDisappearing will not unsubscribe this handler.
+            // but only in RFID scan mode. isRegistered is set to true here, so a later
+            // OnDisappearing will unsubscribe this handler.
             if (!isRegistered && ScanManager.currentScanMode == ScanModes.RFID)
             {
                 RFIDManager.getRfidManager().rfidConnectivity.OnBatteryInformationReceived += OnBatteryInfoReceived;
+                isRegistered = true;
+                GetBatteryInfo();
             }
 
             // Re-arms the one-shot battery flag so the next timer tick requests a reading.
@@ -516,8 +524,8 @@ namespace pridetro
                     // Only HandleToggled sets shouldLimitScanningRange. If the switch was not
                     // touched during this edit, false is saved no matter what the switch shows.
                     DependencyService.Get<IUserDefaults>().ShouldLimitScanningRange(shouldLimitScanningRange);
-                    // Assumes both pickers have a selection; a null SelectedItem throws here.
-                    await ScanCameraOptionDAO.InsertOrUpdateCameraScanOption(new ScanCameraOption { SelectedCameraOption = CameraPicker.SelectedItem.ToString(), SelectedScanOption = QRScannerPicker.SelectedItem.ToString() });
+                    // A picker with no selection stores a null option.
+                    await ScanCameraOptionDAO.InsertOrUpdateCameraScanOption(new ScanCameraOption { SelectedCameraOption = CameraPicker.SelectedItem?.ToString(), SelectedScanOption = QRScannerPicker.SelectedItem?.ToString() });
                     DependencyService.Get<IUserDefaults>().SetRFIDBeepOnDenied(RFIDBeepOnDeniedSwitch.IsToggled);
                     DependencyService.Get<IUserDefaults>().SetRFIDBeepOnAllowed(RFIDBeepOnAllowedSwitch.IsToggled);
                     DependencyService.Get<IUserDefaults>().SetRFIDScanRange(RFIDScanningRangeValue.Text);
