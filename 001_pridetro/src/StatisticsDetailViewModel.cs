@@ -97,8 +97,8 @@ namespace pridetro
         {
             List<ZoneDetailObject> allZone = await new ZoneDetailsDAO().getZoneDetails();
             ZoneDetailObject zone_name = allZone.Where(x => x.name == zone).FirstOrDefault();
-            // Throws if no zone matches the given name.
-            List<Worker> filteredZone = onsiteWorkers.Where(x => x.lastZone == zone_name.id).ToList();
+            // An unmatched zone name yields an empty list.
+            List<Worker> filteredZone = zone_name == null ? new List<Worker>() : onsiteWorkers.Where(x => x.lastZone == zone_name.id).ToList();
             currentTabWorkers = filteredZone;
             groupListByCompany(filteredZone, true);
         }
