@@ -377,9 +377,9 @@ namespace pridetro
             if (!string.IsNullOrEmpty(searchText))
             {
                 if (currentTab.Equals(UIConstants.companyTab))
-                    this._companyDataSource = new ObservableCollection<CompanyDetails>(AllCompanies?.Where(x => x.name.ToLower().Contains(searchText.ToLower())));
+                    this._companyDataSource = new ObservableCollection<CompanyDetails>(AllCompanies?.Where(x => x.name.ToLower().Contains(searchText.ToLower())) ?? Enumerable.Empty<CompanyDetails>());
                 else
-                    this._deviceDataSource = new ObservableCollection<DeviceCellModel>(AllDevices?.Where(x => x.DeviceLabel.ToLower().Contains(searchText.ToLower())));
+                    this._deviceDataSource = new ObservableCollection<DeviceCellModel>(AllDevices?.Where(x => x.DeviceLabel.ToLower().Contains(searchText.ToLower())) ?? Enumerable.Empty<DeviceCellModel>());
                 
             }
             else
