@@ -24,10 +24,10 @@ namespace pridetro
         /// </summary>
         public async override Task GetStateDetailsFromServer()
         {
-            setValidityOfState(await CrewScanController.getInstance().FetchTenantDetails());
+            await setValidityOfState(await CrewScanController.getInstance().FetchTenantDetails());
         }
 
-        private async void setValidityOfState(bool isSuccessful)
+        private async Task setValidityOfState(bool isSuccessful)
         {
             await ApiTracker.SetStateChangeEvent(this, isSuccessful);
         }
