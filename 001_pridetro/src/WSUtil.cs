@@ -182,9 +182,9 @@ namespace pridetro
         {
             string strJson = ((JObject)JToken.FromObject(this)).ToString();
             // Removes the literal text "end_date": 0 so an unset end date is left out of the
-            // request; this relies on JObject.ToString() indented spacing and leaves the
-            // separating comma behind.
-            return strJson.Replace("\"end_date\": 0", "");
+            // request; this relies on JObject.ToString() indented spacing and removes the
+            // separating comma with it.
+            return strJson.Replace("\"end_date\": 0,", "");
         }
 
 
