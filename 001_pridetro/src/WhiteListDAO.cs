@@ -41,13 +41,21 @@ namespace pridetro
             await new TagChannelDAO().AddwhiteListValues(whiteListValues);
             var tagList = await new TagDAO().GetAllTags();
 
-            await ProcessTagList(tagList, "Task", whiteListValues);
+            bool mapped = true;
+            try
+            {
+                await ProcessTagList(tagList, "Task", whiteListValues);
+            }
+            catch (Exception)
+            {
+                mapped = false;
+            }
 
             MessagingCenter.Send(this, "TagMapCompletion");
             MessagingCenter.Send(this, Constants.WhiteListUpdate);
-            // The hash is stored only after mapping finishes, and only when the payload carries
+            // The hash is stored only after mapping succeeds, and only when the payload carries
             // one.
-            if (!string.IsNullOrEmpty(whiteList.whiteListHash))
+            if (mapped && !string.IsNullOrEmpty(whiteList.whiteListHash))
             {
                 DependencyService.Get<IUserDefaults>().SetWhiteListHash(whiteList.whiteListHash);
                 DependencyService.Get<IUserDefaults>().SetWhiteListHashValueLastUpdatedTime(DateTime.Now);
@@ -94,13 +102,14 @@ namespace pridetro
 
                     }
                 }
-                // Throws if no handler is subscribed, which the catch below only logs.
-                UpdateAPIEvent.Invoke(this, Constants.DbUpdate + 100.ToString() + "%");
+                // Skipped if no handler is subscribed.
+                UpdateAPIEvent?.Invoke(this, Constants.DbUpdate + 100.ToString() + "%");
 
             }
             catch (Exception e)
             {
                 DependencyService.Get<ILoggingHelper>().WriteMessageToLogFile("Exception: " + e.ToString());
+                throw;
             }
         }
 
@@ -109,7 +118,7 @@ namespace pridetro
             if (tagsProcessed == tagToBeUpdatedInUI)
             {
                 ProcessedTagSet += 1;
-                UpdateAPIEvent.Invoke(this, Constants.DbUpdate + (ProcessedTagSet * 10).ToString() + "%");
+                UpdateAPIEvent?.Invoke(this, Constants.DbUpdate + (ProcessedTagSet * 10).ToString() + "%");
                 // Next threshold moves one tenth further; e.g. with 50 tags, 5 then 10 then 15.
                 tagToBeUpdatedInUI = tagsProcessed + totalcount / 10;
             }
