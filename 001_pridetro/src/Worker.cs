@@ -140,7 +140,7 @@ namespace pridetro
             if (zones != null)
             {
                 List<ZoneAccess> all_zones = new List<ZoneAccess>();
-                all_zones = JsonConvert.DeserializeObject<List<ZoneAccess>>(zones);
+                all_zones = JsonConvert.DeserializeObject<List<ZoneAccess>>(zones) ?? new List<ZoneAccess>();
                 foreach (var item in all_zones)
                 {
                     if (item.access.Equals("allow"))
@@ -162,7 +162,7 @@ namespace pridetro
             if (zones != null)
             {
                 List<ZoneAccess> all_zones = new List<ZoneAccess>();
-                all_zones = JsonConvert.DeserializeObject<List<ZoneAccess>>(zones);
+                all_zones = JsonConvert.DeserializeObject<List<ZoneAccess>>(zones) ?? new List<ZoneAccess>();
                 foreach (var item in all_zones)
                 {
                     if (item.access.Equals("deny"))
@@ -367,15 +367,18 @@ namespace pridetro
                         }
                         _updateDeleteLists.listToDelete.First().resourceList.Add(resourceObj);
 
-                        var tags = resource[resource_type]["tags"]?.ToObject<List<Tag>>();
+                        var tags = JsonConvert.DeserializeObject<JToken>(resource[resource_type]["tags"]?.ToString() ?? string.Empty)?.ToObject<List<Tag>>();
                         if (tags != null && tags.Count > 0)
                         {
-                            // Tags only reach the delete list when it already has its entry,
-                            // because the resource was added to it above.
-                            if (_updateDeleteLists.listToDelete == null)
+                            // The delete list already has its entry here, because the resource
+                            // was added to it above; its tagList is created on first use.
+                            if (_updateDeleteLists.listToDelete?.First()?.tagList is null)
                             {
-                                _updateDeleteLists.listToDelete = new List<ResourcesWithTagDetails>();
-                                _updateDeleteLists.listToDelete.Add(new ResourcesWithTagDetails());
+                                if (_updateDeleteLists.listToDelete == null)
+                                {
+                                    _updateDeleteLists.listToDelete = new List<ResourcesWithTagDetails>();
+                                    _updateDeleteLists.listToDelete.Add(new ResourcesWithTagDetails());
+                                }
                                 _updateDeleteLists.listToDelete.First().tagList = new List<Tag>();
                             }
                             _updateDeleteLists.listToDelete.First().tagList.AddRange(tags);
@@ -485,7 +488,7 @@ namespace pridetro
             {
                 // The final ToList forces the lazy Select to run; without it no names would be
                 // set.
-                workerList.Where(x => (x.type == 0 && x.company.Equals(companydetails.id)) || (x.type == 1 && x.owner.Equals(companydetails.id))
+                workerList.Where(x => (x.type == 0 && x.company != null && x.company.Equals(companydetails.id)) || (x.type == 1 && x.owner != null && x.owner.Equals(companydetails.id))
                 ).ToList().Select(x =>
                     {
                         x.company_name = companydetails.name;
