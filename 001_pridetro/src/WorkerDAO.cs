@@ -24,9 +24,12 @@ namespace pridetro
 		{
 			try{
                 // Delete runs before insert so the table holds only this list; a failed insert
-                // leaves it empty.
-                await DBHandler.Instance.GetDataBase().DeleteAllAsync<Worker>();
-                await DBHandler.Instance.GetDataBase().InsertAllAsync(workers, true);
+                // rolls back and leaves the previous rows in place.
+                await DBHandler.Instance.GetDataBase().RunInTransactionAsync(conn =>
+                {
+                    conn.DeleteAll<Worker>();
+                    conn.InsertAll(workers, false);
+                });
             }
             catch (Exception e)
             {
@@ -37,8 +40,11 @@ namespace pridetro
         public async Task updateWorkers(List<Worker> workers)
         {
             try {
-                await DBHandler.Instance.GetDataBase().DeleteAllAsync<Worker>();
-                await DBHandler.Instance.GetDataBase().InsertAllAsync(workers, true);
+                await DBHandler.Instance.GetDataBase().RunInTransactionAsync(conn =>
+                {
+                    conn.DeleteAll<Worker>();
+                    conn.InsertAll(workers, false);
+                });
             }
             catch (Exception e)
             {
@@ -82,9 +88,8 @@ namespace pridetro
             {
                 foreach (var item in _attWorkers)
                 {
-                    // Matches by substring of id, so one entry can return several workers and a
-                    // worker can be added more than once.
-                    var item_worker = await DBHandler.Instance.GetDataBase().Table<Worker>().Where(x => x.type == Constants.workerType && x.id.Contains(item)).ToListAsync();
+                    // Matches by exact id, so each entry returns at most the worker with that id.
+                    var item_worker = await DBHandler.Instance.GetDataBase().Table<Worker>().Where(x => x.type == Constants.workerType && x.id == item).ToListAsync();
                     _resultWorker.AddRange(item_worker);
                 }
                 
