@@ -293,11 +293,11 @@ namespace pridetro
                             // first, since jsTimeZone may be null...
                             LocalDateTime localTime = LocalDateTime.FromDateTime(utcDateTime.ToLocalTime());
                             // ToLocalTime shifts the instant into the device zone, and that
-                            // wall-clock time is then placed in the job site zone. InZoneStrictly
-                            // throws when that local time is skipped or ambiguous in the job site
-                            // zone, for example during a daylight-saving change. With no zone it
-                            // is shown unchanged.
-                            DateTime adjustedTime = jsTimeZone ==  null ? localTime.ToDateTimeUnspecified() : localTime.InZoneStrictly(jsTimeZone).ToDateTimeUnspecified();
+                            // wall-clock time is then placed in the job site zone. InZoneLeniently
+                            // maps a local time that is skipped or ambiguous in the job site zone,
+                            // for example during a daylight-saving change, instead of throwing.
+                            // With no zone it is shown unchanged.
+                            DateTime adjustedTime = jsTimeZone ==  null ? localTime.ToDateTimeUnspecified() : localTime.InZoneLeniently(jsTimeZone).ToDateTimeUnspecified();
                             customFieldValue.Text = adjustedTime.ToString(Constants.dateFormat);
                         }
                     }
