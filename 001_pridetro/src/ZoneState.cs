@@ -16,8 +16,7 @@ namespace pridetro
         {
         }
         /// <summary>
-        /// As with trades, an invalid or missing zone list sends no state change and leaves the
-        /// sequence stalled.
+        /// An invalid or missing zone list reports failure, which ends the sequence.
         /// </summary>
         public async override Task GetStateDetailsFromServer()
         {
@@ -25,6 +24,10 @@ namespace pridetro
             if (tempModel?.doesContainValidZoneList() == true)
             {
                 setValidityOfState(tempModel.m.p);
+            }
+            else
+            {
+                setValidityOfState(null);
             }
         }
 
