@@ -132,6 +132,11 @@ namespace pridetro.Droid
                         else
                         {
                             bleScanner = _adapter.BluetoothLeScanner;
+                            if (bleScanner == null)
+                            {
+                                isScanning = false;
+                                return;
+                            }
 
                             bleScanCallBack = new BLEScanCallBack();
                             bleScanCallBack.setCallBackHandler(this);
@@ -227,7 +232,7 @@ namespace pridetro.Droid
                 // too close to the end of the record, drops the packet silently.
                 try {
                     int indexOfIBeaconTag = strData.IndexOf(EMBC_UUID);
-                    string major = Convert.ToInt32(strData.Substring(indexOfIBeaconTag + EMBC_UUID.Length, Constants.IBeaconMajorOrMinorLength)).ToString(Constants.IBeaconMajorFormat);
+                    string major = Convert.ToInt32(strData.Substring(indexOfIBeaconTag + EMBC_UUID.Length, Constants.IBeaconMajorOrMinorLength), 16).ToString(Constants.IBeaconMajorFormat);
                     // Minor is read as hexadecimal text.
                     string minor = int.Parse(strData.Substring(indexOfIBeaconTag + EMBC_UUID.Length + Constants.IBeaconMajorOrMinorLength, Constants.IBeaconMajorOrMinorLength), System.Globalization.NumberStyles.HexNumber).ToString(Constants.IBeaconMinorFormat);
                     scannedObject = new ScannedObject(Constants.IBeaconPrefix + major + minor,
