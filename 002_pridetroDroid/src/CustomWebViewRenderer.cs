@@ -36,7 +36,7 @@ namespace pridetro.Droid
                 var devSettings = DependencyService.Get<IUserDefaults>().getDevSettings();
                 var baseImageUrl = App.IsDevelopersModeOn ? devSettings["BASE_IMAGE_URL_ID"] : Constants.BaseImageUrl;
                 if (error != null && IsBaseImageHost(error.Url, baseImageUrl))
-                    handler.Proceed(); // Ignore SSL certificate errors for the base image host
+                    handler.Cancel(); // Reject invalid SSL certificates for the base image host
                 else
                     base.OnReceivedSslError(view, handler, error);
             }
