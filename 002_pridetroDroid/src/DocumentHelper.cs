@@ -187,7 +187,10 @@ namespace pridetro.Droid
             // Stretches the image to the given size without keeping the aspect ratio. The output
             // is always PNG, whatever the input format.
             Bitmap resizedImage = Bitmap.CreateScaledBitmap(originalImage, (int)width, (int)height, false);
-            originalImage.Recycle();
+            if (!resizedImage.Equals(originalImage))
+            {
+                originalImage.Recycle();
+            }
 
             using (var ms = new System.IO.MemoryStream())
             {
