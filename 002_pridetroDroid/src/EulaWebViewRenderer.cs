@@ -24,19 +24,41 @@ namespace pridetro.Droid
                 base.OnElementPropertyChanged(sender, args);
                 if (Control != null)
                 {
+                    Control.ScrollChange -= Control_ScrollChange;
                     Control.ScrollChange += Control_ScrollChange;
-                    eulaWebView = (EulaWebView)Element;
-                    eulaWebView.ScrollToBottomClicked += (object senderWebView, EventArgs eventArgs) =>
+                    if (eulaWebView != null)
                     {
-                        var targetContentOffset = (int)Math.Floor(Control.ContentHeight * Control.Scale + Control.Height);
-                        Control.ScrollTo(0, targetContentOffset);
-                    };
+                        eulaWebView.ScrollToBottomClicked -= EulaWebView_ScrollToBottomClicked;
+                    }
+                    eulaWebView = (EulaWebView)Element;
+                    eulaWebView.ScrollToBottomClicked -= EulaWebView_ScrollToBottomClicked;
+                    eulaWebView.ScrollToBottomClicked += EulaWebView_ScrollToBottomClicked;
                 }
             }
             catch (Exception e)
             {
                 e.ToString();
             }
+        }
+        private void EulaWebView_ScrollToBottomClicked(object senderWebView, EventArgs eventArgs)
+        {
+            var targetContentOffset = (int)Math.Floor(Control.ContentHeight * Control.Scale + Control.Height);
+            Control.ScrollTo(0, targetContentOffset);
+        }
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                if (eulaWebView != null)
+                {
+                    eulaWebView.ScrollToBottomClicked -= EulaWebView_ScrollToBottomClicked;
+                }
+                if (Control != null)
+                {
+                    Control.ScrollChange -= Control_ScrollChange;
+                }
+            }
+            base.Dispose(disposing);
         }
         private void Control_ScrollChange(object sender, Android.Views.View.ScrollChangeEventArgs e)
         {
