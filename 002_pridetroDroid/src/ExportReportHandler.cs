@@ -127,9 +127,9 @@ namespace pridetro.Droid
                                 try
                                 {
                                     // A missing key is caught below and written as an empty cell
-                                    // so the columns stay aligned; a null value throws a
-                                    // NullReferenceException here, which is not caught.
-                                    var result = custFieldDictionary[customDbQuestion].ToString();
+                                    // so the columns stay aligned; a null value is also
+                                    // written as an empty cell.
+                                    var result = custFieldDictionary[customDbQuestion]?.ToString() ?? string.Empty;
                                     if (result != null)
                                     {
                                         if (result.Equals("1") || result.Equals("0"))
