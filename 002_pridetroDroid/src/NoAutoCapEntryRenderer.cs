@@ -17,7 +17,7 @@ namespace pridetro.Droid
 
             if (Control != null)
             {
-                Control.InputType = InputTypes.TextFlagNoSuggestions;
+                Control.InputType = Control.InputType | InputTypes.TextFlagNoSuggestions;
             }
         }
     }
