@@ -66,6 +66,7 @@ namespace pridetro.Droid
             int.TryParse(scanInSeconds, out scanTime);
 
             TimeSpan scanTimeSpan = TimeSpan.FromSeconds(scanTime);
+            timer?.StopTimer();
             timer = new ScanTimer(scanTimeSpan, StopBarcodeScanning);
             timer.StartTimer();
 
