@@ -19,7 +19,7 @@ namespace Com.Calmeza.Idengine.Internal {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.calmeza.idengine.internal']/class[@name='Constants']/field[@name='ACTION_SCAN_DATA']"
 		[Register ("ACTION_SCAN_DATA")]
-		public const string ActionScanData = (string) "com.calmeza.idengine.scanning.intent.action.SCAN_DATA";
+		public const string ActionScanData = (string) "com.calmeza.idengine.intent.action.SCAN_DATA";
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.calmeza.idengine.internal']/class[@name='Constants']/field[@name='ACTION_SCAN_FAILED']"
 		[Register ("ACTION_SCAN_FAILED")]
 		public const string ActionScanFailed = (string) "com.calmeza.idengine.intent.action.SCAN_FAILED";
