@@ -132,9 +132,9 @@ namespace DalveNix
 
         public static Android.Graphics.Rect RectangleToNative(Xamarin.Forms.Rectangle r) //--XAM
         {
-            // This passes the scaled width and height where Rect expects right and bottom.
+            // This passes the scaled right and bottom edges, as Rect expects.
             return new Android.Graphics.Rect((int)SizeToNative((double)r.Left), (int)SizeToNative((double)r.Top),
-                    (int)SizeToNative((double)r.Width), (int)SizeToNative((double)r.Height));
+                    (int)SizeToNative((double)r.Right), (int)SizeToNative((double)r.Bottom));
         }
 
         public static Xamarin.Forms.Rectangle RectangleFromNative(Android.Graphics.Rect r) //--XAM
