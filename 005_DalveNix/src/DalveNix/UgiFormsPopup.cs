@@ -136,7 +136,10 @@ namespace DalveNix
                     AddDragListeners();
                     Children.Remove(popupContent);
                     frame.Content = popupContent;
-                    Children.Add(frame);
+                    if (frame.Parent == null)
+                    {
+                        Children.Add(frame);
+                    }
                 }
 
                 frame.OutlineColor = parent.ThemeColor;
