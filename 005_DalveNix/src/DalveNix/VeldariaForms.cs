@@ -33,9 +33,9 @@ namespace DalveNix
             AppAssembly = Assembly.GetAssembly(activity.GetType());
 
             PrivoTia.Ugi.Singleton().ActivityOnCreate(activity, handleScreenRotation, allowRotationOnTablet);
-            // ScaledDensity includes the user's font scale, so every unit and pixel conversion
-            // here also follows that setting.
-            DisplayScale = activity.Application.Resources.DisplayMetrics.ScaledDensity;
+            // Density excludes the user's font scale, so every unit and pixel conversion here
+            // follows the plain screen density.
+            DisplayScale = activity.Application.Resources.DisplayMetrics.Density;
             Console.WriteLine("DisplaySizePixels: " + DisplaySizePixels + ", DisplaySizeUnits: " + DisplaySizeUnits + ", DisplayScale: " + DisplayScale);
         }
 
