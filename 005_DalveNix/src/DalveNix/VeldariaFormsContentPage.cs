@@ -177,6 +177,12 @@ namespace DalveNix
 
         private void SizeContentContainer()
         {
+            if (IOSKeyboardHeight > 0 && Height > IOSKeyboardHeight)
+            {
+                AbsoluteLayout.SetLayoutFlags(contentContainer, AbsoluteLayoutFlags.WidthProportional);
+                AbsoluteLayout.SetLayoutBounds(contentContainer, new Rectangle(0, 0, 1, Height - IOSKeyboardHeight));
+                return;
+            }
             // SizeProportional with bounds (0, 0, 1, 1) makes the container as wide and tall as
             // the AbsoluteLayout, at its top-left corner.
             AbsoluteLayout.SetLayoutFlags(contentContainer, AbsoluteLayoutFlags.SizeProportional);
@@ -253,6 +259,7 @@ namespace DalveNix
                 UpdateDisconnectedDialog(false);
                 InventoryStateChanged();
             };
+            UpdateDisconnectedDialog(false);
         }
 
         public bool IsAppeared { get; private set; }
