@@ -36,7 +36,7 @@ namespace DalveNix
                     // A press shows the highlighted bitmap. If none was set, this shows no image.
                     SetImageBitmap(highlightedBitmap);
                 }
-                else if (e.Event.Action == MotionEventActions.Up)
+                else if (e.Event.Action == MotionEventActions.Up || e.Event.Action == MotionEventActions.Cancel)
                 {
                     SetImageBitmap(bitmap);
                 }
