@@ -88,7 +88,8 @@ namespace pridetro
             // and the scan stops at once.
             int.TryParse(scanTimeStr, out scanTime);
             TimeSpan timeSpan = TimeSpan.FromSeconds(scanTime);
-            // Each start replaces the previous timer reference without cancelling it.
+            // Each start cancels the previous timer, so it cannot stop this scan early.
+            timer?.StopTimer();
             timer = new ScanTimer(timeSpan, StopBleScanning);
             timer.StartTimer();
         }

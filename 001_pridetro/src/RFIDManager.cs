@@ -91,7 +91,8 @@ namespace pridetro
             // If parsing fails, scanTime becomes 0 and the scan stops immediately.
             int.TryParse(scanTimeStr, out scanTime);
             TimeSpan timeSpan = TimeSpan.FromSeconds(scanTime);
-            // Each start replaces the previous timer reference without cancelling it.
+            // Each start cancels the previous timer, so it cannot stop this scan early.
+            timer?.StopTimer();
             timer = new ScanTimer(timeSpan, StopRfidScanning);
             timer.StartTimer();
         }
