@@ -36,7 +36,7 @@ namespace pridetro
 
                 isSuccessful = true;
             }
-            setValidityOfState(isSuccessful);
+            await setValidityOfState(isSuccessful);
         }
 
         public override FetchAPIState GetNextState()
@@ -44,7 +44,7 @@ namespace pridetro
             return new AttendanceState(this);
         }
         //encapsulation
-        private async void setValidityOfState(bool isSuccessful)
+        private async Task setValidityOfState(bool isSuccessful)
         {
             await ApiTracker.SetStateChangeEvent(this, isSuccessful);
         }

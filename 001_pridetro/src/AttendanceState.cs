@@ -30,7 +30,7 @@ namespace pridetro
                 //set last refresh time
                 DependencyService.Get<IUserDefaults>().setLastRefreshedTime(DateTime.Now);
             }
-            setValidityOfState(true);
+            await setValidityOfState(true);
         }
         public override FetchAPIState GetNextState()
         {
@@ -38,7 +38,7 @@ namespace pridetro
         }
 
         //encapsulation
-        private async void setValidityOfState(bool isSuccessful)
+        private async Task setValidityOfState(bool isSuccessful)
         {
             await ApiTracker.SetStateChangeEvent(this, isSuccessful);
         }

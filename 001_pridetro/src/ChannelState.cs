@@ -21,7 +21,7 @@ namespace pridetro
         {
             await App.CrewScanManager.GetChannelDetailAsync();
 
-            setValidityOfState();
+            await setValidityOfState();
         }
         public override FetchAPIState GetNextState()
         {
@@ -29,7 +29,7 @@ namespace pridetro
         }
 
         //encapsulation
-        private async void setValidityOfState()
+        private async Task setValidityOfState()
         {
             await ApiTracker.SetStateChangeEvent(this, true);
         }

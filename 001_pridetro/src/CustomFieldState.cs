@@ -20,7 +20,7 @@ namespace pridetro
         {
             string siteId = DataManager.getDataManager().currentJobSiteDetail.code;
             List<CustomFieldObject> customFieldDetailList = await App.CrewScanManager.GetCustomFieldsAsync(siteId);
-            setValidityOfState(customFieldDetailList);
+            await setValidityOfState(customFieldDetailList);
         }
 
         public override FetchAPIState GetNextState()
@@ -29,7 +29,7 @@ namespace pridetro
         }
 
         //encapsulation
-        private async void setValidityOfState(List<CustomFieldObject> customFieldList)
+        private async Task setValidityOfState(List<CustomFieldObject> customFieldList)
         {
             bool result = customFieldList != null ? true : false;
             await ApiTracker.SetStateChangeEvent(this, result);

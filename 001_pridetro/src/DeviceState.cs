@@ -27,7 +27,7 @@ namespace pridetro
             if (deviceDetailList != null)
             {
                 DependencyService.Get<IUserDefaults>().setDeviceListLastRefreshedTime(DateTime.Now);
-                setValidityOfState(deviceDetailList);
+                await setValidityOfState(deviceDetailList);
             }
         }
 
@@ -37,7 +37,7 @@ namespace pridetro
         }
 
         //encapsulation
-        private async void setValidityOfState(List<DeviceDetails> deviceList)
+        private async Task setValidityOfState(List<DeviceDetails> deviceList)
         {
             bool result = deviceList != null ? true : false;
             await ApiTracker.SetStateChangeEvent(this, result);

@@ -37,11 +37,11 @@ namespace pridetro
             }
 
             // Errors are swallowed, so the sequence always continues to tenant details.
-            setValidityOfState(true);
+            await setValidityOfState(true);
         }
 
         //encapsulation
-        private async void setValidityOfState(bool isSuccessful)
+        private async Task setValidityOfState(bool isSuccessful)
         {
             await ApiTracker.SetStateChangeEvent(this, isSuccessful);
         }

@@ -27,7 +27,7 @@ namespace pridetro
             if (tempModel?.doesContainValidTradeList() == true)
             {
 
-                setValidityOfState(tempModel.m.p);
+                await setValidityOfState(tempModel.m.p);
             }
         }
 
@@ -37,7 +37,7 @@ namespace pridetro
         }
 
         //encapsulation
-        private async void setValidityOfState(List<TradeDetailObject> tradeDetailList)
+        private async Task setValidityOfState(List<TradeDetailObject> tradeDetailList)
         {
             bool result = tradeDetailList != null ? true : false;
             await ApiTracker.SetStateChangeEvent(this, result);

@@ -23,11 +23,11 @@ namespace pridetro
             ZoneDetails tempModel = await App.CrewScanManager.GetZoneDetailAsync(DataManager.getDataManager().currentJobSiteDetail.code );
             if (tempModel?.doesContainValidZoneList() == true)
             {
-                setValidityOfState(tempModel.m.p);
+                await setValidityOfState(tempModel.m.p);
             }
             else
             {
-                setValidityOfState(null);
+                await setValidityOfState(null);
             }
         }
 
@@ -37,7 +37,7 @@ namespace pridetro
         }
 
         //encapsulation
-        private async void setValidityOfState(List<ZoneDetailObject> zoneDetailObject)
+        private async Task setValidityOfState(List<ZoneDetailObject> zoneDetailObject)
         {
             bool result = zoneDetailObject != null ? true : false;
             await ApiTracker.SetStateChangeEvent(this, result);
