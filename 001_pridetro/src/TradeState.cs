@@ -18,8 +18,8 @@ namespace pridetro
         }
 
         /// <summary>
-        /// When the model is missing or has no valid trade list, no state change is sent and the
-        /// sequence stalls.
+        /// When the model is missing or has no valid trade list, failure is reported, which ends
+        /// the sequence.
         /// </summary>
         public async override Task GetStateDetailsFromServer()
         {
@@ -28,6 +28,10 @@ namespace pridetro
             {
 
                 await setValidityOfState(tempModel.m.p);
+            }
+            else
+            {
+                await setValidityOfState(null);
             }
         }
 
