@@ -241,7 +241,7 @@ namespace pridetro
                 // result goes to enrollWorkerViewModel, which is set only after "Tag ID" is chosen
                 // as the category.
                 ScanCameraOption selectedScanCameraOption = await DBHandler.Instance.GetDataBase().Table<ScanCameraOption>().FirstOrDefaultAsync();
-                if (selectedScanCameraOption.SelectedScanOption == StringConstants.BrimetoEmpower)
+                if (selectedScanCameraOption?.SelectedScanOption == StringConstants.BrimetoEmpower)
                 {
                     await DependencyService.Get<IQRCodeScanner>().ScanWithEmpower(enrollWorkerViewModel, true);
                 }

@@ -128,7 +128,7 @@ namespace pridetro
                 ScanCameraOption scanner = await pridetro.DBHandler.Instance.GetDataBase().Table<ScanCameraOption>().FirstOrDefaultAsync();
                 // Front or back is only applied when the saved scan option is "Camera". Otherwise
                 // the scanner keeps its current camera setting.
-                if (scanner.SelectedScanOption == "Camera")
+                if (scanner?.SelectedScanOption == "Camera")
                 {
                     if (scanner.SelectedCameraOption == "Front")
                     {
