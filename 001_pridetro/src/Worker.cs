@@ -175,15 +175,14 @@ namespace pridetro
         }
 
         /// <summary>
-        /// An empty string in zones deserializes to null, so callers can get null here, not only an
-        /// empty list.
+        /// An empty string in zones deserializes to null, which is returned as an empty list.
         /// </summary>
         public List<ZoneAccess> GetAllZones()
         {
             List<ZoneAccess> _zones = new List<ZoneAccess>();
             if (zones != null)
             {
-                _zones = JsonConvert.DeserializeObject<List<ZoneAccess>>(zones);
+                _zones = JsonConvert.DeserializeObject<List<ZoneAccess>>(zones) ?? new List<ZoneAccess>();
             }
             return _zones;
         }
