@@ -230,7 +230,7 @@ namespace pridetro
             {
                 // Sets company_name on the shared Worker objects as a side effect, which the
                 // worker list then shows.
-                var onsiteStat = onsiteWorkers.Where(x => x.company.Equals(company.id)).Select(x => {x.company_name = company.name; return x;} ).ToList();
+                var onsiteStat = onsiteWorkers.Where(x => x.company != null && x.company.Equals(company.id)).Select(x => {x.company_name = company.name; return x;} ).ToList();
                 var count = onsiteStat.Count;
                 if (count != 0)
                 {
