@@ -22,7 +22,8 @@ namespace pridetro
             appNameSecond.TextColor = Color.FromHex(Constants.appNameColor);
             DateTimeLabel.TextColor = Color.FromHex(Constants.appNameColor);
             // Ticks every second on a thread-pool thread, first after one second; the label stays
-            // empty until then. DateTimeUpdater marshals to the main thread.
+            // empty until then. DateTimeUpdater marshals to the main thread. It is disposed when
+            // the page disappears and created again when the page reappears.
             timer = new System.Threading.Timer(DateTimeUpdater, null, 1000, 1000);
             viewModel = new KIOSKAttendancePageViewModel(kioskWorkerDetail, ChannelData);
             viewModel.TimerCompleted += KIOSKAttendancePageViewModel_TimerCompleted;
@@ -34,6 +35,10 @@ namespace pridetro
         protected override void OnAppearing()
         {
             base.OnAppearing();
+            if (timer == null)
+            {
+                timer = new System.Threading.Timer(DateTimeUpdater, null, 1000, 1000);
+            }
             SetBatteryLevel();
             NetworkImage.Source = ImageSource.FromFile(ImageConstants.InternetConnection);
             // Subscribed on every appearance with this page as subscriber, so each event resets
@@ -42,6 +47,13 @@ namespace pridetro
             {
                 NetworkImage.Source = ImageSource.FromFile(ImageConstants.InternetConnection);
             });
+        }
+
+        protected override void OnDisappearing()
+        {
+            base.OnDisappearing();
+            timer?.Dispose();
+            timer = null;
         }
 
         private void SetBatteryLevel()
