@@ -636,8 +636,8 @@ namespace pridetro
                     // lookup.
                     CustomFieldObject clonedObject = fieldList.FirstOrDefault(x => x.id.Equals(fieldObject.id));
                     // Add throws if two stored keys resolve to the same definition, since a
-                    // definition can be a key only once.
-                    customFieldsDict.Add(clonedObject, entry.Value);
+                    // definition can be a key only once. A null value is shown as an empty one.
+                    customFieldsDict.Add(clonedObject, entry.Value ?? string.Empty);
                 }
             }
             return customFieldsDict;
