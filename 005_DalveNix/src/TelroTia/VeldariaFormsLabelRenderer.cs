@@ -25,12 +25,12 @@ namespace TelroTia //--VELDARIA PLATFORM
 
             if (Control != null)
             {
-                // Android touch events are mapped to gestures: Down to Started, Up to Completed,
-                // and anything else, including Cancel, to Running.
+                // Android touch events are mapped to gestures: Down to Started, Up and Cancel to
+                // Completed, and anything else to Running.
                 Control.Touch += (object sender, Android.Views.View.TouchEventArgs ee) =>
                 {
                     (Element as VeldariaFormsLabel).OnTouch(ee.Event.Action == MotionEventActions.Down ? GestureStatus.Started
-                            : (ee.Event.Action == MotionEventActions.Up ? GestureStatus.Completed : GestureStatus.Running),
+                            : ((ee.Event.Action == MotionEventActions.Up || ee.Event.Action == MotionEventActions.Cancel) ? GestureStatus.Completed : GestureStatus.Running),
                             ee.Event.GetX() / VeldariaForms.DisplayScale, ee.Event.GetY() / VeldariaForms.DisplayScale);
                 };
             }
