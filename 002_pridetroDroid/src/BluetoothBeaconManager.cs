@@ -165,7 +165,7 @@ namespace pridetro.Droid
                 }
                 else
                 {
-                    bleScanner.StopScan(bleScanCallBack);
+                    bleScanner?.StopScan(bleScanCallBack);
                 }
             }
 
