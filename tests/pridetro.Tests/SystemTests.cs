@@ -104,6 +104,21 @@ public class SystemTests
     }
 
     [Fact]
+    public void AnUpdateThatArrivesOnTheDeviceTabIsOfferedBackOnTheCompanyTab()
+    {
+        using var server = new Server();
+        using var phone = new Phone();
+        phone.SignInToDashboard(server);
+        phone.OpenSystemPage("Acme Steel");
+        phone.ShowTab("DEVICE", "Pull to Refresh");
+
+        server.Admin("person", "S12", new { first_name = "Zed", last_name = "Quill", company = "C1", trade = "Forklifting" });
+        Assert.DoesNotContain("Tap to Update", phone.Do("skip 60000"));
+        Assert.True(phone.Eventually(() => phone.Pref("InfoHashKey") == (string)server.State("S12")["info_hash"]));
+        Assert.Contains("Tap to Update", phone.ShowTab("COMPANY", "Acme Steel"));
+    }
+
+    [Fact]
     public void GuardOpensOnDevicesWithoutTheCompanyTabAndStatusShowsTheHashes()
     {
         using var server = new Server();
