@@ -303,6 +303,9 @@ public class AttendanceTests
         Assert.Contains("list: 0 rows", phone.Ble("0x0100B2D0"));
         string screen = phone.Do("ble AA:BB:CC:00:00:03 -60 0201061AFF4C000215" + "699EBC80E1F311E39A0F0CF3EE3BC012" + "0003" + "0003" + "C5");
         Assert.Contains("row[0]: \"Carla  Nguyen\"", screen);
+        // Major and minor are both hex: 0100 and B2D0 make Bob's tag 0x0100B2D0.
+        screen = phone.Do("ble AA:BB:CC:00:00:04 -60 0201061AFF4C000215" + "699EBC80E1F311E39A0F0CF3EE3BC012" + "0100" + "B2D0" + "C5");
+        Assert.Contains("Martinez\"", screen);
     }
 
     [Fact]
