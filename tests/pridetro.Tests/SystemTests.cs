@@ -50,6 +50,23 @@ public class SystemTests
     }
 
     [Fact]
+    public void ACompanyRenamedToANameTakenOnTheServerSaysSoAndKeepsItsName()
+    {
+        using var server = new Server();
+        using var phone = new Phone();
+        phone.SignInToDashboard(server);
+        phone.OpenSystemPage("Acme Steel");
+
+        phone.Do("pick CompanyListView 2");
+        phone.Do("tap RightBtn");
+        phone.Do("type editCompanyText Bolt Electric");
+        Assert.Contains("[alert] \"ERROR\" \"Updating Company Failed\"", phone.Do("tap saveBtn"));
+        phone.Do("answer OK");
+        Assert.Contains("label: \"Crane and Co\"", phone.Do("back"));
+        Assert.Contains("Crane and Co | crane", SystemScreens.Rows(phone.Do("back"), "CompanyListView"));
+    }
+
+    [Fact]
     public void AddedCompanyIsPostedAndShowsInTheListAndInTheWorkerFormsPicker()
     {
         using var server = new Server();
