@@ -80,7 +80,7 @@ app.Use(async (ctx, next) =>
 });
 app.UseRouting();
 
-// ---------------------------------------------------------------- user, tenant, EULA (A1-A4, A26, A27)
+// ---------------------------------------------------------------- user, tenant, EULA
 
 app.MapGet("/api/v1/user/", (HttpContext c) => WithUser(c, u => J(Env(new JArray(db.UserOut(u))))));
 
@@ -113,7 +113,7 @@ app.MapPost("/api/v1/eula/", (HttpContext c) => WithUser(c, u =>
     return J(Status(S(u["id"])));
 }));
 
-// ---------------------------------------------------------------- workers and assets (A5, A6, A19-A22)
+// ---------------------------------------------------------------- workers and assets
 
 app.MapGet("/api/v1/person/", (HttpContext c, string entity_id) => WithSite(c, entity_id, (u, s) =>
     J(Env(new JArray(s.Persons.Select(r => db.ResourceOut(s, r)))))));
@@ -232,7 +232,7 @@ app.MapPut("/api/v1/tag/", (HttpContext c) => WithUser(c, u =>
     return results.Count == 0 ? J(Fail("No tag given")) : J(Env(results));
 }));
 
-// ---------------------------------------------------------------- attendance and dashboard (A7, A23)
+// ---------------------------------------------------------------- attendance and dashboard
 
 app.MapGet("/api/v3/attendance/", (HttpContext c, string entity_id, string start_date, string end_date) =>
     WithSite(c, entity_id, (u, s) => J(Env(AttendanceRange(s, start_date, end_date), 3))));
@@ -292,7 +292,7 @@ app.MapPost("/api/v1/manualentry/", (HttpContext c) =>
     });
 });
 
-// ---------------------------------------------------------------- companies, trades, zones, custom fields (A8-A10, A13-A16)
+// ---------------------------------------------------------------- companies, trades, zones, custom fields
 
 app.MapGet("/api/v1/subcontractor/", (HttpContext c) => WithUser(c, u => J(Env(new JArray(db.Companies.Select(x => x.DeepClone()))))));
 
@@ -350,7 +350,7 @@ app.MapGet("/api/v1/customfield/", (HttpContext c, string tenant_id) => WithUser
     return s == null ? Results.NotFound() : J(Env(new JArray(s.Fields.Select(Store.Clean))));
 }));
 
-// ---------------------------------------------------------------- devices and channels (A11, A12, A17, A18)
+// ---------------------------------------------------------------- devices and channels
 
 app.MapGet("/api/v1/device/", (HttpContext c, string id) => WithUser(c, u =>
 {
@@ -403,7 +403,7 @@ app.MapPost("/api/v1/channel/", (HttpContext c, string id) => WithUser(c, u =>
     return J(Reply(S(ch["id"]), null));
 }));
 
-// ---------------------------------------------------------------- texting (A24, A25)
+// ---------------------------------------------------------------- texting
 
 app.MapPost("/api/v1/broadcast-text/", (HttpContext c) =>
 {
@@ -454,7 +454,7 @@ app.MapPost("/api/v1/textme/", (HttpContext c) => WithUser(c, u =>
     return J(Env(results.Count > 0 ? results : new JArray(new JObject { ["status"] = false, ["id"] = null, ["error"] = "Nothing to subscribe", ["pindex"] = 0 })));
 }));
 
-// ---------------------------------------------------------------- handheld device routes (B1-B5)
+// ---------------------------------------------------------------- handheld device routes
 
 app.MapPost("/app/v1/sensor-event/", (HttpContext c, string unique_id) => WithSensor(c, unique_id, s =>
 {
@@ -505,7 +505,7 @@ app.MapGet("/api/v1/sensor/whitelist/", (HttpContext c, string unique_id, string
 
 app.MapGet("/app/v3/sensor/info/", (HttpContext c, string unique_id, string pv) => WithSensor(c, unique_id, s => J(Env(db.DiffInfo(s, pv), 3))));
 
-// ---------------------------------------------------------------- images and attachments (A21 results, C1)
+// ---------------------------------------------------------------- images and attachments
 
 app.MapGet("/image", (string name) =>
 {

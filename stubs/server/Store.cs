@@ -226,7 +226,7 @@ public class Store
         return o;
     }
 
-    /// <summary>A person or asset as the full lists (A5/A6) give it: badges as a comma string, the company's (owner's) name.</summary>
+    /// <summary>A person or asset as the full lists give it: badges as a comma string, the company's (owner's) name.</summary>
     public JObject ResourceOut(Site s, JObject rec)
     {
         var o = Clean(rec);
@@ -241,7 +241,7 @@ public class Store
         ["validity_start"] = t["validity_start"], ["active_status"] = t["active_status"]
     };
 
-    /// <summary>A person or asset as the differential info (B5) gives it: badges as objects, zones beside the record.</summary>
+    /// <summary>A person or asset as the differential info gives it: badges as objects, zones beside the record.</summary>
     JObject ResourceDiff(Site s, JObject rec, bool asset, char op)
     {
         var o = Clean(rec);
