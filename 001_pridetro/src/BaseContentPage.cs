@@ -115,8 +115,7 @@ namespace pridetro
                                 // Must be an integer; a non-numeric ID throws and is reported by
                                 // InitiateKiosk.
                                 var ChannelID = int.Parse(result.FirstOrDefault());
-                                var channelCreateResponse = await App.CrewScanManager.CreateChannel(await ConstructCreateChannelData(ChannelID, kioskSettings));
-                                return channelCreateResponse;
+                                return await App.CrewScanManager.CreateChannel(await ConstructCreateChannelData(ChannelID, kioskSettings));
                             }
                             else
                             {

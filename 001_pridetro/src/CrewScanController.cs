@@ -309,8 +309,7 @@ namespace pridetro
 
         public async Task<bool> GetDeviceAuth()
         {
-            bool isDeviceAuthorized = await App.CrewScanManager.GetDeviceAuth();
-            return isDeviceAuthorized;
+            return await App.CrewScanManager.GetDeviceAuth();
         }
         /// <summary>
         /// A worker gets a company's name when either company or owner equals that company's id;

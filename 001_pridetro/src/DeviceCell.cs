@@ -75,7 +75,6 @@ namespace pridetro
                 Orientation = StackOrientation.Horizontal
             };
             layout1.Children.Add(deviceLabel);
-            StackLayout layout1a = layout1;
 
             StackLayout layout2 = new StackLayout
             {
@@ -83,7 +82,6 @@ namespace pridetro
             };
 
             layout2.Children.Add(deviceType);
-            StackLayout layout2a = layout2;          
       
             var gridLayout = new Grid
             {
@@ -103,8 +101,8 @@ namespace pridetro
 
             // Grid.Children.Add takes (view, column, row): name top-left, type bottom-left, status
             // top-right, last seen bottom-right.
-            gridLayout.Children.Add(layout1a, 0, 0);
-            gridLayout.Children.Add(layout2a, 0, 1);
+            gridLayout.Children.Add(layout1, 0, 0);
+            gridLayout.Children.Add(layout2, 0, 1);
             gridLayout.Children.Add(deviceStatus, 1, 0);
             gridLayout.Children.Add(lastSeen, 1, 1);
 

@@ -30,12 +30,12 @@ public class DeviceCellModel
 			{
 				int noOfMonths = 0;
 				int noOfDays = GetNumberOfDays(timeArray[0]);
-				if (noOfDays != -1 && noOfDays > (int)StringConstants.NoOfDaysInMonth)
+				if (noOfDays != -1 && noOfDays > StringConstants.NoOfDaysInMonth)
 				{
 					// Splits days into whole months and leftover days; with a 30-day month, 65
 					// days gives 2 months and 5 days.
-					noOfMonths = noOfDays / (int)StringConstants.NoOfDaysInMonth;
-					noOfDays = noOfDays % (int)StringConstants.NoOfDaysInMonth;
+					noOfMonths = noOfDays / StringConstants.NoOfDaysInMonth;
+					noOfDays = noOfDays % StringConstants.NoOfDaysInMonth;
 
 					LastSeen = noOfMonths.ToString() + StringConstants.MonthFormat + noOfDays.ToString() + StringConstants.DayFormat + timeArray[1];
 				}

@@ -298,8 +298,7 @@ namespace pridetro
 
         async Task<bool> GetDeviceAuthentication()
         {
-            var isDeviceAuthenticated = await CrewScanController.getInstance().GetDeviceAuth();
-            return isDeviceAuthenticated;
+            return await CrewScanController.getInstance().GetDeviceAuth();
         }
 
         /// <summary>

@@ -41,10 +41,9 @@ namespace pridetro
             };
             horizontalLayout.Children.Add(label);
             horizontalLayout.Children.Add(selectImage);
-            var layout = horizontalLayout;
             // Row colour comes from the item, so highlighting a selection means changing the item,
             // not the cell.
-            layout.SetBinding(VisualElement.BackgroundColorProperty, "BackgroundColor");
+            horizontalLayout.SetBinding(VisualElement.BackgroundColorProperty, "BackgroundColor");
             // On UWP a 1-unit grey BoxView is added under each row as a divider; other platforms
             // use the row alone.
             if (Device.RuntimePlatform == "UWP")
@@ -53,7 +52,7 @@ namespace pridetro
                 {
                     Spacing = 0,
                     Children = {
-                        layout,
+                        horizontalLayout,
                         new BoxView
                         {
                             BackgroundColor = Color.LightSlateGray,
@@ -63,7 +62,7 @@ namespace pridetro
                 };
             }
             else {
-                View = layout;
+                View = horizontalLayout;
             }
         }
     }

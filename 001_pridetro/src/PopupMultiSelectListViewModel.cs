@@ -50,8 +50,7 @@ public class PopupMultiSelectListViewModel : BasePopupViewModel
 
     List<PopupListObject> GetSelectedListItems()
     {
-        var selectedItems = vmPopupListSource.Where(item => item.IsSelected == true).ToList();
-        return selectedItems;
+        return vmPopupListSource.Where(item => item.IsSelected == true).ToList();
     }
 }
 }

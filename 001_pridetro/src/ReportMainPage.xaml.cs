@@ -124,7 +124,6 @@ namespace pridetro
         /// <returns>offset date</returns>
         private DateTime addOffsetToDate(DateTime date, double value)
         {
-            double addValue = value;
             // On Android API 21 and 22 a non-negative offset gets one extra day, so an offset of 0
             // from today gives tomorrow. Negative offsets, used for the earliest start date, are
             // never adjusted.
@@ -134,10 +133,9 @@ namespace pridetro
                 if (apivalue == Constants.twentyOne || apivalue == Constants.twentyTwo)
                 {
                     value++;
-                    addValue = value;
                 }
             }
-            return date.AddDays(addValue);
+            return date.AddDays(value);
         }
 
         /// <summary>

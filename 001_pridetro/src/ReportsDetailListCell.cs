@@ -49,9 +49,8 @@ namespace pridetro
                 VerticalOptions = LayoutOptions.FillAndExpand,
                 Children = { workerName, hoursSpent }
             };
-            var layout = horizontalLayout;
 
-            View = layout;
+            View = horizontalLayout;
         }
     }
 }

@@ -69,8 +69,7 @@ namespace pridetro.Models.UserDetailsHeader
         /// </summary>
         public string getJson(){
 
-			var asString = (JObject)JToken.FromObject(this);
-			return asString.ToString();
+			return ((JObject)JToken.FromObject(this)).ToString();
         }
     }
     
