@@ -54,7 +54,7 @@ namespace pridetro
                     if (companyListIds != null)
                     {
                         var inValidCompanyWorkers = WorkerLists.listToUpdate.First().resourceList
-                            .Where(worker => (worker.type == 0 && !companyListIds.Contains(worker.company)) || (worker.type == 1 && !companyListIds.Contains(worker.owner)));
+                            .Where(worker => (worker.type == Constants.workerType && !companyListIds.Contains(worker.company)) || (worker.type == Constants.assetType && !companyListIds.Contains(worker.owner)));
                         if (inValidCompanyWorkers != null && inValidCompanyWorkers.Count() > 0)
                         {
                             await CrewScanController.getInstance().getCompanyList();
@@ -84,7 +84,7 @@ namespace pridetro
                     if (tradeIds != null)
                     {
                         var inValidTradeWorkers = WorkerLists.listToUpdate.First().resourceList
-                            .Where(worker => worker.type == 0 && !tradeIds.Contains(worker.trade.ToLower()));
+                            .Where(worker => worker.type == Constants.workerType && !tradeIds.Contains(worker.trade.ToLower()));
                         if (inValidTradeWorkers != null && inValidTradeWorkers.Count() > 0)
                         {
                             await CrewScanController.getInstance().getTradeDetails();

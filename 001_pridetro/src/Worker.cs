@@ -417,9 +417,9 @@ namespace pridetro
                             resourceObj.tags = string.Join(",", tagsList.Select(x => x.TagID));
                         }
                         // Only people get custom fields; assets store null.
-                        resourceObj.customFields = resourceObj.type == 0 ? ParseAndSerializeCustomFields(resource) : null;
+                        resourceObj.customFields = resourceObj.type == Constants.workerType ? ParseAndSerializeCustomFields(resource) : null;
                         resourceObj.full_name = (resourceObj.title ?? string.Empty) + resourceObj.first_name + " " + resourceObj.middle_name + " " + (resourceObj.last_name ?? string.Empty);
-                        if (resourceObj.type == 1)
+                        if (resourceObj.type == Constants.assetType)
                         {
                             resourceObj.validity_start = DateUtil.getFormattedDateTime(resourceObj.validity_start, Constants.DateAndTimeFormat, true);
                             resourceObj.validity_end = DateUtil.getFormattedDateTime(resourceObj.validity_end, Constants.DateAndTimeFormat, true);
@@ -487,7 +487,7 @@ namespace pridetro
             {
                 // The final ToList forces the lazy Select to run; without it no names would be
                 // set.
-                workerList.Where(x => (x.type == 0 && x.company != null && x.company.Equals(companydetails.id)) || (x.type == 1 && x.owner != null && x.owner.Equals(companydetails.id))
+                workerList.Where(x => (x.type == Constants.workerType && x.company != null && x.company.Equals(companydetails.id)) || (x.type == Constants.assetType && x.owner != null && x.owner.Equals(companydetails.id))
                 ).ToList().Select(x =>
                     {
                         x.company_name = companydetails.name;
