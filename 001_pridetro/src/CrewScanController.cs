@@ -443,8 +443,7 @@ namespace pridetro
             {
                 ifTagChanged = true;
             }
-            DateTime convertedDate = (new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc));
-            Int64 longTimeStamp = (Int64)(System.DateTime.UtcNow - convertedDate).TotalMilliseconds / 1000;
+            Int64 longTimeStamp = (Int64)(System.DateTime.UtcNow - Constants.epoch).TotalMilliseconds / 1000;
             worker.validity_start = longTimeStamp.ToString();
             WorkerObject workerObj = new WorkerObject(worker, customFieldsDict, zoneList, ifTagChanged, ifCustomFieldPageVisited);
             //Added to ensure workerObj.m.p has some value before sending the values to Server

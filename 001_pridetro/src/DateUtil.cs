@@ -249,7 +249,7 @@ namespace pridetro
                 try
 				{
 					double dateInNS = Double.Parse(timeinSeconds);
-					dateTime = (new DateTime(1970, 01, 01, 00, 00, 00, DateTimeKind.Utc)).AddMilliseconds(dateInNS);
+					dateTime = Constants.epoch.AddMilliseconds(dateInNS);
 
 					if (shouldConvertToLocalTime)
 					{
@@ -262,7 +262,7 @@ namespace pridetro
 				}
 				catch (Exception)
 				{
-					DateTime epochDate = new DateTime(1970, 01, 01, 00, 00, 00, DateTimeKind.Utc);
+					DateTime epochDate = Constants.epoch;
 					try
 					{
 						double dateInNS = Double.Parse(timeinSeconds);

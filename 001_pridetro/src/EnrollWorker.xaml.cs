@@ -51,7 +51,7 @@ namespace pridetro
             var ifTagChanged = false;
             worker = new Worker();
             // Seconds since the Unix epoch, used as the start date of the default zone grants.
-            var unixTimestamp = (long)(DateTime.UtcNow.Subtract(new DateTime(1970, 1, 1))).TotalSeconds;
+            var unixTimestamp = (long)(DateTime.UtcNow.Subtract(Constants.epoch)).TotalSeconds;
             if (await areFieldsValid())
             {
                 worker.first_name = getFirstName().Text;

@@ -45,7 +45,7 @@ namespace pridetro
         {
             // Times are sent as whole seconds since the Unix epoch, so a first scan at 1970-01-01
             // 00:01:30 UTC becomes 90.
-            DateTime epoc = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
+            DateTime epoc = Constants.epoch;
             double now = (DateTime.UtcNow - epoc).TotalSeconds;
             // The cast to int truncates fractions of a second; both scan times are assumed to be
             // UTC-comparable with the epoch.

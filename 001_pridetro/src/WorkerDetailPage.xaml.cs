@@ -285,8 +285,7 @@ namespace pridetro
                         if (!string.IsNullOrEmpty(entry.Value.ToString()))
                         {
                             double epoc = Convert.ToDouble(entry.Value.ToString());
-                            DateTime utcDateTime = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
-                            utcDateTime = utcDateTime.AddSeconds(epoc);
+                            DateTime utcDateTime = Constants.epoch.AddSeconds(epoc);
 
                             // Convert back to the timezone and date time that may have been selected when the 
                             // custom field date was filled in on the device.  Note that we convert to NodaTime.LocalDateTime

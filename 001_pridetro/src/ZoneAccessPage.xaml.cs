@@ -102,7 +102,7 @@ namespace pridetro
         private void SubmitZoneSelectionValues()
         {
             // Unix seconds; for example 1970-01-01 00:01:40 UTC gives 100.
-            long currentTimestamp = (long)DateTime.UtcNow.Subtract(new DateTime(1970, 1, 1)).TotalSeconds;
+            long currentTimestamp = (long)DateTime.UtcNow.Subtract(Constants.epoch).TotalSeconds;
             List<ZoneAccess> updatedaccessItems = new List<ZoneAccess>();
             if (currentWorker!=null)
             {

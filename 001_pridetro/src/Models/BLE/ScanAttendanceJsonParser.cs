@@ -88,10 +88,9 @@ namespace pridetro.Models.BLE
         //method to initialize data in the header
         public void setHeaderObject(){
             mObject.p = pObject;
-            DateTime epochDateTime = new DateTime(1970,1,1,0,0,0,DateTimeKind.Utc);
             // Subtracts local time from a UTC epoch, so ut is shifted by the device's UTC offset.
             // The kiosk heartbeat uses UtcNow instead.
-            mObject.ut = (int)(DateTime.Now - epochDateTime).TotalSeconds;   
+            mObject.ut = (int)(DateTime.Now - Constants.epoch).TotalSeconds;   
             // Casts the firmware version field to int, which throws when the value is a dotted
             // string such as "3.1.1".
             mObject.v = (int)job.GetValue(TagReader.KEY_VFW);
