@@ -328,9 +328,9 @@ namespace pridetro
                 }
                 else if (selectedTagsList != null && selectedTagsList.Any() && availableTagsList==null)
                 {
-                    foreach (var tags1 in selectedTagsList)
+                    foreach (var selectedTag in selectedTagsList)
                     {
-                        TagList.Add(new TagsUpdate { TagID = tags1, Status = "INSERT" });
+                        TagList.Add(new TagsUpdate { TagID = selectedTag, Status = "INSERT" });
                     }
                 }
                 else if (selectedTagsList != null && availableTagsList != null && selectedTagsList.Any() && availableTagsList.Any())
@@ -358,9 +358,9 @@ namespace pridetro
             }
             else if(selectedTagsList != null && selectedTagsList.Any())
             {
-                foreach(var tags1 in selectedTagsList)
+                foreach(var selectedTag in selectedTagsList)
                 {
-                    TagList.Add(new TagsUpdate {TagID = tags1, Status = "INSERT" });
+                    TagList.Add(new TagsUpdate {TagID = selectedTag, Status = "INSERT" });
                 }
             } 
 

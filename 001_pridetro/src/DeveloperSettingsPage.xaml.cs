@@ -172,17 +172,17 @@ namespace pridetro
         /// </summary>
         private bool areFieldsValid()
         {
-            var flag = false;
+            var isUrlValid = false;
             if (platformURLText.Text != null)
             {
-                flag = Uri.TryCreate(platformURLText.Text, UriKind.Absolute, out var parsedUrl);
+                isUrlValid = Uri.TryCreate(platformURLText.Text, UriKind.Absolute, out var parsedUrl);
             }
-            if (!flag)
+            if (!isUrlValid)
             {
                 errorMessage = "Platform URL field is invalid";
-                return flag;
+                return isUrlValid;
             }
-            return flag;
+            return isUrlValid;
         }
 
         private void HandleToggled(object sender, ToggledEventArgs e)

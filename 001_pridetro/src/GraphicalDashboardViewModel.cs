@@ -194,10 +194,10 @@ namespace pridetro
                 onsiteWorkers = allWorkers.Where(x => workerIDs.Contains(x.id)).ToList();
                 // Copies each worker's last zone and last-seen time from their attendance record
                 // onto the Worker object used for display.
-                foreach (var raw in onsiteWorkers.Join(attendanceDetails, a1 => a1.id, a2 => a2.workerID, (a1, a2) => new { a1, a2 }))
+                foreach (var pair in onsiteWorkers.Join(attendanceDetails, onsiteWorker => onsiteWorker.id, attendanceDetail => attendanceDetail.workerID, (onsiteWorker, attendanceDetail) => new { onsiteWorker, attendanceDetail }))
                 {
-                    raw.a1.lastZone = raw.a2.lastZone;
-                    raw.a1.lastseenTime = raw.a2.lastseenTime;
+                    pair.onsiteWorker.lastZone = pair.attendanceDetail.lastZone;
+                    pair.onsiteWorker.lastseenTime = pair.attendanceDetail.lastseenTime;
                 }
             }
             else

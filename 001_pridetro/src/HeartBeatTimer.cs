@@ -12,7 +12,7 @@ namespace pridetro
         private static int index;
         private CancellationTokenSource cancellation;
         public bool isRunning;
-        INetworkConnectivity ntwwkConn = DependencyService.Get<INetworkConnectivity>();
+        INetworkConnectivity networkConnectivity = DependencyService.Get<INetworkConnectivity>();
 
         public HeartBeatTimer(TimeSpan[] timespan, Action callback)
         {
@@ -34,7 +34,7 @@ namespace pridetro
                 {
                     try
                     {
-                        if(ntwwkConn.isNetworkConnected())
+                        if(networkConnectivity.isNetworkConnected())
                         callback();   
                         else
                         Start();

@@ -15,16 +15,16 @@ namespace pridetro
 
             // The url is placed between two fixed HTML fragments and the result is shown as inline
             // HTML instead of being loaded as an address.
-            string h = Constants.htmlTxt1 + url + Constants.htmlTxt2;
+            string imageHtml = Constants.htmlTxt1 + url + Constants.htmlTxt2;
 
-            CustomWebView wV = new CustomWebView()
+            CustomWebView webView = new CustomWebView()
             {
                 HorizontalOptions = LayoutOptions.FillAndExpand,
                 VerticalOptions = LayoutOptions.FillAndExpand,
                 BackgroundColor = Color.Transparent
             };
 
-            wV.Source = new HtmlWebViewSource { Html = h };
+            webView.Source = new HtmlWebViewSource { Html = imageHtml };
 
             StackLayout MainLayout = new StackLayout 
             {
@@ -36,7 +36,7 @@ namespace pridetro
 
             // The bar is added before the web view so it sits at the top of the vertical stack.
             MainLayout.Children.Add(NavigationBar);
-            MainLayout.Children.Add(wV);
+            MainLayout.Children.Add(webView);
 
             Content = MainLayout;
         }

@@ -101,18 +101,18 @@ namespace pridetro
             var _workerData = (sender as KIOSKAttendancePageViewModel).WorkerData;
             if (e is BadgeSubmissionEventArgs)
             {
-                var tempArg = e as BadgeSubmissionEventArgs;
-                if (tempArg.IsAllowed)
+                var badgeArgs = e as BadgeSubmissionEventArgs;
+                if (badgeArgs.IsAllowed)
                 {
                    // Take the current top page before the push; removing it after the push leaves
                    // the confirmation page on a stack without this page, so Back there skips it.
                    var _currentPage = Navigation.NavigationStack.LastOrDefault();
-                    await Navigation.PushAsync(new KIOSKWorkerConfirmationPage(_workerData, tempArg.Zone));
+                    await Navigation.PushAsync(new KIOSKWorkerConfirmationPage(_workerData, badgeArgs.Zone));
                     this.Navigation.RemovePage(_currentPage);
                 }
                 else
                 {
-                    (sender as KIOSKAttendancePageViewModel).ShowPopup("Failed", tempArg.Message, UIConstants.OK, TagStatus.Denied);
+                    (sender as KIOSKAttendancePageViewModel).ShowPopup("Failed", badgeArgs.Message, UIConstants.OK, TagStatus.Denied);
                 }
             }         
         }

@@ -285,9 +285,9 @@ namespace pridetro
             DependencyService.Get<IRFIDConnectivity>().StopScanningForDevices();
 
 
-            var tagpin = e.discoveredObject.TagID;
+            var tagId = e.discoveredObject.TagID;
 
-            KioskWorkerTagData workertagdetail = await KioskServiceHelper.Instance.KioskLocalDatabase.GetKioskWorkerTagData(tagpin);
+            KioskWorkerTagData workertagdetail = await KioskServiceHelper.Instance.KioskLocalDatabase.GetKioskWorkerTagData(tagId);
             // A tag with no worker mapping gets a NotAssociated refusal and nothing is submitted.
             if (workertagdetail == null)
             {
@@ -295,8 +295,8 @@ namespace pridetro
                 IsTagScanned = false;
                 return;
             }
-            KioskWhitelistData kioskworkerdetail = await KioskServiceHelper.Instance.KioskLocalDatabase.GetKioskWhitelistWorkerData(tagpin);
-            var imageURL = await KioskServiceHelper.Instance.KioskLocalDatabase.GetKioskWorkerImage(tagpin);
+            KioskWhitelistData kioskworkerdetail = await KioskServiceHelper.Instance.KioskLocalDatabase.GetKioskWhitelistWorkerData(tagId);
+            var imageURL = await KioskServiceHelper.Instance.KioskLocalDatabase.GetKioskWorkerImage(tagId);
 
             KioskWorkerDetail FetchedData = new KioskWorkerDetail();
             // zoneFromId and zoneToId were checked above, so both are present here.
@@ -344,7 +344,7 @@ namespace pridetro
                 FetchedData = new KioskWorkerDetail()
                 {
                     Name = workerdetail.first_name + " " + workerdetail.last_name, 
-                    Tag = tagpin
+                    Tag = tagId
                 }; 
             }
             else

@@ -120,16 +120,16 @@ namespace pridetro
             TapGestureRecognizer recognizer = new TapGestureRecognizer();
             recognizer.Tapped += (sender, e) =>
             {
-                StackLayout ol = sender as StackLayout;
-                if (ol != null)
+                StackLayout tappedLayout = sender as StackLayout;
+                if (tappedLayout != null)
                 {
-                    if (ol.Equals(workerLayout))
+                    if (tappedLayout.Equals(workerLayout))
                     {
-                        OnSelectWorkerType(ol, e);
+                        OnSelectWorkerType(tappedLayout, e);
                     }
                     else
                     {
-                        OnSelectZoneType(ol, e);
+                        OnSelectZoneType(tappedLayout, e);
                     }
                 }
             };
@@ -196,12 +196,12 @@ namespace pridetro
             {
                 await Task.Delay(Constants.tabSwitchDelayInDashboardStatistics);
             }
-            TabButton sen = (TabButton)sender;
+            TabButton tappedTab = (TabButton)sender;
             // This checks sender, but the cast above has already run. A sender of another type
             // throws InvalidCastException before this check.
             if (sender != null)
             {
-                setCurrentTab(sen);
+                setCurrentTab(tappedTab);
             }
         }
 

@@ -583,7 +583,7 @@ namespace pridetro
 
             // The header object and its JSON are built, but the request sends the job site and
             // dates in the query string only.
-            AttendanceHeader api = new AttendanceHeader();
+            AttendanceHeader attendanceHeader = new AttendanceHeader();
             Models.P p = new Models.P();
 
             try
@@ -601,9 +601,9 @@ namespace pridetro
                     List<Models.P> list = new List<Models.P> { p };
                     m.p = list;
                     m.v = 2;
-                    api.m = m;
+                    attendanceHeader.m = m;
 
-                    string json = JObject.FromObject(api).ToString();
+                    string json = JObject.FromObject(attendanceHeader).ToString();
                     try
                     {
                         string id = DataManager.getDataManager().currentJobSiteDetail.code;

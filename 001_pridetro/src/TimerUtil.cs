@@ -37,7 +37,7 @@ namespace pridetro
         {
             TimeSpan interval = TimeSpan.FromMinutes(5);
 
-            var ntwwkConn = DependencyService.Get<INetworkConnectivity>();
+            var networkConnectivity = DependencyService.Get<INetworkConnectivity>();
 
             // Returning true keeps the timer repeating; the work is pushed off the timer callback
             // so the await does not run on it.
@@ -47,7 +47,7 @@ namespace pridetro
                 {
                     // Both conditions are checked on each tick, so ticks while in background or
                     // offline are skipped, not queued.
-                    if (onForeGround && ntwwkConn.isNetworkConnected())
+                    if (onForeGround && networkConnectivity.isNetworkConnected())
                     {
                         await pridetro.CrewScanController.getInstance().getAttendance(DateTime.Today, true);
                     }

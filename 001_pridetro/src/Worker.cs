@@ -232,21 +232,21 @@ namespace pridetro
 
                         foreach (var zoneItem in zones)
                         {
-                            var p3 = zoneItem as JProperty;
+                            var zoneProperty = zoneItem as JProperty;
                             // The property name is the zone id, so it is copied into zone after
                             // reading the inner object.
                             var zone = (zoneItem.Children()).ToList().First().ToObject<ZoneAccess>();
-                            zone.zone = p3.Name;
+                            zone.zone = zoneProperty.Name;
                             zonesArrayList.Add(zone);
                         }
 
                         w.zones = JsonConvert.SerializeObject(zonesArrayList);
 
-                        var pro = item.Children().ToList();
+                        var properties = item.Children().ToList();
 
-                        foreach (var item1 in pro)
+                        foreach (var child in properties)
                         {
-                            var p = item1 as JProperty;
+                            var p = child as JProperty;
                             // Prefix matching means any property beginning with "custom",
                             // "attachments" or "tags" is handled here, checked in that order.
                             if (p.Name.StartsWith("custom"))

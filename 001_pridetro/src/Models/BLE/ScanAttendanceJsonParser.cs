@@ -18,7 +18,7 @@ namespace pridetro.Models.BLE
     //    "v":2}
     //  }
 
-        JObject job;
+        JObject tagJson;
         M mObject;
         P pObject;
         static ScanAttendanceHeader header;
@@ -58,28 +58,28 @@ namespace pridetro.Models.BLE
                 E eObject = new E();
                 // The explicit casts throw if a key is missing for a non-nullable target or the
                 // value type does not match.
-                job = TagReader.toJson(scannedTag);
-                eObject.a= (string)job.GetValue(TagReader.KEY_A);
-                eObject.ant= (int?)job.GetValue(TagReader.KEY_ANT);
-                eObject.chan = (string)job.GetValue(TagReader.KEY_CHAN);
-                eObject.d = (string)job.GetValue(TagReader.KEY_D);
-                eObject.f = (int?)job.GetValue(TagReader.KEY_F);
-                eObject.ft = (int)job.GetValue(TagReader.KEY_FT);
-                eObject.lt = (int)job.GetValue(TagReader.KEY_LT);
-                eObject.m = (int?)job.GetValue(TagReader.KEY_M);
-                eObject.p = (int?)job.GetValue(TagReader.KEY_P);
-                eObject.pcb= (string)job.GetValue(TagReader.KEY_PCB);
-                eObject.pro =(string)job.GetValue(TagReader.KEY_PRO);
-                eObject.r =(int?)job.GetValue(TagReader.KEY_R);
-                eObject.rc =(int?)job.GetValue(TagReader.KEY_RC);
-                eObject.si =(string)job.GetValue(TagReader.KEY_SI);
-                eObject.st =(string)job.GetValue(TagReader.KEY_ST);
-                eObject.t =(string)job.GetValue(TagReader.KEY_T);
-                eObject.tsn =(int?)job.GetValue(TagReader.KEY_TSN);
-                eObject.vfw =(string)job.GetValue(TagReader.KEY_VFW);
-                eObject.batt =(string)job.GetValue(TagReader.KEY_BATTERY);
-                eObject.state =(string)job.GetValue("state");
-                eObject.td = (string)job.GetValue(TagReader.KEY_TD);
+                tagJson = TagReader.toJson(scannedTag);
+                eObject.a= (string)tagJson.GetValue(TagReader.KEY_A);
+                eObject.ant= (int?)tagJson.GetValue(TagReader.KEY_ANT);
+                eObject.chan = (string)tagJson.GetValue(TagReader.KEY_CHAN);
+                eObject.d = (string)tagJson.GetValue(TagReader.KEY_D);
+                eObject.f = (int?)tagJson.GetValue(TagReader.KEY_F);
+                eObject.ft = (int)tagJson.GetValue(TagReader.KEY_FT);
+                eObject.lt = (int)tagJson.GetValue(TagReader.KEY_LT);
+                eObject.m = (int?)tagJson.GetValue(TagReader.KEY_M);
+                eObject.p = (int?)tagJson.GetValue(TagReader.KEY_P);
+                eObject.pcb= (string)tagJson.GetValue(TagReader.KEY_PCB);
+                eObject.pro =(string)tagJson.GetValue(TagReader.KEY_PRO);
+                eObject.r =(int?)tagJson.GetValue(TagReader.KEY_R);
+                eObject.rc =(int?)tagJson.GetValue(TagReader.KEY_RC);
+                eObject.si =(string)tagJson.GetValue(TagReader.KEY_SI);
+                eObject.st =(string)tagJson.GetValue(TagReader.KEY_ST);
+                eObject.t =(string)tagJson.GetValue(TagReader.KEY_T);
+                eObject.tsn =(int?)tagJson.GetValue(TagReader.KEY_TSN);
+                eObject.vfw =(string)tagJson.GetValue(TagReader.KEY_VFW);
+                eObject.batt =(string)tagJson.GetValue(TagReader.KEY_BATTERY);
+                eObject.state =(string)tagJson.GetValue("state");
+                eObject.td = (string)tagJson.GetValue(TagReader.KEY_TD);
                 // Goes into the batch list, which stays unattached to m until setHeaderObject
                 // runs.
                 pObject.e.Add(eObject);
@@ -93,7 +93,7 @@ namespace pridetro.Models.BLE
             mObject.ut = (int)(DateTime.Now - Constants.epoch).TotalSeconds;   
             // Casts the firmware version field to int, which throws when the value is a dotted
             // string such as "3.1.1".
-            mObject.v = (int)job.GetValue(TagReader.KEY_VFW);
+            mObject.v = (int)tagJson.GetValue(TagReader.KEY_VFW);
             header.m=mObject;
             
         }

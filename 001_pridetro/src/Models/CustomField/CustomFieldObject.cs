@@ -338,10 +338,10 @@ namespace pridetro.Models.CustomField
                     cToken.ThrowIfCancellationRequested();
 
                     // Takes the property's value, which is the field object itself.
-                    JToken resultSecond = (result as JProperty)?.Children().ToList()
+                    JToken fieldToken = (result as JProperty)?.Children().ToList()
                                             ?.First();
                     // An operation of "d" marks a deletion. A missing operation key throws here.
-                    if (resultSecond != null && resultSecond["operation"].ToString().Equals("d"))
+                    if (fieldToken != null && fieldToken["operation"].ToString().Equals("d"))
                     {
                         if (customFieldObjects.listToDelete == null)
                         {
@@ -349,15 +349,15 @@ namespace pridetro.Models.CustomField
                         }
                         // A deleted entry is mapped as sent, with no resource or dropdown_list
                         // set.
-                        customFieldObjects.listToDelete.Add(resultSecond.ToObject<CustomFieldObject>());
+                        customFieldObjects.listToDelete.Add(fieldToken.ToObject<CustomFieldObject>());
                     }
-                    else if (resultSecond != null)
+                    else if (fieldToken != null)
                     {
-                        CustomFieldObject customFieldObject = resultSecond.ToObject<CustomFieldObject>();
+                        CustomFieldObject customFieldObject = fieldToken.ToObject<CustomFieldObject>();
                         // Changes carry no resource, so it is set here. dropdown_list is read by
                         // hand because [JsonIgnore] keeps ToObject from filling it.
                         customFieldObject.resource = "person";
-                        customFieldObject.dropdown_list = resultSecond["dropdown_list"]?.ToString();
+                        customFieldObject.dropdown_list = fieldToken["dropdown_list"]?.ToString();
                         if (customFieldObjects.listToUpdate == null)
                         {
                             customFieldObjects.listToUpdate = new List<CustomFieldObject>();

@@ -133,39 +133,39 @@ namespace pridetro.Models.WorkerHeader
         /// formatting or property order makes a pattern silently stop matching.
         /// </summary>
         public string getJson(){
-            var asString = (JObject)JToken.FromObject(this);
-            string s= asString.ToString();
+            var jsonObject = (JObject)JToken.FromObject(this);
+            string json= jsonObject.ToString();
             //to remove tags if not changed
             if(!m.p[0].ifTagChanged){
                 // Removes the tags line only when it matches exactly this spacing and a trailing
                 // comma.
                 string str = " \"tags\":"+UIConstants.space+UIConstants.quotes+m.p[0].tags+UIConstants.quotes+",";
-                s = s.Replace(str,"");
+                json = json.Replace(str,"");
             }
             //putting allowed zones if not null and zone section visited since the caller function will take care of string ifVisited
             if(m.p[0].zones_allowed!=null && m.p[0].ifCustomFieldPageVisited && m.p[0].customfieldVal!=null){
-                s = s.Replace("\"zoneobjecttype\": null,","\"bulk_update_zones\":"+m.p[0].zones_allowed+",");
+                json = json.Replace("\"zoneobjecttype\": null,","\"bulk_update_zones\":"+m.p[0].zones_allowed+",");
             }
             else if(m.p[0].zones_allowed!=null){
-                 s= s.Replace("\"zoneobjecttype\": null,","\"bulk_update_zones\":"+m.p[0].zones_allowed);
+                 json= json.Replace("\"zoneobjecttype\": null,","\"bulk_update_zones\":"+m.p[0].zones_allowed);
             }
             else if(m.p[0].zones_allowed==null && !m.p[0].ifCustomFieldPageVisited){
-                 s= s.Replace("\"zoneobjecttype\": null,","");
+                 json= json.Replace("\"zoneobjecttype\": null,","");
             }
             else{
-                s= s.Replace("\"zoneobjecttype\": null","");
+                json= json.Replace("\"zoneobjecttype\": null","");
             }
 
 
              // The custom field text is spliced in without braces, so it has to be a list of
              // "key": value pairs, which dictionaryToJson produces.
              if(m.p[0].customfieldVal!=null && m.p[0].ifCustomFieldPageVisited){
-                 s= s.Replace("\"customfieldspecialobjecttype\": null",m.p[0].customfieldVal);
+                 json= json.Replace("\"customfieldspecialobjecttype\": null",m.p[0].customfieldVal);
             }
             else{
-                 s= s.Replace("\"customfieldspecialobjecttype\": null","");
+                 json= json.Replace("\"customfieldspecialobjecttype\": null","");
             }
-            return s;
+            return json;
         }
 
         //method to parse dictionary into json
