@@ -93,8 +93,8 @@ namespace pridetro.Droid
             {
                 using (StreamWriter writer = new StreamWriter(LogFileName, true))
                 {
-                    var dateTime = DateTime.Now.ToString() + " - " + message;
-                    writer.WriteLine(dateTime);
+                    var logLine = DateTime.Now.ToString() + " - " + message;
+                    writer.WriteLine(logLine);
                     writer.Close();
                 }
             }
@@ -113,8 +113,8 @@ namespace pridetro.Droid
 
                 using (StreamWriter writer = new StreamWriter(LogFileName, true))
                 {
-                    var dateTime = DateTime.Now.ToString() + " - " + message;
-                    writer.WriteLine(dateTime);
+                    var logLine = DateTime.Now.ToString() + " - " + message;
+                    writer.WriteLine(logLine);
                     writer.Close();
                 }
             }

@@ -238,11 +238,11 @@ namespace pridetro.Droid
 		public DateTime getDeviceListLastRefreshedTime()
 		{
 			DateTime lastRefreshedTime = DateTime.MinValue;
-			string CleanString = PreferenceManager.GetDefaultSharedPreferences(mContext).GetString("DeviceListLastRefreshedTime", string.Empty);
+			string dateString = PreferenceManager.GetDefaultSharedPreferences(mContext).GetString("DeviceListLastRefreshedTime", string.Empty);
 
-			if (!string.IsNullOrEmpty(CleanString))
+			if (!string.IsNullOrEmpty(dateString))
 			{
-				lastRefreshedTime = DateTime.ParseExact(CleanString, Constants.dateTimeFormat, CultureInfo.InvariantCulture);
+				lastRefreshedTime = DateTime.ParseExact(dateString, Constants.dateTimeFormat, CultureInfo.InvariantCulture);
 			}
 
 			return lastRefreshedTime;

@@ -23,20 +23,20 @@ namespace PrivoTia
         /// Holds the managed delegate so the getter hands back the same Action that was assigned,
         /// not the Java-side wrapper.
         /// </summary>
-        private Action bba;
+        private Action backButtonAction;
         public Action BackButtonAction
         {
             get
             {
-                return bba;
+                return backButtonAction;
             }
             set
             {
-                bba = value;
+                backButtonAction = value;
 
                 // A null Action clears the base completion rather than wrapping null, so assigning
                 // null removes the back handler.
-                base.SetBackButtonCompletion(bba != null ? new RunnableHelper(value) : null);
+                base.SetBackButtonCompletion(backButtonAction != null ? new RunnableHelper(value) : null);
             }
         }
 

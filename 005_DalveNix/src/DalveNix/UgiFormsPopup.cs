@@ -181,10 +181,10 @@ namespace DalveNix
                     previousIsVisibleForViews = new Dictionary<View, bool>();
                     // A view listed twice is recorded as already hidden the second time, so Hide
                     // leaves it hidden.
-                    foreach (View i in viewsToHideWhilePopupVisible)
+                    foreach (View view in viewsToHideWhilePopupVisible)
                     {
-                        previousIsVisibleForViews[i] = i.IsVisible;
-                        i.IsVisible = false;
+                        previousIsVisibleForViews[view] = view.IsVisible;
+                        view.IsVisible = false;
                     }
                 }
 
@@ -219,9 +219,9 @@ namespace DalveNix
 
                 if (viewsToHideWhilePopupVisible != null)
                 {
-                    foreach (View i in viewsToHideWhilePopupVisible)
+                    foreach (View view in viewsToHideWhilePopupVisible)
                     {
-                        i.IsVisible = previousIsVisibleForViews[i];
+                        view.IsVisible = previousIsVisibleForViews[view];
                     }
                     previousIsVisibleForViews = null;
                 }

@@ -22,7 +22,7 @@ namespace DalveNix
         {
             // Clicks run Action whenever it is set at click time. It can be assigned after
             // construction.
-            Click += (object e, EventArgs i) =>
+            Click += (object sender, EventArgs args) =>
             {
                 if (Action != null)
                 {

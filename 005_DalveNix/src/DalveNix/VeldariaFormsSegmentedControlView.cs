@@ -67,13 +67,13 @@ namespace DalveNix
                     border.Paint.SetStyle(Android.Graphics.Paint.Style.Stroke);
                     border.Paint.StrokeWidth = PlatformSpecific.SizeToNative(2);
 
-                    StateListDrawable bbb = new StateListDrawable();
+                    StateListDrawable stateBackground = new StateListDrawable();
                     // A negative attribute matches the unchecked state. Each state gets its fill
                     // layered under the same 2-unit border.
-                    bbb.AddState(new int[] { -Android.Resource.Attribute.StateChecked }, new LayerDrawable(new Android.Graphics.Drawables.Drawable[] { buttonNotChecked, border }));
-                    bbb.AddState(new int[] { Android.Resource.Attribute.StateChecked }, new LayerDrawable(new Android.Graphics.Drawables.Drawable[] { buttonChecked, border }));
+                    stateBackground.AddState(new int[] { -Android.Resource.Attribute.StateChecked }, new LayerDrawable(new Android.Graphics.Drawables.Drawable[] { buttonNotChecked, border }));
+                    stateBackground.AddState(new int[] { Android.Resource.Attribute.StateChecked }, new LayerDrawable(new Android.Graphics.Drawables.Drawable[] { buttonChecked, border }));
 
-                    Background = bbb;
+                    Background = stateBackground;
                 }
                 else
                 {

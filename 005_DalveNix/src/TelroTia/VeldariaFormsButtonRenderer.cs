@@ -60,19 +60,19 @@ namespace TelroTia //--VELDARIA PLATFORM
 
                 // This background replaces the platform default, so the button shows only the
                 // element's fill, corner and stroke.
-                GradientDrawable or = new GradientDrawable();
-                or.SetColor(PlatformSpecific.ColorToNative(((VisualElement)e.NewElement).BackgroundColor));
+                GradientDrawable background = new GradientDrawable();
+                background.SetColor(PlatformSpecific.ColorToNative(((VisualElement)e.NewElement).BackgroundColor));
                 // Corners and stroke apply only if there is a border or a visible fill; a
                 // transparent button with no border stays flat.
                 if (e.NewElement.BorderWidth > 0 || ((VisualElement)e.NewElement).BackgroundColor != Xamarin.Forms.Color.Transparent)
                 {
-                    or.SetCornerRadius(PlatformSpecific.SizeToNative(e.NewElement.BorderRadius));
+                    background.SetCornerRadius(PlatformSpecific.SizeToNative(e.NewElement.BorderRadius));
                     if (e.NewElement.BorderWidth > 0)
                     {
-                        or.SetStroke(PlatformSpecific.SizeToNativeInt(e.NewElement.BorderWidth), new Android.Graphics.Color(PlatformSpecific.ColorToNative(e.NewElement.BorderColor)));
+                        background.SetStroke(PlatformSpecific.SizeToNativeInt(e.NewElement.BorderWidth), new Android.Graphics.Color(PlatformSpecific.ColorToNative(e.NewElement.BorderColor)));
                     }
                 }
-                (Control as Android.Views.View).SetBackground(or);
+                (Control as Android.Views.View).SetBackground(background);
 
                 // The long-press handler is attached only if an action exists when the element
                 // arrives; an action set later is not picked up.

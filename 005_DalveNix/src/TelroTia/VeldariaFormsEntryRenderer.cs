@@ -26,8 +26,8 @@ namespace TelroTia //--VELDARIA PLATFORM
             {
                 // The base margin is 4 units in pixels; at a scale of 2 this is 8, giving padding
                 // of 16, 8, 16, 8.
-                int mar = (int)PlatformSpecific.SizeToNative(4);
-                Control.SetPadding(mar * 2, mar, mar + mar, mar);
+                int margin = (int)PlatformSpecific.SizeToNative(4);
+                Control.SetPadding(margin * 2, margin, margin + margin, margin);
                 // Text is always black, whatever the element's text color.
                 Control.SetTextColor(global::Android.Graphics.Color.Black);
                 // The rounded border is used only from API 16; older devices keep the default

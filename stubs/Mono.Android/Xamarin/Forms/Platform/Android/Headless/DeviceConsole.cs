@@ -426,10 +426,10 @@ namespace Xamarin.Forms.Platform.Android
 					return "list " + item.Number + " has no row " + row;
 				return TapRow(list, g, r, templated.GetGroup(g)[r]);
 			}
-			int index2 = int.Parse(row, CultureInfo.InvariantCulture);
-			if (index2 < 0 || index2 >= templated.Count)
+			int rowIndex = int.Parse(row, CultureInfo.InvariantCulture);
+			if (rowIndex < 0 || rowIndex >= templated.Count)
 				return "list " + item.Number + " has rows 0.." + (templated.Count - 1);
-			return TapRow(list, -1, index2, templated[index2]);
+			return TapRow(list, -1, rowIndex, templated[rowIndex]);
 		}
 
 		static string Answer(string button)
