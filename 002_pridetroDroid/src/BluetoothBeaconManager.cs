@@ -91,7 +91,7 @@ namespace pridetro.Droid
             }
             catch (Exception e)
             {
-                LoggingAndReporting.Instance.WriteMessageToLogFile("Bluetooth scanner availability check :" + e.Message.ToString());
+                LoggingAndReporting.Instance.WriteMessageToLogFile("Bluetooth scanner availability check :" + e.Message);
                 return false;
             }
         }

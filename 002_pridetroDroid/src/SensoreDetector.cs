@@ -97,7 +97,7 @@ namespace pridetro.Droid
         /// </summary>
         public void OnSensorChanged(SensorEvent e)
         {
-            canShake = (((TimeSpan)(DateTime.Now - lastShake)).TotalSeconds > continuousShakeTime);
+            canShake = ((DateTime.Now - lastShake).TotalSeconds > continuousShakeTime);
             if (e.Sensor.Type == SensorType.Accelerometer && canShake && !isLoggerOpened)
             {
                 float x = e.Values[0];

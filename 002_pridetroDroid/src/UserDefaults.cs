@@ -171,8 +171,7 @@ namespace pridetro.Droid
 		/// </summary>
 		public void setLastRefreshedTime(DateTime dateTime)
 		{
-			long dateString = dateTime.Ticks;
-			editor.PutLong("LastRefreshedTime", dateString);
+			editor.PutLong("LastRefreshedTime", dateTime.Ticks);
 			editor.Apply();
 		}
 
@@ -368,8 +367,7 @@ namespace pridetro.Droid
 
         public void SetDiffInfoHashValueLastUpdatedTime(DateTime dateTime)
         {
-            long dateString = dateTime.Ticks;
-            editor.PutLong("HashValueLastUpdatedTime", dateString);
+            editor.PutLong("HashValueLastUpdatedTime", dateTime.Ticks);
             editor.Apply();
         }
 
@@ -397,8 +395,7 @@ namespace pridetro.Droid
 
         public void SetWhiteListHashValueLastUpdatedTime(DateTime whiteListDateTime)
         {
-            long whiteListDateString = whiteListDateTime.Ticks;
-            editor.PutLong("WhiteListHashLastUpdatedTime", whiteListDateString);
+            editor.PutLong("WhiteListHashLastUpdatedTime", whiteListDateTime.Ticks);
             editor.Apply();
         }
 
@@ -455,8 +452,7 @@ namespace pridetro.Droid
         public string getChosenScanMode()
         {
 			// The default is null, not "". Callers must handle null when no scan mode was chosen.
-			string scanMode = PreferenceManager.GetDefaultSharedPreferences(mContext).GetString("ScanModeKey", null);
-			return scanMode;
+			return PreferenceManager.GetDefaultSharedPreferences(mContext).GetString("ScanModeKey", null);
         }
 
         public void SetDeviceID(string deviceId)

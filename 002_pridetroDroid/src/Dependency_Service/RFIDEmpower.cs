@@ -89,7 +89,7 @@ namespace pridetro.Droid.Dependency_Service
                             // Throws on a non-numeric stored range, which ends the whole scan
                             // attempt through the catch.
                             rfidReader.ReadPower = int.Parse(DependencyService.Get<IUserDefaults>().GetRFIDScanRange());
-                            DependencyService.Get<ILoggingHelper>().WriteMessageToLogFile("RFID Scan POWER-"+int.Parse((DependencyService.Get<IUserDefaults>().GetRFIDScanRange().ToString())).ToString());
+                            DependencyService.Get<ILoggingHelper>().WriteMessageToLogFile("RFID Scan POWER-"+int.Parse(DependencyService.Get<IUserDefaults>().GetRFIDScanRange()).ToString());
                             // Duplicate reports stay on, so the same tag can reach the view model
                             // more than once per scan.
                             rfidReader.DuplicateReportingEnabled = true;

@@ -87,7 +87,7 @@ namespace DalveNix
             // than a real ARGB value.
             if (!color.Equals(VeldariaFormsCommon.NULL_COLOR))
             {
-                return (int)color.ToAndroid().ToArgb();
+                return color.ToAndroid().ToArgb();
             }
             return UgiUiUtil.NULL_COLOR;
         }
@@ -133,8 +133,8 @@ namespace DalveNix
         public static Android.Graphics.Rect RectangleToNative(Xamarin.Forms.Rectangle r) //--XAM
         {
             // This passes the scaled right and bottom edges, as Rect expects.
-            return new Android.Graphics.Rect((int)SizeToNative((double)r.Left), (int)SizeToNative((double)r.Top),
-                    (int)SizeToNative((double)r.Right), (int)SizeToNative((double)r.Bottom));
+            return new Android.Graphics.Rect((int)SizeToNative(r.Left), (int)SizeToNative(r.Top),
+                    (int)SizeToNative(r.Right), (int)SizeToNative(r.Bottom));
         }
 
         public static Xamarin.Forms.Rectangle RectangleFromNative(Android.Graphics.Rect r) //--XAM

@@ -28,11 +28,11 @@ namespace DalveNix {
            if (e is Xamarin.Forms.Layout<Xamarin.Forms.View>) {
                 var parent = e as Xamarin.Forms.Layout<Xamarin.Forms.View>;
                 for (int i=0; i<parent.Children.Count; i++) {
-                    LogViewTree((Xamarin.Forms.Element) parent.Children[i], depth+1);
+                    LogViewTree(parent.Children[i], depth+1);
                 }
             
             } else if (e is Xamarin.Forms.Frame) {
-                LogViewTree((Xamarin.Forms.Element) ((Xamarin.Forms.Frame) (e as Xamarin.Forms.Frame)).Content, depth+1);
+                LogViewTree((e as Xamarin.Forms.Frame).Content, depth+1);
             }
         }
 

@@ -29,13 +29,12 @@ namespace TelroTia //--VELDARIA PLATFORM
 
             // Everything is set up once when an element arrives; later property changes are not
             // reapplied here.
-            if ((object)e.NewElement != null) //--ANDROID: no change notifs on XFA
+            if (e.NewElement != null) //--ANDROID: no change notifs on XFA
             {
                 var veldariaButton = e.NewElement as UgiFormsButton;
-                var b = Control;
                 // The shared button keeps the native view so common code can reach it; this cast
                 // assumes only VeldariaFormsButton uses this renderer.
-                veldariaButton.NativeObject = b;
+                veldariaButton.NativeObject = Control;
 
                 Control.SetAllCaps(false);
 
@@ -61,10 +60,10 @@ namespace TelroTia //--VELDARIA PLATFORM
                 // This background replaces the platform default, so the button shows only the
                 // element's fill, corner and stroke.
                 GradientDrawable background = new GradientDrawable();
-                background.SetColor(PlatformSpecific.ColorToNative(((VisualElement)e.NewElement).BackgroundColor));
+                background.SetColor(PlatformSpecific.ColorToNative(e.NewElement.BackgroundColor));
                 // Corners and stroke apply only if there is a border or a visible fill; a
                 // transparent button with no border stays flat.
-                if (e.NewElement.BorderWidth > 0 || ((VisualElement)e.NewElement).BackgroundColor != Xamarin.Forms.Color.Transparent)
+                if (e.NewElement.BorderWidth > 0 || e.NewElement.BackgroundColor != Xamarin.Forms.Color.Transparent)
                 {
                     background.SetCornerRadius(PlatformSpecific.SizeToNative(e.NewElement.BorderRadius));
                     if (e.NewElement.BorderWidth > 0)
@@ -72,7 +71,7 @@ namespace TelroTia //--VELDARIA PLATFORM
                         background.SetStroke(PlatformSpecific.SizeToNativeInt(e.NewElement.BorderWidth), new Android.Graphics.Color(PlatformSpecific.ColorToNative(e.NewElement.BorderColor)));
                     }
                 }
-                (Control as Android.Views.View).SetBackground(background);
+                Control.SetBackground(background);
 
                 // The long-press handler is attached only if an action exists when the element
                 // arrives; an action set later is not picked up.
