@@ -90,7 +90,7 @@ namespace pridetro
 
             try
             {
-                await UpdateKIOSKPINAsync(encryptedPIN.ToString());
+                await UpdateKIOSKPIN(encryptedPIN.ToString());
             }
             catch (Exception ex)
             {
@@ -101,12 +101,7 @@ namespace pridetro
             await DisplayAlert(UIConstants.success, UIConstants.KioskPINChangedSuccessMsg, UIConstants.OK);
             await Navigation.PopAsync();
         }
-        public async void UpdateKIOSKPIN(string encryptedPIN)
-        {
-            await UpdateKIOSKPINAsync(encryptedPIN);
-        }
-
-        private async Task UpdateKIOSKPINAsync(string encryptedPIN)
+        public async Task UpdateKIOSKPIN(string encryptedPIN)
         {
             KIOSKSettingsDAO kioskSettingDAO = new KIOSKSettingsDAO();
            KIOSKSettings kioskSetting = await kioskSettingDAO.GetKIOSKSettings();

@@ -371,13 +371,8 @@ namespace pridetro
                         {
                             // The delete list already has its entry here, because the resource
                             // was added to it above; its tagList is created on first use.
-                            if (_updateDeleteLists.listToDelete?.First()?.tagList is null)
+                            if (_updateDeleteLists.listToDelete.First().tagList == null)
                             {
-                                if (_updateDeleteLists.listToDelete == null)
-                                {
-                                    _updateDeleteLists.listToDelete = new List<ResourcesWithTagDetails>();
-                                    _updateDeleteLists.listToDelete.Add(new ResourcesWithTagDetails());
-                                }
                                 _updateDeleteLists.listToDelete.First().tagList = new List<Tag>();
                             }
                             _updateDeleteLists.listToDelete.First().tagList.AddRange(tags);

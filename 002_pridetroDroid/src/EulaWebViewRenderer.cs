@@ -31,7 +31,6 @@ namespace pridetro.Droid
                         eulaWebView.ScrollToBottomClicked -= EulaWebView_ScrollToBottomClicked;
                     }
                     eulaWebView = (EulaWebView)Element;
-                    eulaWebView.ScrollToBottomClicked -= EulaWebView_ScrollToBottomClicked;
                     eulaWebView.ScrollToBottomClicked += EulaWebView_ScrollToBottomClicked;
                 }
             }
