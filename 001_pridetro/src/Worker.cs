@@ -350,7 +350,7 @@ namespace pridetro
                     // bind when the feed sends them as an array.
                     resource[resource_type]["tags"] = resource[resource_type]["tags"]?.ToString();
                     Worker resourceObj = resource[resource_type].ToObject<Worker>();
-                    resourceObj.type = resource["type"].ToString().Equals("asset") ? 1 : 0;
+                    resourceObj.type = resource["type"].ToString().Equals("asset") ? Constants.assetType : Constants.workerType;
 
                     if (operationType.Equals("d"))
                     {
