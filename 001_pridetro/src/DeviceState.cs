@@ -18,8 +18,7 @@ namespace pridetro
         }
 
         /// <summary>
-        /// When the device list is null, no state change is sent at all, so the sequence stalls
-        /// without a RefreshStatus message.
+        /// A missing device list reports failure, which ends the sequence.
         /// </summary>
         public async override Task GetStateDetailsFromServer()
         {
@@ -27,8 +26,8 @@ namespace pridetro
             if (deviceDetailList != null)
             {
                 DependencyService.Get<IUserDefaults>().setDeviceListLastRefreshedTime(DateTime.Now);
-                await setValidityOfState(deviceDetailList);
             }
+            await setValidityOfState(deviceDetailList);
         }
 
         public override FetchAPIState GetNextState()   

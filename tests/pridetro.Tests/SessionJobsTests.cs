@@ -70,7 +70,7 @@ public class SessionJobsTests
     }
 
     [Fact]
-    public void RefusedDeviceAuthorisationShowsTheAppsMessage()
+    public void RefusedDeviceAuthorisationOrDeviceListShowsTheAppsMessages()
     {
         using var server = new Server();
         using var phone = new Phone();
@@ -81,6 +81,14 @@ public class SessionJobsTests
         Assert.Contains("\"Device Authentication Failed\"", screen);
         Assert.Contains("> JobsiteSelectionPage", screen);
         Assert.Contains(server.Requests(), r => (string)r["route"] == "/api/v1/device/" && (int)r["status"] == 404);
+
+        // A device list the app cannot read ends the download with the site not selected.
+        server.Admin("device", "S12", new { entity_id = "S12", device_id = "x", location = new { } });
+        phone.Do("answer OK");
+        phone.Do("pick listView 0");
+        screen = phone.WaitFor("\"Jobsite selection failed. Please try again\"");
+        Assert.Contains("\"Fetching Device Failed\"", screen);
+        Assert.Contains("> JobsiteSelectionPage", screen);
     }
 
     [Fact]
