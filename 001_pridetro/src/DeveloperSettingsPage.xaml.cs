@@ -37,6 +37,8 @@ namespace pridetro
             // Setting IsToggled raises HandleToggled, which copies the stored mode into
             // IsDevModeOn and sets the URL entry's enabled state.
             DeveloperSwitch.IsToggled = App.IsDevelopersModeOn;
+            // Setting IsToggled raises HandleBeaconToggled, which copies the stored beacon choice.
+            BeaconSwitch.IsToggled = DependencyService.Get<IUserDefaults>().GetBeaconSettings();
             deviceID = Constants.deviceID;
         }
 

@@ -35,6 +35,8 @@ public class AttendanceTests
     public void BleTagsLandAsRestrictedAllowedOrUnassociatedAndTheScanStopsAfterItsTime()
     {
         using var server = new Server();
+        // The roof channel's id is the two gate channels' ids joined: Ann's gate access is no roof access.
+        server.Admin("channel", "S12", new { id = "CH123", channel_id = "12" });
         using var phone = new Phone();
         phone.SignInToDashboard(server);
         phone.OpenChannel("Roof area");
@@ -289,11 +291,13 @@ public class AttendanceTests
     {
         using var server = new Server();
         using var phone = new Phone();
-        // The developer settings' unnamed switch turns iBeacon parsing on.
+        // The developer settings' beacon switch turns iBeacon parsing on; a later save keeps it.
         phone.Do("tap loginLayout");
         phone.Do("tap DeveloperSwitch");
-        Assert.Contains(" 7 switch: on", phone.Do("tap 7"));
+        Assert.Contains("switch BeaconSwitch: on", phone.Do("tap BeaconSwitch"));
         phone.Do("type platformURLText " + server.PlatformUrl);
+        phone.Do("tap save");
+        Assert.Contains("switch BeaconSwitch: on", phone.Do("tap loginLayout"));
         phone.Do("tap save");
         phone.SignInToSite();
         phone.OpenChannel("Main gate entry");

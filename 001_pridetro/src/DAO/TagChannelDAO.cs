@@ -28,9 +28,9 @@ namespace pridetro.DAO
 
                     foreach (Models.WhiteListDetails.WhiteList _whiteItem in _whiteListData)
                     {
-                        // Channel ids are joined with no separator, so ["12","3"] becomes "123";
-                        // lookups by substring then depend on this form.
-                        string _allowedChannelList = string.Join("", _whiteItem.allowedChannelList);
+                        // Channel ids are joined with commas, so ["12","3"] becomes "12,3" and
+                        // GetAllowedTags compares whole ids.
+                        string _allowedChannelList = string.Join(",", _whiteItem.allowedChannelList);
 
                         TagChannel _tagChannelInfo = new TagChannel()
                         {
@@ -77,7 +77,7 @@ namespace pridetro.DAO
                         }
                         else
                         {
-                            string _allowedChannelList = string.Join("", _whiteItem.allowedChannelList);
+                            string _allowedChannelList = string.Join(",", _whiteItem.allowedChannelList);
 
                             TagChannel _tagChannelInfo = new TagChannel()
                             {
@@ -109,9 +109,9 @@ namespace pridetro.DAO
             {
                 if (!string.IsNullOrEmpty(_chnID))
                 {
-                    // A substring test on the joined channel string, so channel "2" also matches a
-                    // row whose string is "123".
-                    _allowedTagsData = await DBHandler.Instance.GetDataBase().Table<TagChannel>().Where(x => x.allowedChannel.Contains(_chnID)).ToListAsync();
+                    // A substring test on the joined channel string picks the candidates; only rows
+                    // that list the id whole are kept, so channel "2" does not match "12,3".
+                    _allowedTagsData = (await DBHandler.Instance.GetDataBase().Table<TagChannel>().Where(x => x.allowedChannel.Contains(_chnID)).ToListAsync()).Where(x => x.allowedChannel.Split(',').Contains(_chnID)).ToList();
                 }
             }
             catch (Exception ex)
