@@ -683,12 +683,12 @@ namespace pridetro
                 else
                 {
                     graphicalViewModel = GraphicalDashboardViewModel.getGraphicalDashboardViewModel();
-                    // Polls once a second until the shared statistics list has at least one entry,
-                    // with no timeout or cancellation; if it never fills, the tap lock stays held
-                    // and no other tap on this page gets through.
+                    // Polls once a second until the shared statistics list has at least one entry
+                    // or the view model has finished loading, so onsite workers that fall in no
+                    // company still open the page.
                     while (true)
                     {
-                        if(graphicalViewModel.StatisticsListSource != null && graphicalViewModel.StatisticsListSource.Count > 0)
+                        if(graphicalViewModel.Loading.IsCompleted || graphicalViewModel.StatisticsListSource != null && graphicalViewModel.StatisticsListSource.Count > 0)
                         {
                             break;
                         }

@@ -111,6 +111,11 @@ namespace pridetro
         bool initialized;
 
         /// <summary>
+        /// Completes once the queued load of the lists has finished.
+        /// </summary>
+        public Task Loading { get; }
+
+        /// <summary>
         /// Single shared instance handed out by getGraphicalDashboardViewModel; reset drops it so
         /// the next call builds a fresh one and reloads data.
         /// </summary>
@@ -126,7 +131,7 @@ namespace pridetro
             allStatisticsList = new ObservableCollection<Worker>();
             // Loading is queued on the main thread, so the constructor returns before the lists
             // are filled; the progress dialog stays up until both loads finish.
-            Device.BeginInvokeOnMainThread(async () =>
+            Loading = Device.InvokeOnMainThreadAsync(async () =>
             {
                 await populateWorkerLists();
                 await populateDataSources();

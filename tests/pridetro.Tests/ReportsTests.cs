@@ -37,6 +37,18 @@ public class ReportsTests
     }
 
     [Fact]
+    public void CountOfWorkersWithoutACompanyOpensStatisticsWithThemUnderAll()
+    {
+        using var server = new Server();
+        server.Admin("person", "S34", new { id = "P3001", company = "" });
+        using var phone = new Phone();
+        phone.Dashboard(server, "admin", "admin123", site: 1);
+
+        Assert.Contains("button RightBtn: \"1\"", phone.OpenStatistics());
+        Assert.Contains("row[0]: \"Frank  Ortiz | Electrical\"", phone.Do("tap ALL"));
+    }
+
+    [Fact]
     public void BarOpensItsOnsiteWorkersWithSearchDetailAndExport()
     {
         using var server = new Server();
