@@ -264,12 +264,18 @@ namespace pridetro
 
             var phone = worker.phone1;
             // Assumes the last 10 characters are the local number and anything before them is the
-            // country code. For example, "+15551234567" gives "+1" and "5551234567". Numbers of 10
-            // characters or fewer leave both fields unchanged.
+            // country code. For example, "+15551234567" gives "+1" and "5551234567". A number of 10
+            // characters or fewer has no country code, so a save keeps it as it is; an empty one
+            // leaves both fields unchanged.
             if (phone != null && phone.Length > 10)
             {
                 getCountryCode().Text = phone.Substring(0, phone.Length - 10);
                 getPhoneText().Text = phone.Substring(getCountryCode().Text.Length);
+            }
+            else if (!string.IsNullOrEmpty(phone))
+            {
+                getCountryCode().Text = string.Empty;
+                getPhoneText().Text = phone;
             }
 
             getCompanyText().Text = worker.company_name;

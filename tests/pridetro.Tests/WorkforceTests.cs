@@ -288,6 +288,23 @@ public class WorkforceTests
         Assert.Equal("deny", (string)ann["zones_allowed"]["S12.zone.gate"]["access"]);
         Assert.Equal("allow", (string)ann["zones_allowed"]["S12.zone.site"]["access"]);
     }
+
+    [Fact]
+    public void EditKeepsAPhoneNumberStoredWithoutACountryCode()
+    {
+        using var server = new Server();
+        server.Admin("person", "S12", new { id = "P1003", phone1 = "5551230003" });
+        using var phone = new Phone();
+        phone.SignInToDashboard(server, "admin", "admin123");
+        phone.Do("tap workforceBtn");
+        phone.Do("pick GroupedView 0.1");
+        phone.WaitFor("workerPhoneNum: \"5551230003\"");
+        phone.Do("tap RightBtn");
+        Assert.Contains("countryCode: \"\"", phone.WaitFor("phoneText: \"5551230003\""));
+        phone.Do("tap SAVE");
+        phone.WaitLonger("Worker was updated successfully", 3);
+        Assert.Equal("5551230003", (string)server.State("S12")["persons"].Single(p => (string)p["id"] == "P1003")["phone1"]);
+    }
 }
 
 /// <summary>Steps and checks of the workforce screens.</summary>
