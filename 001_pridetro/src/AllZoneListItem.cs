@@ -14,7 +14,7 @@ namespace pridetro
         public Xamarin.Forms.Color BackgroundColor
         {
             get { return _bgColor; }
-            set { _bgColor = value; }
+            set { _bgColor = value; OnPropertyChanged(); }
         }
         public Xamarin.Forms.Color TextColor
         {

@@ -155,7 +155,7 @@ namespace pridetro
                  
                 // New worker might not have access to earlier selected zone, 
                 //Enable the submit button if the previous zone is allowed.
-                if(!string.IsNullOrEmpty(selectZone.Text))
+                if(!string.IsNullOrEmpty(zoneID))
                 {
                     submitButton.IsEnabled = true;
                 }

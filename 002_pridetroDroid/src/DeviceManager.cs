@@ -62,11 +62,11 @@ namespace pridetro.Droid
                     {
                         if (availableLenses.ToString().Equals("0"))
                         {
-                            cameras.Add("Rear");
+                            cameras.Add("Front");
                         }
                         else if (availableLenses.ToString().Equals("1")) 
                         {
-                            cameras.Add("Front");
+                            cameras.Add("Rear");
                         }
                     }
                 }

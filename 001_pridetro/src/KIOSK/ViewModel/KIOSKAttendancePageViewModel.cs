@@ -386,11 +386,11 @@ namespace pridetro.KIOSK.ViewModel
             // matches, selectedItem is null and is passed on as is.
             var selectedItem = ChannelListData.Where(x => x.to_zoneid.ToLower().Equals(ZoneFromId.ToLower())).FirstOrDefault();
             var response = await KioskServiceHelper.Instance.SubmitTag(KioskServiceHelper.Instance.ConstructTagSubmitJson(selectedItem, WorkerData, ZoneFromAccess));
-            // A null response raises BadgeSubmitFailed. The method carries on afterwards, so the
-            // allowed/denied result below is raised as well.
+            // A null response raises BadgeSubmitFailed and nothing else.
             if (response == null)
             {
                 OnBadgeSubmitFailed();
+                return;
             }
             // The reported result comes from the access value received with the scan, not from the
             // submission response.
@@ -417,6 +417,7 @@ namespace pridetro.KIOSK.ViewModel
             if (response == null)
             {
                 OnBadgeSubmitFailed();
+                return;
             }
             bool isZoneToAccessAllowed = ZoneToAccess.Equals(StringConstants.KioskAllowed);
 
